@@ -1,0 +1,1314 @@
+using System;
+using System.Windows.Forms;
+
+internal partial class Module1 {
+    /// <summary>
+    /// This is placement form only. It returns _Where unchanged, allocates nothing and ignores the
+    /// size.
+    /// </summary>
+    internal static unsafe void* @new(ulong __unnamed000, void* _Where, am.__clr_placement_new_t __unnamed002) {
+        return _Where;
+    }
+
+    /// <summary>
+    /// The size is ignored here as well, and the caller supplies the storage.
+    /// </summary>
+    internal static unsafe void* @new(ulong _Size, void* _Where) {
+        return _Where;
+    }
+
+    internal static unsafe void fcs(std.exception_ptr* a) {
+        __ExceptionPtrDestroy((void*)a);
+    }
+
+    internal static unsafe std.exception_ptr* fct(std.exception_ptr* a, std.exception_ptr* _Rhs) {
+        __ExceptionPtrCopy((void*)a, (void*)_Rhs);
+        return a;
+    }
+
+    internal static long fcv() {
+        return long.MaxValue;
+    }
+
+    internal static unsafe void* fcw(ulong _Bytes) {
+        return @new(_Bytes);
+    }
+
+    internal static unsafe void fcy(std._Container_base0* a) {
+    }
+
+    internal static unsafe void fcz(std._Container_base0* a, std._Fake_allocator* A_0) {
+    }
+
+    internal static unsafe void fdc(std._Iterator_base12* a, std._Container_base12* _Parent) {
+        // The iterator copies the parent's first word. Without a parent it is zeroed instead of
+        // left holding stale memory.
+        if (_Parent != null) {
+            *(long*)a = *(long*)_Parent;
+        } else {
+            *(long*)a = 0L;
+        }
+    }
+
+    internal static unsafe std._Fake_proxy_ptr_impl* fdd(std._Fake_proxy_ptr_impl* a, std._Fake_allocator* A_0, std._Container_base0* A_1) {
+        return a;
+    }
+
+    internal static unsafe void fde(std._Fake_proxy_ptr_impl* a) {
+    }
+
+    /// <summary>
+    /// This hands the stored pointer to the caller and zeroes the slot. A later fek on the same
+    /// holder then passes null to ipu instead of the same pointer a second time.
+    /// </summary>
+    internal static unsafe sbyte* fei(msclr.interop.details.fh* a) {
+        sbyte* b_ = (sbyte*)*(long*)a;
+        *(long*)a = 0L;
+        return b_;
+    }
+
+    internal static unsafe sbyte* fej(msclr.interop.details.fh* a) {
+        return (sbyte*)*(long*)a;
+    }
+
+    /// <summary>
+    /// This passes whatever pointer the holder still owns to ipu. After fei it is null.
+    /// </summary>
+    internal static unsafe void fek(msclr.interop.details.fh* a) {
+        ipu((void*)*(long*)a);
+    }
+
+    /// <summary>
+    /// This overwrites the slot without looking at its old contents. Any earlier pointer held there
+    /// is not passed to ipu.
+    /// </summary>
+    internal static unsafe msclr.interop.details.fh* fel(msclr.interop.details.fh* a, ulong _size) {
+        *(long*)a = (long)ipr(_size);
+        return a;
+    }
+
+    internal static unsafe void fes(std.gx* a) {
+    }
+
+    internal static unsafe void fet(std.gy* a) {
+    }
+
+    internal static unsafe void feu(std.hb* a) {
+    }
+
+    internal static unsafe void fev(std.hc* a) {
+    }
+
+    internal static unsafe std.hh* few(std.fe* a) {
+        return (std.hh*)a;
+    }
+
+    internal static unsafe void ffa(std.hb._Bxty* a) {
+    }
+
+    internal static unsafe std.hi* ffc(std.ew* a) {
+        return (std.hi*)a;
+    }
+
+    internal static unsafe std.hi* jua(std.ew* a) {
+        return (std.hi*)a;
+    }
+
+    internal static unsafe void ffl(std.hc._Bxty* a) {
+    }
+
+    internal static unsafe std.hi* ffn(std.hi* a, std.hi* _Al) {
+        return a;
+    }
+
+    internal static unsafe ulong* ffr(ulong* _Left, ulong* _Right) {
+        ulong* a;
+        // Both values are compared as unsigned. The result points at the larger one, and on a tie
+        // it points at _Left.
+        if ((ulong)(*(long*)_Left) >= (ulong)(*(long*)_Right)) {
+            a = _Left;
+        } else {
+            a = _Right;
+        }
+        return a;
+    }
+
+    internal static unsafe std.hh* ffs(std.gx* a) {
+        return (std.hh*)a;
+    }
+
+    internal static unsafe std.hh* jtz(std.fe* a) {
+        return (std.hh*)a;
+    }
+
+    internal static unsafe std.hh* ffw(std.hh* a, std.hh* _Al) {
+        return a;
+    }
+
+    internal static unsafe std.hi* ffy(std.gy* a) {
+        return (std.hi*)a;
+    }
+
+    internal static unsafe std.hi* jud(std.gy* a) {
+        return (std.hi*)a;
+    }
+
+    internal static unsafe ulong ffz(std.ew* a) {
+        // The largest count reported for this byte-sized allocator is 2^63 - 1.
+        return 9223372036854775807ul;
+    }
+
+    /// <summary>
+    /// The same size split as fgh, but with one byte per element and no overflow guard. A count of
+    /// 0 returns null.
+    /// </summary>
+    internal static unsafe sbyte* fgc(std.hi* a, ulong _Count) {
+        void* b_;
+        if (_Count >= 4096ul) {
+            b_ = fhx(_Count);
+        } else if (_Count != 0ul) {
+            b_ = @new(_Count);
+        } else {
+            b_ = null;
+        }
+        return (sbyte*)b_;
+    }
+
+    internal static unsafe void fge(sbyte* _Left, sbyte* _Right) {
+        *_Left = *_Right;
+    }
+
+    internal static unsafe void fgf(char* _Left, char* _Right) {
+        *(ushort*)_Left = *(ushort*)_Right;
+    }
+
+    internal static unsafe std.hh* juc(std.gx* a) {
+        return (std.hh*)a;
+    }
+
+    internal static unsafe ulong fgg(std.fe* a) {
+        // This is one below the limit fgj reports. That leaves space for a terminating character
+        // within a doubled byte size that still fits.
+        return 9223372036854775806ul;
+    }
+
+    /// <summary>
+    /// The count is checked before it is doubled, so count * 2 cannot wrap. A count of 2^63 - 1
+    /// doubles to 2^64 - 2, which still fits.
+    /// </summary>
+    internal static unsafe char* fgh(std.hh* a, ulong _Count) {
+        if (_Count > 9223372036854775807ul) {
+            fcu();
+        }
+        ulong b_ = _Count * 2ul;
+        void* c_;
+        // Requests of 4096 bytes or more go through fhx and smaller ones through @new. For
+        // example, 3000 chars make 6000 bytes and take the fhx path, while 100 chars make 200
+        // bytes and take @new.
+        if (b_ >= 4096ul) {
+            c_ = fhx(b_);
+        } else if (b_ != 0ul) {
+            c_ = @new(b_);
+        } else {
+            c_ = null;
+        }
+        return (char*)c_;
+    }
+
+    internal static unsafe ulong fgi(std.hi* A_0) {
+        // Single-byte elements never need doubling, so the full range is reported.
+        return ulong.MaxValue;
+    }
+
+    internal static unsafe ulong fgj(std.hh* A_0) {
+        // This matches the count limit that fgh enforces before it doubles.
+        return 9223372036854775807ul;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool fgm(std.ew* _Left, sbyte* _Right) {
+        return fhk(_Left, _Right);
+    }
+
+    internal static unsafe ulong* fgn(ulong* _Left, ulong* _Right) {
+        ulong* a;
+        // This is the mirror of ffr: it returns the pointer to the smaller unsigned value, and on
+        // a tie it returns _Left.
+        if ((ulong)(*(long*)_Right) >= (ulong)(*(long*)_Left)) {
+            a = _Left;
+        } else {
+            a = _Right;
+        }
+        return a;
+    }
+
+    internal static unsafe std.hh* fgo(std.hh* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.hi* fgq(std.hi* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe void fgt(char** _Obj) {
+    }
+
+    internal static unsafe char* fgu(char* _Ptr) {
+        return _Ptr;
+    }
+
+    internal static unsafe void fgv(sbyte** _Obj) {
+    }
+
+    internal static unsafe void fgx(sbyte** _Obj, sbyte** a) {
+        *(long*)_Obj = *(long*)a;
+    }
+
+    internal static unsafe sbyte* fgy(sbyte* _Ptr) {
+        return _Ptr;
+    }
+
+    internal static unsafe std.hb* fha(std.hb* _Val) {
+        return _Val;
+    }
+
+    internal static unsafe void fhb(char** _Obj, char** a) {
+        *(long*)_Obj = *(long*)a;
+    }
+
+    internal static unsafe std.hb* fhc(std.hb* _Val) {
+        return _Val;
+    }
+
+    internal static unsafe std.hc* fhd(std.hc* _Val) {
+        return _Val;
+    }
+
+    internal static unsafe std.hc* fhe(std.hc* _Val) {
+        return _Val;
+    }
+
+    internal static ulong fhf(ulong _Count) {
+        return _Count;
+    }
+
+    internal static unsafe void* fhg(ulong _Bytes) {
+        if (_Bytes >= 4096ul) {
+            return fhx(_Bytes);
+        }
+        if (_Bytes != 0ul) {
+            return @new(_Bytes);
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// This guards the same doubling as fgh. Counts above 2^63 - 1 go to fcu first, so the product
+    /// fits in 64 bits.
+    /// </summary>
+    internal static ulong fhh(ulong _Count) {
+        if (_Count > 9223372036854775807ul) {
+            fcu();
+        }
+        return _Count * 2ul;
+    }
+
+    internal static unsafe std.hi* fhm(std.hi* a) {
+        return a;
+    }
+
+    internal static unsafe std.hb._Bxty* fho(std.hb._Bxty* a) {
+        return a;
+    }
+
+    internal static unsafe std.hc._Bxty* fhp(std.hc._Bxty* a) {
+        return a;
+    }
+
+    internal static unsafe std.hh* fhr(std.hh* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe std.hi* fhs(std.hi* _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe sbyte** fht(sbyte** _Val) {
+        return _Val;
+    }
+
+    internal static unsafe sbyte** fhu(sbyte** _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe char** fhv(char** _Val) {
+        return _Val;
+    }
+
+    internal static unsafe char** fhw(char** _Arg) {
+        return _Arg;
+    }
+
+    internal static unsafe void* @new(ulong __unnamed000, void* _Where, q.__clr_placement_new_t __unnamed002) {
+        return _Where;
+    }
+
+    internal static unsafe void* @new(ulong __unnamed000, void* _Where, ac.__clr_placement_new_t __unnamed002) {
+        return _Where;
+    }
+
+    internal static unsafe void* @new(ulong __unnamed000, void* _Where, ah.__clr_placement_new_t __unnamed002) {
+        return _Where;
+    }
+
+    internal static unsafe void delete(void* A_0, void* A_1, ah.__clr_placement_new_t A_2) {
+    }
+
+    internal static float fabsf(float _X) {
+        // This is done in double and narrowed back. The result is exact, because an absolute value
+        // never needs more precision than its input.
+        return (float)Math.Abs((double)(_X));
+    }
+
+    internal static double abs(double _Xx) {
+        return Math.Abs((double)(_Xx));
+    }
+
+    internal static float abs(float _Xx) {
+        return (float)Math.Abs((double)(_Xx));
+    }
+
+    internal static float atan(float _Xx) {
+        return atanf(_Xx);
+    }
+
+    internal static float ceil(float _Xx) {
+        return ceilf(_Xx);
+    }
+
+    internal static float cos(float _Xx) {
+        return cosf(_Xx);
+    }
+
+    internal static float round(float _Xx) {
+        return roundf(_Xx);
+    }
+
+    internal static float sin(float _Xx) {
+        return sinf(_Xx);
+    }
+
+    internal static float sqrt(float _Xx) {
+        return sqrtf(_Xx);
+    }
+
+    internal static float tan(float _Xx) {
+        return tanf(_Xx);
+    }
+
+    /// <summary>
+    /// This is the single-precision machine epsilon, the gap between 1 and the next representable
+    /// float.
+    /// </summary>
+    internal static float fib() {
+        return 1.1920929e-07f;
+    }
+
+    internal static ulong fic(ulong _Len) {
+        return _Len;
+    }
+
+    internal static unsafe void fid(std._Container_base0* a, std._Container_base0* A_0) {
+    }
+
+    internal static unsafe void fie(std._Iterator_base0* a, void* A_0) {
+    }
+
+    internal static unsafe std._Container_base0* fif(std._Iterator_base0* a) {
+        return null;
+    }
+
+    /// <summary>
+    /// Zeroing the first word leaves the container with no attached data.
+    /// </summary>
+    internal static unsafe std._Container_base12* fih(std._Container_base12* a) {
+        *(long*)a = 0L;
+        return a;
+    }
+
+    internal static unsafe void fii(std._Iterator_base12* a) {
+    }
+
+    internal static unsafe void fik(std._Container_base12* a) {
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool fip(sbyte* _Byte, _iobuf* _File) {
+        // fgetc gives -1 at end of file or on a read error, and gives 0..255 otherwise. On failure
+        // *_Byte is left unchanged.
+        int a_ = fgetc(_File);
+        if ((a_) == -1) {
+            return false;
+        }
+        *_Byte = (sbyte)(a_);
+        return true;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool fiq(sbyte _Byte, _iobuf* _File) {
+        // fputc reports failure as -1. The result is folded to true or false.
+        int ret = (fputc(_Byte, _File) == -1) ? (0) : (1);
+        return ((byte)(ret)) != 0;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool fir(sbyte* _Byte, _iobuf* _File) {
+        // The cast to byte matters. A signed byte of -1 would otherwise reach ungetc as -1, the
+        // end-of-file value, and be refused. As a byte it goes in as 255.
+        int ret = (ungetc((byte)(*_Byte), _File) == -1) ? (0) : (1);
+        return ((byte)(ret)) != 0;
+    }
+
+    internal static unsafe std.qa* fiu(std.qa* a) {
+        return a;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.qa* fiu(std.qa* a, std.qa* A_0) {
+        return a;
+    }
+
+    /// <summary>
+    /// The count must fit in an int because it is passed to MultiByteToWideChar as int. Larger
+    /// counts throw before any conversion is tried.
+    /// </summary>
+    internal static unsafe ulong fiy(sbyte* _str, ulong _count) {
+        if (_count > 2147483647ul) {
+            throw new ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
+        }
+        // With a null output buffer and zero size, this call only measures the text and returns
+        // the number of wide characters needed. Nothing is written.
+        ulong _srcELength = (ulong)(MultiByteToWideChar(3u, 0u, _str, (int)(_count), null, 0));
+        // A zero result is a failure only when there was input. An empty input measures as zero
+        // and goes on to return 1.
+        if (_srcELength == 0ul && _count != 0ul) {
+            throw new ArgumentException("Conversion from MultiByte to WideChar failed.  Please check the content of the string and/or locale settings.");
+        }
+        // The extra unit is room for a terminating null. For example, 5 input bytes that convert
+        // to 5 wide characters give 6.
+        return _srcELength + 1ul;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool fjc(void* l, void* r) {
+        // This compares addresses only, never the data behind them.
+        return ((byte)(((nint)l == (nint)r) ? (1) : (0))) != 0;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool fje(sbyte* A_0) {
+        // This always reports true, whatever the argument.
+        return true;
+    }
+
+    internal static unsafe void fjk(std.qd* a) {
+        gtf((std.sw*)a, (std.sx*)a);
+    }
+
+    internal static void fjl() {
+        // The current size starts equal to the configured size. Later resizes change only the
+        // CURRENT_ values.
+        CURRENT_WINDOW_WIDTH = WINDOW_WIDTH;
+    }
+
+    internal static void fjm() {
+        CURRENT_WINDOW_HEIGHT = WINDOW_HEIGHT;
+    }
+
+    internal static unsafe void fjr() {
+        // Each of these registers one cleanup routine with _atexit_m to run at shutdown. The
+        // register and cleanup routines must stay paired one to one.
+        _atexit_m(&fjs);
+    }
+
+    internal static unsafe void fjv() {
+        _atexit_m(&fjw);
+    }
+
+    internal static unsafe void fjz() {
+        _atexit_m(&fka);
+    }
+
+    internal static unsafe void fkd() {
+        _atexit_m(&fke);
+    }
+
+    internal static unsafe void fkf() {
+        _atexit_m(&fkg);
+    }
+
+    internal static unsafe void fkh() {
+        _atexit_m(&fki);
+    }
+
+    internal static unsafe void fkj() {
+        _atexit_m(&fkk);
+    }
+
+    internal static unsafe void fkl() {
+        _atexit_m(&fkm);
+    }
+
+    internal static unsafe void fkn() {
+        _atexit_m(&fko);
+    }
+
+    internal static unsafe void fkp() {
+        _atexit_m(&fkq);
+    }
+
+    internal static unsafe void fkr() {
+        _atexit_m(&fks);
+    }
+
+    internal static unsafe void fkt() {
+        _atexit_m(&fku);
+    }
+
+    internal static unsafe void fkx() {
+        _atexit_m(&fky);
+    }
+
+    internal static unsafe void fkz() {
+        _atexit_m(&fla);
+    }
+
+    internal static unsafe void flb() {
+        _atexit_m(&flc);
+    }
+
+    internal static unsafe void fld() {
+        _atexit_m(&fle);
+    }
+
+    internal static unsafe void flf() {
+        _atexit_m(&flg);
+    }
+
+    internal static unsafe void flh() {
+        _atexit_m(&fli);
+    }
+
+    internal static unsafe void flj() {
+        _atexit_m(&flk);
+    }
+
+    internal static unsafe void fll() {
+        _atexit_m(&flm);
+    }
+
+    internal static unsafe void fln() {
+        _atexit_m(&flo);
+    }
+
+    internal static unsafe void flp() {
+        _atexit_m(&flq);
+    }
+
+    internal static unsafe void flr() {
+        _atexit_m(&fls);
+    }
+
+    internal static unsafe void flt() {
+        _atexit_m(&flu);
+    }
+
+    internal static unsafe void flv() {
+        _atexit_m(&flw);
+    }
+
+    internal static unsafe void flx() {
+        _atexit_m(&fly);
+    }
+
+    internal static unsafe void flz() {
+        _atexit_m(&fma);
+    }
+
+    internal static unsafe void fmb() {
+        _atexit_m(&fmc);
+    }
+
+    internal static unsafe void fmd() {
+        _atexit_m(&fme);
+    }
+
+    internal static unsafe void fmf() {
+        _atexit_m(&fmg);
+    }
+
+    internal static unsafe void fmh() {
+        _atexit_m(&fmi);
+    }
+
+    internal static unsafe void fmj() {
+        _atexit_m(&fmk);
+    }
+
+    internal static unsafe void fml() {
+        _atexit_m(&fmm);
+    }
+
+    internal static unsafe void fmn() {
+        _atexit_m(&fmo);
+    }
+
+    internal static unsafe void fmr() {
+        _atexit_m(&fms);
+    }
+
+    internal static unsafe void fmt() {
+        _atexit_m(&fmu);
+    }
+
+    internal static unsafe void fmv() {
+        _atexit_m(&fmw);
+    }
+
+    internal static unsafe void fmz() {
+        _atexit_m(&fna);
+    }
+
+    internal static unsafe void fnd() {
+        _atexit_m(&fne);
+    }
+
+    internal static unsafe void fnf() {
+        _atexit_m(&fng);
+    }
+
+    internal static unsafe void fnh() {
+        _atexit_m(&fni);
+    }
+
+    internal static unsafe void fnj() {
+        _atexit_m(&fnk);
+    }
+
+    internal static unsafe void fnl() {
+        _atexit_m(&fnm);
+    }
+
+    internal static unsafe void fnn() {
+        _atexit_m(&fno);
+    }
+
+    internal static unsafe void fnp() {
+        _atexit_m(&fnq);
+    }
+
+    internal static unsafe void fnr() {
+        _atexit_m(&fns);
+    }
+
+    internal static unsafe void fnv() {
+        _atexit_m(&fnw);
+    }
+
+    internal static unsafe void fnx() {
+        _atexit_m(&fny);
+    }
+
+    internal static unsafe void fnz() {
+        _atexit_m(&foa);
+    }
+
+    internal static unsafe void fob() {
+        _atexit_m(&foc);
+    }
+
+    internal static unsafe void fod() {
+        _atexit_m(&foe);
+    }
+
+    internal static unsafe void fof() {
+        _atexit_m(&fog);
+    }
+
+    internal static unsafe void fon() {
+        _atexit_m(&foo);
+    }
+
+    internal static unsafe void fop() {
+        _atexit_m(&foq);
+    }
+
+    internal static unsafe void fos() {
+        _atexit_m(&fot);
+    }
+
+    internal static unsafe void fox() {
+        _atexit_m(&foy);
+    }
+
+    internal static unsafe void fpb() {
+        _atexit_m(&fpc);
+    }
+
+    internal static unsafe void fpd() {
+        _atexit_m(&fpe);
+    }
+
+    internal static unsafe void fpf() {
+        _atexit_m(&fpg);
+    }
+
+    internal static unsafe void fph() {
+        _atexit_m(&fpi);
+    }
+
+    internal static unsafe void fpj() {
+        _atexit_m(&fpk);
+    }
+
+    internal static unsafe void fpn() {
+        _atexit_m(&fpo);
+    }
+
+    internal static unsafe void fpr() {
+        _atexit_m(&fps);
+    }
+
+    internal static unsafe void fpt() {
+        _atexit_m(&fpu);
+    }
+
+    internal static unsafe void fpv() {
+        _atexit_m(&fpw);
+    }
+
+    internal static unsafe void fpx() {
+        _atexit_m(&fpy);
+    }
+
+    internal static unsafe void fpz() {
+        _atexit_m(&fqa);
+    }
+
+    internal static unsafe void fqb() {
+        _atexit_m(&fqc);
+    }
+
+    internal static unsafe void fqd() {
+        _atexit_m(&fqe);
+    }
+
+    internal static unsafe void fqj() {
+        _atexit_m(&fqk);
+    }
+
+    internal static unsafe void fql() {
+        _atexit_m(&fqm);
+    }
+
+    internal static unsafe void fqn() {
+        _atexit_m(&fqo);
+    }
+
+    internal static unsafe void fqp() {
+        _atexit_m(&fqq);
+    }
+
+    internal static unsafe void fqr() {
+        _atexit_m(&fqs);
+    }
+
+    internal static unsafe void fqt() {
+        _atexit_m(&fqu);
+    }
+
+    internal static unsafe void fqv() {
+        _atexit_m(&fqw);
+    }
+
+    internal static unsafe void fqx() {
+        _atexit_m(&fqy);
+    }
+
+    internal static unsafe void frb() {
+        _atexit_m(&frc);
+    }
+
+    internal static void fre() {
+        // The saved copies take the values present when this runs. Later changes to position,
+        // rotation, VERT_SCALE or scale do not flow into them.
+        saved_position = position;
+    }
+
+    internal static void frg() {
+        saved_rotation = rotation;
+    }
+
+    internal static void frh() {
+        saved_VERT_SCALE = VERT_SCALE;
+    }
+
+    internal static void frj() {
+        saved_scale = scale;
+    }
+
+    internal static void frk() {
+        // The start value is half the window width, computed in double and then narrowed to float.
+        // A width of 800 gives 400f.
+        lastX_right = (float)(WINDOW_WIDTH * 0.5);
+    }
+
+    internal static unsafe void frr() {
+        _atexit_m(&frs);
+    }
+
+    internal static unsafe void frt() {
+        _atexit_m(&fru);
+    }
+
+    internal static unsafe void frv() {
+        _atexit_m(&frw);
+    }
+
+    internal static unsafe void frx() {
+        _atexit_m(&fry);
+    }
+
+    internal static unsafe void frz() {
+        _atexit_m(&fsa);
+    }
+
+    internal static unsafe void fsb() {
+        _atexit_m(&fsc);
+    }
+
+    internal static unsafe void fsd() {
+        _atexit_m(&fse);
+    }
+
+    internal static unsafe void fsf(std.exception* A_0) {
+    }
+
+    internal static unsafe boost.typeindex.stl_type_index* fsl(boost.typeindex.stl_type_index* a, type_info* data) {
+        *(long*)a = (long)data;
+        return a;
+    }
+
+    internal static unsafe type_info* fsm(boost.typeindex.stl_type_index* a) {
+        return (type_info*)*(long*)a;
+    }
+
+    internal static unsafe boost.function_base* fso(boost.function_base* a) {
+        *(long*)a = 0L;
+        return a;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool fsp(boost.function_base* a) {
+        // A zero word means empty, and this matches what fso stores on construction.
+        return ((byte)(((*(long*)a) == 0L) ? (1) : (0))) != 0;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool fsq(boost.function_base* a) {
+        // Only the lowest bit of the stored word is tested. The rest of the word plays no part in
+        // the result.
+        return (((ulong)(*(long*)a)) & 1ul) != 0ul;
+    }
+
+    internal static uint ftg(ulong _Value) {
+        // For _Value 0 the subtraction wraps to ulong.MaxValue before it reaches iqd. Callers
+        // relying on a sensible result should pass values of 1 or more.
+        return iqd(_Value - 1ul) + 1u;
+    }
+
+    /// <summary>
+    /// Windows Forms needs a single-threaded apartment on the UI thread.
+    /// </summary>
+    [System.STAThread]
+    internal static int main(string[] args) {
+        // Both settings must be applied before the first window is created.
+        // SetCompatibleTextRenderingDefault throws if a window already exists.
+        Application.EnableVisualStyles();
+        Application.SetCompatibleTextRenderingDefault(false);
+        // This blocks until the main form closes, and 0 is returned only after that.
+        Application.Run(new Legenda.Form1());
+        return ((int)(0));
+    }
+
+    internal static unsafe void ftk(std.qu* a) {
+        gcr(a);
+    }
+
+    internal static unsafe std.qv* ftl(std.qt* a, std.qv* b, double* _Val) {
+        gnr(a, b, _Val);
+        return b;
+    }
+
+    internal static unsafe void fto(std.qw* a) {
+        gct(a);
+    }
+
+    internal static unsafe ulong* ftp(std.qx* a, ulong _Pos) {
+        // Element access is first word (the data pointer) plus _Pos * 8. There is no bounds check,
+        // so _Pos must be below the element count. For example, _Pos 3 lands at byte offset 24.
+        return (ulong*)((long)(_Pos * 8ul) + *(long*)a);
+    }
+
+    internal static unsafe void ftq(std.qx* a, ulong* _Val) {
+        ftr(a, _Val);
+    }
+
+    internal static unsafe void ftt(std.qx* a) {
+        gcz(a);
+    }
+
+    internal static unsafe boost.exception_detail.error_info_container* ftx(boost.exception_detail.rb* a) {
+        return (boost.exception_detail.error_info_container*)*(long*)a;
+    }
+
+    internal static unsafe boost.exception_detail.rb* fty(boost.exception_detail.rb* a, boost.exception_detail.rb* x) {
+        gdc(a, *(long*)x);
+        return a;
+    }
+
+    internal static unsafe boost.exception_detail.rb* fua(boost.exception_detail.rb* a) {
+        *(long*)a = 0L;
+        return a;
+    }
+
+    internal static unsafe int* fub(std.oa* a) {
+        return (int*)*(long*)a;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool fuh(std.di* a, std.di* _Right) {
+        // This is true when the two iterators hold different pointers. Equal pointers mean the end
+        // has been reached.
+        return ((byte)((((*(long*)a) == *(long*)_Right) ? (1) : (0)) == 0 ? (1) : (0))) != 0;
+    }
+
+    internal static unsafe sbyte* fuj(std.di* a) {
+        return (sbyte*)*(long*)a;
+    }
+
+    internal static unsafe std.di* fuk(std.di* a) {
+        *(long*)a = 0L;
+        return a;
+    }
+
+    internal static unsafe float* ful(std.ns* a) {
+        return (float*)*(long*)a;
+    }
+
+    internal static unsafe double* fum(std.nt* a) {
+        return (double*)*(long*)a;
+    }
+
+    internal static unsafe std.nn* fut(std.rg* a, ulong _Pos) {
+        // This uses a 24-byte stride, so _Pos 3 lands at offset 72. As in ftp, nothing checks the
+        // range.
+        return (std.nn*)((long)(_Pos * 24ul) + *(long*)a);
+    }
+
+    internal static unsafe void fuv(std.rg* a, std.nn* _Val) {
+        fuw(a, _Val);
+    }
+
+    internal static unsafe void fuy(std.rg* a) {
+        gdx(a);
+    }
+
+    internal static unsafe std.rh* fva(std.rh* a) {
+        return a;
+    }
+
+    internal static unsafe std.rj* fvd(std.ri* a, ulong _Pos) {
+        // The same unchecked 24-byte stride as fut.
+        return (std.rj*)((long)(_Pos * 24ul) + *(long*)a);
+    }
+
+    internal static unsafe void fvf(std.ri* a, std.rj* _Val) {
+        fvg(a, _Val);
+    }
+
+    internal static unsafe void jue(std.ri* a, std.rj* _Val) {
+        fvi(a, _Val);
+    }
+
+    internal static unsafe void fvk(std.ri* a) {
+        gee(a);
+    }
+
+    internal static unsafe std.rl* fvm(std.rk* a, ulong _Pos) {
+        // The same unchecked 24-byte stride as fut.
+        return (std.rl*)((long)(_Pos * 24ul) + *(long*)a);
+    }
+
+    internal static unsafe void fvo(std.rk* a, std.rl* _Val) {
+        fvp(a, _Val);
+    }
+
+    internal static unsafe void juf(std.rk* a, std.rl* _Val) {
+        fvr(a, _Val);
+    }
+
+    internal static unsafe void fvt(std.rk* a) {
+        gei(a);
+    }
+
+    internal static unsafe std.ew* fvv(std.oc* a, ulong _Pos) {
+        // This uses a 32-byte stride per element, so _Pos 2 lands at offset 64. It is unchecked.
+        return (std.ew*)((long)(_Pos * 32ul) + *(long*)a);
+    }
+
+    internal static unsafe std.od* fvy(std.oc* a, std.od* b) {
+        *(long*)b = *(long*)a;
+        return b;
+    }
+
+    internal static unsafe void fwg(std.oc* a) {
+        gem(a);
+    }
+
+    internal static unsafe std.ny* fwi(std.rl* a, ulong _Pos) {
+        // The same unchecked 24-byte stride as fut.
+        return (std.ny*)((long)(_Pos * 24ul) + *(long*)a);
+    }
+
+    internal static unsafe void fwl(std.rl* a, std.ny* _Val) {
+        fwm(a, _Val);
+    }
+
+    internal static unsafe void jui(std.rl* a, std.ny* _Val) {
+        fwo(a, _Val);
+    }
+
+    internal static unsafe void fwq(std.rl* a) {
+        geu(a);
+    }
+
+    internal static unsafe std.rm* fws(std.rm* a) {
+        return a;
+    }
+
+    internal static unsafe std.nv* fwt(std.rj* a, ulong _Pos) {
+        // The same unchecked 24-byte stride as fut.
+        return (std.nv*)((long)(_Pos * 24ul) + *(long*)a);
+    }
+
+    internal static unsafe void fwx(std.rj* a, std.nv* _Val) {
+        fwy(a, _Val);
+    }
+
+    internal static unsafe void juj(std.rj* a, std.nv* _Val) {
+        fxa(a, _Val);
+    }
+
+    internal static unsafe void fxc(std.rj* a) {
+        gey(a);
+    }
+
+    internal static unsafe std.rn* fxe(std.rn* a) {
+        return a;
+    }
+
+    internal static unsafe void fxf(std.ro* a) {
+        gfa(a);
+    }
+
+    internal static unsafe std.rq* fxh(std.rq* a) {
+        return a;
+    }
+
+    internal static unsafe void fxi(std.rp* a) {
+        gfb(a);
+    }
+
+    internal static unsafe std.rs* fxk(std.rs* a) {
+        return a;
+    }
+
+    internal static unsafe void fxl(std.rr* a) {
+        gfc(a);
+    }
+
+    internal static unsafe std.ru* fxn(std.ru* a) {
+        return a;
+    }
+
+    internal static unsafe void fxo(std.rt* a) {
+        gfd(a);
+    }
+
+    internal static unsafe std.rv* fxq(std.rv* a) {
+        return a;
+    }
+
+    internal static unsafe std.nl* fxr(std.nn* a, ulong _Pos) {
+        // The same unchecked 24-byte stride as fut.
+        return (std.nl*)((long)(_Pos * 24ul) + *(long*)a);
+    }
+
+    internal static unsafe void fxv(std.nn* a, std.nl* _Val) {
+        fxw(a, _Val);
+    }
+
+    internal static unsafe void juk(std.nn* a, std.nl* _Val) {
+        fxy(a, _Val);
+    }
+
+    internal static unsafe void fya(std.nn* a) {
+        gfg(a);
+    }
+
+    internal static unsafe std.rw* fyc(std.rw* a) {
+        return a;
+    }
+
+    internal static unsafe double* fyd(std.ny* a, ulong _Pos) {
+        // This uses an 8-byte stride, one double per element. It is unchecked.
+        return (double*)((long)(_Pos * 8ul) + *(long*)a);
+    }
+
+    internal static unsafe std.nt* fyg(std.ny* a, std.nt* b) {
+        *(long*)b = *(long*)a;
+        return b;
+    }
+
+    internal static unsafe void fyj(std.ny* a, double* _Val) {
+        fyk(a, _Val);
+    }
+
+    internal static unsafe void jul(std.ny* a, double* _Val) {
+        fym(a, _Val);
+    }
+
+    internal static unsafe void fyo(std.ny* a) {
+        gfk(a);
+    }
+
+    internal static unsafe std.rx* fyq(std.rx* a) {
+        return a;
+    }
+
+    internal static unsafe int* fys(std.nv* a, ulong _Pos) {
+        // This uses a 4-byte stride, one int per element. It is unchecked.
+        return (int*)((long)(_Pos * 4ul) + *(long*)a);
+    }
+
+    internal static unsafe int* fyv(std.nv* a) {
+        return (int*)*(long*)a;
+    }
+
+    internal static unsafe std.oa* fyx(std.nv* a, std.oa* b) {
+        *(long*)b = *(long*)a;
+        return b;
+    }
+
+    internal static unsafe int* fyy(std.nv* a) {
+        return (int*)*(long*)a;
+    }
+
+    internal static unsafe void fzc(std.nv* a, int* _Val) {
+        fzd(a, _Val);
+    }
+
+    internal static unsafe void jun(std.nv* a, int* _Val) {
+        fzf(a, _Val);
+    }
+
+    internal static unsafe void fzh(std.nv* a) {
+        gft(a);
+    }
+
+    internal static unsafe std.ry* fzj(std.ry* a) {
+        return a;
+    }
+
+    internal static unsafe float* fzk(std.nl* a, ulong _Pos) {
+        // This uses a 4-byte stride, one float per element. It is unchecked.
+        return (float*)((long)(_Pos * 4ul) + *(long*)a);
+    }
+
+    internal static unsafe std.ns* fzn(std.nl* a, std.ns* b) {
+        *(long*)b = *(long*)a;
+        return b;
+    }
+
+    internal static unsafe float* fzo(std.nl* a) {
+        return (float*)*(long*)a;
+    }
+
+    internal static unsafe void fzt(std.nl* a, float* _Val) {
+        fzu(a, _Val);
+    }
+
+    internal static unsafe void jup(std.nl* a, float* _Val) {
+        fzw(a, _Val);
+    }
+
+    internal static unsafe void fzy(std.nl* a) {
+        ggc(a);
+    }
+
+    internal static unsafe std.rz* gaa(std.rz* a) {
+        return a;
+    }
+
+    internal static unsafe void gad(std.sa* a) {
+        gtf((std.sw*)a, (std.sx*)a);
+    }
+
+    internal static unsafe char* gae(msclr.interop.details.fi* a) {
+        return (char*)*(long*)a;
+    }
+
+    internal static unsafe void gaf(msclr.interop.details.fi* a) {
+        ipu((void*)*(long*)a);
+    }
+
+    internal static unsafe msclr.interop.details.fi* gag(msclr.interop.details.fi* a, ulong _size) {
+        ulong b_;
+        // This saturates instead of wrapping. Sizes above half the range request ulong.MaxValue
+        // bytes, and a size of 10 requests 20 bytes.
+        if (_size <= 9223372036854775807ul) {
+            b_ = _size * 2ul;
+        } else {
+            b_ = ulong.MaxValue;
+        }
+        *(long*)a = (long)ipr(b_);
+        return a;
+    }
+
+    internal static unsafe sbyte gbb(int* _Meta) {
+        // This narrows to a signed byte, so values outside -128..127 wrap. For example, 200
+        // becomes -56.
+        return (sbyte)(*_Meta);
+    }
+
+    internal static unsafe std.od* gbx(std.od* a, std.ew* A_0, std._Container_base0* A_1) {
+        *(long*)a = (long)A_0;
+        return a;
+    }
+
+    internal static unsafe std.nt* gby(std.nt* a, double* A_0, std._Container_base0* A_1) {
+        *(long*)a = (long)A_0;
+        return a;
+    }
+
+    internal static unsafe std.oa* gbz(std.oa* a, int* A_0, std._Container_base0* A_1) {
+        *(long*)a = (long)A_0;
+        return a;
+    }
+
+    internal static unsafe std.ns* gca(std.ns* a, float* A_0, std._Container_base0* A_1) {
+        *(long*)a = (long)A_0;
+        return a;
+    }
+}
