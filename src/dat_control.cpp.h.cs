@@ -931,7 +931,7 @@ internal partial class Module1 {
     /// Windows Forms needs a single-threaded apartment on the UI thread.
     /// </summary>
     [System.STAThread]
-    internal static int main(string[] args) {
+    internal static int Main(string[] args) {
         // Both settings must be applied before the first window is created.
         // SetCompatibleTextRenderingDefault throws if a window already exists.
         Application.EnableVisualStyles();

@@ -402,7 +402,8 @@ namespace Legenda
             this.panel1.Name = "panel1";
             this.panel1.Size = new Size(0x432, 750);
             this.panel1.TabIndex = 0x1e;
-            this.panel1.Visible = false;
+            // The dialog opens on the Скважины tab (checkBox1 is checked), so its panel starts shown.
+            this.panel1.Visible = true;
             this.panel18.BackColor = Color.Transparent;
             this.panel18.BackgroundImage = (Image) manager.GetObject("panel18.BackgroundImage");
             this.panel18.BackgroundImageLayout = ImageLayout.Zoom;
@@ -1443,12 +1444,12 @@ namespace Legenda
                 {
                     int num4 = num3 + 1;
                     // The controls named "start<n>" and "end<n>" must exist somewhere under the
-                    // form, or [0] throws. Empty text is counted as an error before int.Parse is
-                    // reached.
+                    // form, or [0] throws. Empty text in any of the three is counted as an error
+                    // before int.Parse is reached.
                     KryptonComboBox kryptonComboBox = (KryptonComboBox) this.Controls.Find("end" + num3, true)[0];
                     KryptonComboBox box2 = (KryptonComboBox) this.Controls.Find("start" + num4, true)[0];
                     KryptonComboBox box3 = (KryptonComboBox) this.Controls.Find("start" + num3, true)[0];
-                    if ((kryptonComboBox.Text != "") && (box2.Text != ""))
+                    if ((kryptonComboBox.Text != "") && (box2.Text != "") && (box3.Text != ""))
                     {
                         int num2 = int.Parse(kryptonComboBox.Text);
                         int num5 = int.Parse(box2.Text);
