@@ -23,7 +23,7 @@ namespace Legenda
         public bool contactsAssigned;
 
         public COpenGL openGL;
-        private SplitContainer splitContainer1;
+        public SplitContainer splitContainer1;
         public TreeView treeView1;
         private TextBox modelStat_cell_i;
         private TextBox modelStat_cell_j;

@@ -133,8 +133,12 @@ namespace OpenGLForm
             {
                 Configuration currentConfig = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
                 // Adding a key that already exists extends its value with a comma-separated entry
-                // rather than replacing it.
-                currentConfig.AppSettings.Settings.Add(key, value);
+                // rather than replacing it. Mono's Add replaces the value, so the join is done here.
+                KeyValueConfigurationElement setting = currentConfig.AppSettings.Settings[key];
+                if (setting != null)
+                    setting.Value += "," + value;
+                else
+                    currentConfig.AppSettings.Settings.Add(key, value);
                 currentConfig.Save();
                 ConfigurationManager.RefreshSection("appSettings");
                 Trace.WriteLine("saved");
