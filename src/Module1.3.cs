@@ -183,8 +183,6 @@ internal partial class Module1 {
     internal static extern IntPtr wglCreateContext(IntPtr p0);
     [DllImport("OPENGL32.dll", EntryPoint = "wglMakeCurrent")]
     internal static extern int wglMakeCurrent(IntPtr p0, IntPtr p1);
-    [DllImport("OPENGL32.dll", EntryPoint = "wglDeleteContext")]
-    internal static extern int wglDeleteContext(IntPtr p0);
     [DllImport("OPENGL32.dll", EntryPoint = "glViewport")]
     internal static extern void glViewport(int p0, int p1, int p2, int p3);
     [DllImport("OPENGL32.dll", EntryPoint = "glShadeModel")]

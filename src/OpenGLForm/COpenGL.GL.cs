@@ -34,31 +34,30 @@ namespace OpenGLForm
             pfd.nSize = 40;
             pfd.nVersion = 1;
             pfd.dwFlags = PFD_DRAW_TO_WINDOW | PFD_SUPPORT_OPENGL | PFD_DOUBLEBUFFER;
-            pfd.iPixelType = 0;
             pfd.cColorBits = 32;
             pfd.cDepthBits = 16;
-            pfd.iLayerType = 0;
 
             int pixelFormat = Module1.ChoosePixelFormat(hdc, ref pfd);
+            string failure = null;
             if (pixelFormat == 0)
             {
-                this.AppendRichText(this.messageLog, "Не удалось выбрать формат пикселей", Color.Red, true);
-                return 0;
+                failure = "Не удалось выбрать формат пикселей";
             }
-            if (Module1.SetPixelFormat(hdc, pixelFormat, ref pfd) == 0)
+            else if (Module1.SetPixelFormat(hdc, pixelFormat, ref pfd) == 0)
             {
-                this.AppendRichText(this.messageLog, "Не удалось установить формат пикселей", Color.Red, true);
-                return 0;
+                failure = "Не удалось установить формат пикселей";
             }
-            this.m_hglrc = Module1.wglCreateContext(hdc);
-            if (this.m_hglrc == IntPtr.Zero)
+            else if ((this.m_hglrc = Module1.wglCreateContext(hdc)) == IntPtr.Zero)
             {
-                this.AppendRichText(this.messageLog, "Не удалось создать контекст OpenGL", Color.Red, true);
-                return 0;
+                failure = "Не удалось создать контекст OpenGL";
             }
-            if (Module1.wglMakeCurrent(hdc, this.m_hglrc) == 0)
+            else if (Module1.wglMakeCurrent(hdc, this.m_hglrc) == 0)
             {
-                this.AppendRichText(this.messageLog, "Не удалось активировать контекст OpenGL", Color.Red, true);
+                failure = "Не удалось активировать контекст OpenGL";
+            }
+            if (failure != null)
+            {
+                this.AppendRichText(this.messageLog, failure, Color.Red, true);
                 return 0;
             }
             return pixelFormat;

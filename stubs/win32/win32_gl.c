@@ -74,8 +74,6 @@ HANDLE wglCreateContext(HANDLE dc) { return dc != 0 ? (HANDLE)(intptr_t)++contex
 
 int wglMakeCurrent(HANDLE dc, HANDLE context) { return context == 0 || dc != 0; }
 
-int wglDeleteContext(HANDLE context) { return context != 0; }
-
 void glViewport(int x, int y, int width, int height) {}
 
 void glShadeModel(unsigned mode) {}
