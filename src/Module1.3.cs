@@ -167,6 +167,8 @@ internal partial class Module1 {
     internal static extern unsafe int ungetc(int p0, _iobuf* p1);
     [DllImport("USER32.dll", EntryPoint = "GetDC")]
     internal static extern IntPtr GetDC(IntPtr p0);
+    [DllImport("USER32.dll", EntryPoint = "ReleaseDC")]
+    internal static extern int ReleaseDC(IntPtr p0, IntPtr p1);
     [DllImport("USER32.dll", EntryPoint = "SetWindowPos")]
     internal static extern int SetWindowPos(IntPtr p0, IntPtr p1, int p2, int p3, int p4, int p5, uint p6);
     [DllImport("GDI32.dll", EntryPoint = "SwapBuffers")]

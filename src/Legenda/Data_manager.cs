@@ -1444,16 +1444,14 @@ namespace Legenda
                 {
                     int num4 = num3 + 1;
                     // The controls named "start<n>" and "end<n>" must exist somewhere under the
-                    // form, or [0] throws. Empty text in any of the three is counted as an error
-                    // before int.Parse is reached.
+                    // form, or [0] throws. Empty or non-numeric text in any of the three is counted
+                    // as an error.
                     KryptonComboBox kryptonComboBox = (KryptonComboBox) this.Controls.Find("end" + num3, true)[0];
                     KryptonComboBox box2 = (KryptonComboBox) this.Controls.Find("start" + num4, true)[0];
                     KryptonComboBox box3 = (KryptonComboBox) this.Controls.Find("start" + num3, true)[0];
-                    if ((kryptonComboBox.Text != "") && (box2.Text != "") && (box3.Text != ""))
+                    int num2, num5, num6;
+                    if (int.TryParse(kryptonComboBox.Text, out num2) && int.TryParse(box2.Text, out num5) && int.TryParse(box3.Text, out num6))
                     {
-                        int num2 = int.Parse(kryptonComboBox.Text);
-                        int num5 = int.Parse(box2.Text);
-                        int num6 = int.Parse(box3.Text);
                         if ((num2 != (num5 - 1)) || (num6 > num2))
                         {
                             num++;
@@ -1656,6 +1654,10 @@ namespace Legenda
                     this.OWC_textBox.Enabled = true;
                     this.OWC_textBox.Visible = true;
                     ((KryptonComboBox) this.Controls.Find("OWC_region_list", true)[0]).Visible = false;
+                }
+                else
+                {
+                    ((KryptonComboBox) this.Controls.Find("OWC_region_list", true)[0]).Visible = true;
                 }
             }
             else

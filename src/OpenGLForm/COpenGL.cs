@@ -124,6 +124,7 @@ namespace OpenGLForm
             catch (ConfigurationErrorsException)
             {
                 Trace.WriteLine("some error");
+                throw;
             }
         }
 
@@ -146,6 +147,7 @@ namespace OpenGLForm
             catch (ConfigurationErrorsException)
             {
                 Trace.WriteLine("some error");
+                throw;
             }
         }
 
@@ -175,6 +177,7 @@ namespace OpenGLForm
 
         private void ReleaseWindow()
         {
+            Module1.ReleaseDC(this.Handle, m_hDC);
             DestroyHandle();
         }
 
@@ -227,8 +230,8 @@ namespace OpenGLForm
         }
 
         /// <summary>
-        /// Only the managed path releases the window; no finalizer is declared, so it is released
-        /// only when Dispose is called.
+        /// Only the managed path releases the window and its device context; no finalizer is declared,
+        /// so they are released only when Dispose is called.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {

@@ -11,6 +11,8 @@ typedef void *HANDLE;
 /* USER32 */
 HANDLE GetDC(HANDLE window) { return window; }
 
+int ReleaseDC(HANDLE window, HANDLE dc) { return dc != 0; }
+
 int SetWindowPos(HANDLE window, HANDLE after, int x, int y, int cx, int cy, unsigned flags) { return window != 0; }
 
 /* GDI32 */

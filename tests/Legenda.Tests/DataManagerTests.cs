@@ -94,6 +94,8 @@ namespace Legenda.Tests
 
             this.Find<KryptonComboBox>("start2").Text = "11";
             Assert.True(this.manager.applyButton.Enabled);
+            this.Find<KryptonComboBox>("start1").Text = "x";
+            Assert.False(this.manager.applyButton.Enabled);
             this.Find<KryptonComboBox>("start1").Text = "";
             Assert.False(this.manager.zones_ok);
             Assert.False(this.manager.applyButton.Enabled);
