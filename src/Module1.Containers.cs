@@ -19,7 +19,7 @@ internal partial class Module1
 	/// Runs gft on the object first. Bit 0 of A_0 then decides whether its 24-byte storage is
 	/// released as well, so an object can be torn down in place without being freed.
 	/// </summary>
-	internal unsafe static void* gvu(std.nv* a, uint A_0)
+	internal unsafe static void* gvu(std.vector_int* a, uint A_0)
 	{
 		gft(a);
 		bool flag = (A_0 & 1) != 0;
@@ -35,7 +35,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same pattern as gvu, but it runs ggc first. It frees 24 bytes only when bit 0 of A_0 is set.
 	/// </summary>
-	internal unsafe static void* gvv(std.nl* a, uint A_0)
+	internal unsafe static void* gvv(std.vector_float* a, uint A_0)
 	{
 		ggc(a);
 		bool flag = (A_0 & 1) != 0;
@@ -52,14 +52,14 @@ internal partial class Module1
 
 	internal unsafe static void gwe(std.wa* a)
 	{
-		hbv((std.wb*)a);
+		hbv((std._Tree_temp_node_alloc*)a);
 	}
 
 	/// <summary>
 	/// The first 8 bytes of the guard hold a pointer. Zero means nothing is owned, so release is
 	/// skipped. The same test repeats in gwh through gwn and hej.
 	/// </summary>
-	internal unsafe static void gwg(std.wc* a)
+	internal unsafe static void gwg(std.vector_vector_float_tidy_guard* a)
 	{
 		ulong num = (ulong)(*(long*)(void*)a);
 		bool flag = num != 0;
@@ -69,7 +69,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void gwh(std.wd* a)
+	internal unsafe static void gwh(std.vector_uint_tidy_guard* a)
 	{
 		ulong num = (ulong)(*(long*)(void*)a);
 		bool flag = num != 0;
@@ -79,7 +79,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void gwi(std.we* a)
+	internal unsafe static void gwi(std.vector_vector_uint_tidy_guard* a)
 	{
 		ulong num = (ulong)(*(long*)(void*)a);
 		bool flag = num != 0;
@@ -89,7 +89,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void gwj(std.wf* a)
+	internal unsafe static void gwj(std.vector_vector_vector_uint_tidy_guard* a)
 	{
 		ulong num = (ulong)(*(long*)(void*)a);
 		bool flag = num != 0;
@@ -99,7 +99,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void gwk(std.wg* a)
+	internal unsafe static void gwk(std.vector_vector_vector_vector_uint_tidy_guard* a)
 	{
 		ulong num = (ulong)(*(long*)(void*)a);
 		bool flag = num != 0;
@@ -109,7 +109,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void gwl(std.wh* a)
+	internal unsafe static void gwl(std.vector_vector_int_tidy_guard* a)
 	{
 		ulong num = (ulong)(*(long*)(void*)a);
 		bool flag = num != 0;
@@ -119,7 +119,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void gwm(std.wi* a)
+	internal unsafe static void gwm(std.vector_vector_double_tidy_guard* a)
 	{
 		ulong num = (ulong)(*(long*)(void*)a);
 		bool flag = num != 0;
@@ -129,7 +129,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void gwn(std.wj* a)
+	internal unsafe static void gwn(std.vector_vector_vector_float_tidy_guard* a)
 	{
 		ulong num = (ulong)(*(long*)(void*)a);
 		bool flag = num != 0;
@@ -139,9 +139,9 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void gwo(std.wk* a)
+	internal unsafe static void gwo(std._List_node_emplace_op2_double* a)
 	{
-		hbw((std.wl*)a);
+		hbw((std._Alloc_construct_ptr_list_node_double*)a);
 	}
 
 	internal unsafe static double* gwq(double* _Val)
@@ -158,7 +158,7 @@ internal partial class Module1
 	/// This hands over ownership. The stored pointer is returned and the source slot is cleared, so
 	/// the source can no longer release the same facet.
 	/// </summary>
-	internal unsafe static std._Facet_base* gwu(std.ig* a)
+	internal unsafe static std._Facet_base* gwu(std.unique_ptr_facet_base* a)
 	{
 		void* ptr = a;
 		std._Facet_base* result = (std._Facet_base*)(*(long*)ptr);
@@ -169,13 +169,13 @@ internal partial class Module1
 	/// <summary>
 	/// Copies the 8-byte position value from a into b and returns b so the call can be chained.
 	/// </summary>
-	internal unsafe static std.oi* gww(std.oh* a, std.oi* b)
+	internal unsafe static std._List_unchecked_const_iterator_double* gww(std._List_unchecked_iterator_double* a, std._List_unchecked_const_iterator_double* b)
 	{
 		*(long*)b = *(long*)a;
 		return b;
 	}
 
-	internal unsafe static std.sn* gxc(std.qw* a, std.sn* b, std.sz* _Where)
+	internal unsafe static std._List_iterator_double* gxc(std.list_double* a, std._List_iterator_double* b, std._List_node_double* _Where)
 	{
 		*(long*)b = (long)_Where;
 		return b;
@@ -190,7 +190,7 @@ internal partial class Module1
 	/// 2305843009213693951 is 2^61-1, the largest count of 8-byte elements whose byte size fits in
 	/// 64 bits.
 	/// </summary>
-	internal unsafe static ulong gxl(std.qx* a)
+	internal unsafe static ulong gxl(std.vector_ulong* a)
 	{
 		return 2305843009213693951uL;
 	}
@@ -199,7 +199,7 @@ internal partial class Module1
 	/// Allocates _Count 8-byte slots. A count above 2^61-1 reaches fcu() before multiplying, which
 	/// keeps _Count * 8 from overflowing.
 	/// </summary>
-	internal unsafe static ulong* gxm(std.so* a, ulong _Count)
+	internal unsafe static ulong* gxm(std.allocator_ulong* a, ulong _Count)
 	{
 		if (_Count > 2305843009213693951uL)
 		{
@@ -225,32 +225,32 @@ internal partial class Module1
 		return (ulong*)block;
 	}
 
-	internal unsafe static std.so* gxn(std.so* a)
+	internal unsafe static std.allocator_ulong* gxn(std.allocator_ulong* a)
 	{
 		return a;
 	}
 
-	internal unsafe static std.ew* gxo(std.od* a)
+	internal unsafe static std.basic_string_char* gxo(std._Vector_iterator_string* a)
 	{
-		return (std.ew*)(*(long*)a);
+		return (std.basic_string_char*)(*(long*)a);
 	}
 
-	internal unsafe static int* gxp(std.oa* a)
+	internal unsafe static int* gxp(std._Vector_iterator_int* a)
 	{
 		return (int*)(*(long*)a);
 	}
 
-	internal unsafe static float* gxq(std.ns* a)
+	internal unsafe static float* gxq(std._Vector_iterator_float* a)
 	{
 		return (float*)(*(long*)a);
 	}
 
-	internal unsafe static double* gxr(std.nt* a)
+	internal unsafe static double* gxr(std._Vector_iterator_double* a)
 	{
 		return (double*)(*(long*)a);
 	}
 
-	internal unsafe static boost.range_detail.vh* gxs(boost.range_detail.vh* a, int value)
+	internal unsafe static boost.range_detail.strided_holder_int* gxs(boost.range_detail.strided_holder_int* a, int value)
 	{
 		*(int*)a = value;
 		return a;
@@ -260,7 +260,7 @@ internal partial class Module1
 	/// The capacity limit is checked before hci runs, so hci never sees a count whose 24-byte total
 	/// overflows.
 	/// </summary>
-	internal unsafe static void gxw(std.rg* a, ulong _Newcapacity)
+	internal unsafe static void gxw(std.vector_vector_vector_float* a, ulong _Newcapacity)
 	{
 		if (_Newcapacity > 768614336404564650uL)
 		{
@@ -269,17 +269,17 @@ internal partial class Module1
 		hci(a, _Newcapacity);
 	}
 
-	internal unsafe static void gxy(std.rg* a, std.nn* _First, std.nn* _Last, std.nn* _Dest)
+	internal unsafe static void gxy(std.vector_vector_vector_float* a, std.vector_vector_float* _First, std.vector_vector_float* _Last, std.vector_vector_float* _Dest)
 	{
-		hlz(_First, _Last, _Dest, (std.rh*)a);
+		hlz(_First, _Last, _Dest, (std.allocator_vector_vector_float*)a);
 	}
 
-	internal unsafe static std.nn* gxz(std.rg* a, std.nn* _First, std.nn* _Last, std.nn* _Dest)
+	internal unsafe static std.vector_vector_float* gxz(std.vector_vector_vector_float* a, std.vector_vector_float* _First, std.vector_vector_float* _Last, std.vector_vector_float* _Dest)
 	{
-		return hlz(_First, _Last, _Dest, (std.rh*)a);
+		return hlz(_First, _Last, _Dest, (std.allocator_vector_vector_float*)a);
 	}
 
-	internal unsafe static ulong gya(std.rg* a)
+	internal unsafe static ulong gya(std.vector_vector_vector_float* a)
 	{
 		return 768614336404564650uL;
 	}
@@ -289,7 +289,7 @@ internal partial class Module1
 	/// For example, 10 elements give 240 bytes through new, and 200 elements give 4800 bytes
 	/// through fhx.
 	/// </summary>
-	internal unsafe static std.nn* gyb(std.rh* a, ulong _Count)
+	internal unsafe static std.vector_vector_float* gyb(std.allocator_vector_vector_float* a, ulong _Count)
 	{
 		if (_Count > 768614336404564650uL)
 		{
@@ -309,25 +309,25 @@ internal partial class Module1
 		{
 			block = null;
 		}
-		return (std.nn*)block;
+		return (std.vector_vector_float*)block;
 	}
 
-	internal unsafe static void gyg(std.ri* a, std.rj* _First, std.rj* _Last, std.rj* _Dest)
+	internal unsafe static void gyg(std.vector_vector_vector_int* a, std.vector_vector_int* _First, std.vector_vector_int* _Last, std.vector_vector_int* _Dest)
 	{
-		hmb(_First, _Last, _Dest, (std.sp*)a);
+		hmb(_First, _Last, _Dest, (std.allocator_vector_vector_int*)a);
 	}
 
-	internal unsafe static std.rj* gyh(std.ri* a, std.rj* _First, std.rj* _Last, std.rj* _Dest)
+	internal unsafe static std.vector_vector_int* gyh(std.vector_vector_vector_int* a, std.vector_vector_int* _First, std.vector_vector_int* _Last, std.vector_vector_int* _Dest)
 	{
-		return hmb(_First, _Last, _Dest, (std.sp*)a);
+		return hmb(_First, _Last, _Dest, (std.allocator_vector_vector_int*)a);
 	}
 
-	internal unsafe static ulong gyi(std.ri* a)
+	internal unsafe static ulong gyi(std.vector_vector_vector_int* a)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static std.rj* gyj(std.sp* a, ulong _Count)
+	internal unsafe static std.vector_vector_int* gyj(std.allocator_vector_vector_int* a, ulong _Count)
 	{
 		if (_Count > 768614336404564650uL)
 		{
@@ -347,30 +347,30 @@ internal partial class Module1
 		{
 			block = null;
 		}
-		return (std.rj*)block;
+		return (std.vector_vector_int*)block;
 	}
 
-	internal unsafe static std.sp* gyk(std.sp* a)
+	internal unsafe static std.allocator_vector_vector_int* gyk(std.allocator_vector_vector_int* a)
 	{
 		return a;
 	}
 
-	internal unsafe static void gyp(std.rk* a, std.rl* _First, std.rl* _Last, std.rl* _Dest)
+	internal unsafe static void gyp(std.vector_vector_vector_double* a, std.vector_vector_double* _First, std.vector_vector_double* _Last, std.vector_vector_double* _Dest)
 	{
-		hmd(_First, _Last, _Dest, (std.sq*)a);
+		hmd(_First, _Last, _Dest, (std.allocator_vector_vector_double*)a);
 	}
 
-	internal unsafe static std.rl* gyq(std.rk* a, std.rl* _First, std.rl* _Last, std.rl* _Dest)
+	internal unsafe static std.vector_vector_double* gyq(std.vector_vector_vector_double* a, std.vector_vector_double* _First, std.vector_vector_double* _Last, std.vector_vector_double* _Dest)
 	{
-		return hmd(_First, _Last, _Dest, (std.sq*)a);
+		return hmd(_First, _Last, _Dest, (std.allocator_vector_vector_double*)a);
 	}
 
-	internal unsafe static ulong gyr(std.rk* a)
+	internal unsafe static ulong gyr(std.vector_vector_vector_double* a)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static std.rl* gys(std.sq* a, ulong _Count)
+	internal unsafe static std.vector_vector_double* gys(std.allocator_vector_vector_double* a, ulong _Count)
 	{
 		if (_Count > 768614336404564650uL)
 		{
@@ -390,10 +390,10 @@ internal partial class Module1
 		{
 			block = null;
 		}
-		return (std.rl*)block;
+		return (std.vector_vector_double*)block;
 	}
 
-	internal unsafe static std.sq* gyt(std.sq* a)
+	internal unsafe static std.allocator_vector_vector_double* gyt(std.allocator_vector_vector_double* a)
 	{
 		return a;
 	}
@@ -402,37 +402,37 @@ internal partial class Module1
 	/// Advances the base position by _Offset elements of 32 bytes each. For example, an offset of 3
 	/// adds 96 bytes to the stored address. The result is written into b, and a is left unchanged.
 	/// </summary>
-	internal unsafe static std.od* gyv(std.oc* a, std.od* b, ulong _Offset)
+	internal unsafe static std._Vector_iterator_string* gyv(std.vector_string* a, std._Vector_iterator_string* b, ulong _Offset)
 	{
 		*(long*)b = (long)_Offset * 32L + *(long*)a;
 		return b;
 	}
 
-	internal unsafe static void gyz(std.oc* a, std.ew* _First, std.ew* _Last, std.ew* _Dest)
+	internal unsafe static void gyz(std.vector_string* a, std.basic_string_char* _First, std.basic_string_char* _Last, std.basic_string_char* _Dest)
 	{
-		hmf(_First, _Last, _Dest, (std.sr*)a);
+		hmf(_First, _Last, _Dest, (std.allocator_string*)a);
 	}
 
-	internal unsafe static std.ew* gza(std.oc* a, std.ew* _First, std.ew* _Last, std.ew* _Dest)
+	internal unsafe static std.basic_string_char* gza(std.vector_string* a, std.basic_string_char* _First, std.basic_string_char* _Last, std.basic_string_char* _Dest)
 	{
-		return hmf(_First, _Last, _Dest, (std.sr*)a);
+		return hmf(_First, _Last, _Dest, (std.allocator_string*)a);
 	}
 
 	/// <summary>
 	/// 576460752303423487 is 2^59-1, the largest count of 32-byte elements whose byte size fits in
 	/// 64 bits.
 	/// </summary>
-	internal unsafe static ulong gzb(std.oc* a)
+	internal unsafe static ulong gzb(std.vector_string* a)
 	{
 		return 576460752303423487uL;
 	}
 
-	internal unsafe static std.sr* gzc(std.sr* a)
+	internal unsafe static std.allocator_string* gzc(std.allocator_string* a)
 	{
 		return a;
 	}
 
-	internal unsafe static void gzg(std.rl* a, ulong _Newcapacity)
+	internal unsafe static void gzg(std.vector_vector_double* a, ulong _Newcapacity)
 	{
 		if (_Newcapacity > 768614336404564650uL)
 		{
@@ -441,22 +441,22 @@ internal partial class Module1
 		hcv(a, _Newcapacity);
 	}
 
-	internal unsafe static void gzi(std.rl* a, std.ny* _First, std.ny* _Last, std.ny* _Dest)
+	internal unsafe static void gzi(std.vector_vector_double* a, std.vector_double* _First, std.vector_double* _Last, std.vector_double* _Dest)
 	{
-		hmg(_First, _Last, _Dest, (std.rm*)a);
+		hmg(_First, _Last, _Dest, (std.allocator_vector_double*)a);
 	}
 
-	internal unsafe static std.ny* gzj(std.rl* a, std.ny* _First, std.ny* _Last, std.ny* _Dest)
+	internal unsafe static std.vector_double* gzj(std.vector_vector_double* a, std.vector_double* _First, std.vector_double* _Last, std.vector_double* _Dest)
 	{
-		return hmg(_First, _Last, _Dest, (std.rm*)a);
+		return hmg(_First, _Last, _Dest, (std.allocator_vector_double*)a);
 	}
 
-	internal unsafe static ulong gzk(std.rl* a)
+	internal unsafe static ulong gzk(std.vector_vector_double* a)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static std.ny* gzl(std.rm* a, ulong _Count)
+	internal unsafe static std.vector_double* gzl(std.allocator_vector_double* a, ulong _Count)
 	{
 		if (_Count > 768614336404564650uL)
 		{
@@ -476,10 +476,10 @@ internal partial class Module1
 		{
 			block = null;
 		}
-		return (std.ny*)block;
+		return (std.vector_double*)block;
 	}
 
-	internal unsafe static void gzp(std.rj* a, ulong _Newcapacity)
+	internal unsafe static void gzp(std.vector_vector_int* a, ulong _Newcapacity)
 	{
 		if (_Newcapacity > 768614336404564650uL)
 		{
@@ -488,22 +488,22 @@ internal partial class Module1
 		hdb(a, _Newcapacity);
 	}
 
-	internal unsafe static void gzr(std.rj* a, std.nv* _First, std.nv* _Last, std.nv* _Dest)
+	internal unsafe static void gzr(std.vector_vector_int* a, std.vector_int* _First, std.vector_int* _Last, std.vector_int* _Dest)
 	{
-		hml(_First, _Last, _Dest, (std.rn*)a);
+		hml(_First, _Last, _Dest, (std.allocator_vector_int*)a);
 	}
 
-	internal unsafe static std.nv* gzs(std.rj* a, std.nv* _First, std.nv* _Last, std.nv* _Dest)
+	internal unsafe static std.vector_int* gzs(std.vector_vector_int* a, std.vector_int* _First, std.vector_int* _Last, std.vector_int* _Dest)
 	{
-		return hml(_First, _Last, _Dest, (std.rn*)a);
+		return hml(_First, _Last, _Dest, (std.allocator_vector_int*)a);
 	}
 
-	internal unsafe static ulong gzt(std.rj* a)
+	internal unsafe static ulong gzt(std.vector_vector_int* a)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static std.nv* gzu(std.rn* a, ulong _Count)
+	internal unsafe static std.vector_int* gzu(std.allocator_vector_int* a, ulong _Count)
 	{
 		if (_Count > 768614336404564650uL)
 		{
@@ -523,10 +523,10 @@ internal partial class Module1
 		{
 			block = null;
 		}
-		return (std.nv*)block;
+		return (std.vector_int*)block;
 	}
 
-	internal unsafe static void gzw(std.ro* a, ulong _Newcapacity)
+	internal unsafe static void gzw(std.vector_vector_vector_vector_uint* a, ulong _Newcapacity)
 	{
 		if (_Newcapacity > 768614336404564650uL)
 		{
@@ -535,12 +535,12 @@ internal partial class Module1
 		hdj(a, _Newcapacity);
 	}
 
-	internal unsafe static std.rp* gzx(std.ro* a, std.rp* _Dest, ulong _Count, std.rp* _Val)
+	internal unsafe static std.vector_vector_vector_uint* gzx(std.vector_vector_vector_vector_uint* a, std.vector_vector_vector_uint* _Dest, ulong _Count, std.vector_vector_vector_uint* _Val)
 	{
-		return hmq(_Dest, _Count, _Val, (std.rq*)a);
+		return hmq(_Dest, _Count, _Val, (std.allocator_vector_vector_vector_uint*)a);
 	}
 
-	internal unsafe static void gzz(std.rp* a, ulong _Newcapacity)
+	internal unsafe static void gzz(std.vector_vector_vector_uint* a, ulong _Newcapacity)
 	{
 		if (_Newcapacity > 768614336404564650uL)
 		{
@@ -549,12 +549,12 @@ internal partial class Module1
 		hdm(a, _Newcapacity);
 	}
 
-	internal unsafe static std.rr* haa(std.rp* a, std.rr* _Dest, ulong _Count, std.rr* _Val)
+	internal unsafe static std.vector_vector_uint* haa(std.vector_vector_vector_uint* a, std.vector_vector_uint* _Dest, ulong _Count, std.vector_vector_uint* _Val)
 	{
-		return hmr(_Dest, _Count, _Val, (std.rs*)a);
+		return hmr(_Dest, _Count, _Val, (std.allocator_vector_vector_uint*)a);
 	}
 
-	internal unsafe static void hac(std.rr* a, ulong _Newcapacity)
+	internal unsafe static void hac(std.vector_vector_uint* a, ulong _Newcapacity)
 	{
 		if (_Newcapacity > 768614336404564650uL)
 		{
@@ -563,15 +563,15 @@ internal partial class Module1
 		hdp(a, _Newcapacity);
 	}
 
-	internal unsafe static std.rt* had(std.rr* a, std.rt* _Dest, ulong _Count, std.rt* _Val)
+	internal unsafe static std.vector_uint* had(std.vector_vector_uint* a, std.vector_uint* _Dest, ulong _Count, std.vector_uint* _Val)
 	{
-		return hms(_Dest, _Count, _Val, (std.ru*)a);
+		return hms(_Dest, _Count, _Val, (std.allocator_vector_uint*)a);
 	}
 
 	/// <summary>
 	/// This container uses 4-byte elements. Its limit is 4611686018427387903, which is 2^62-1.
 	/// </summary>
-	internal unsafe static void haf(std.rt* a, ulong _Newcapacity)
+	internal unsafe static void haf(std.vector_uint* a, ulong _Newcapacity)
 	{
 		if (_Newcapacity > 4611686018427387903uL)
 		{
@@ -580,12 +580,12 @@ internal partial class Module1
 		hds(a, _Newcapacity);
 	}
 
-	internal unsafe static uint* hag(std.rt* a, uint* _Dest, ulong _Count, uint* _Val)
+	internal unsafe static uint* hag(std.vector_uint* a, uint* _Dest, ulong _Count, uint* _Val)
 	{
-		return hmt(_Dest, _Count, _Val, (std.rv*)a);
+		return hmt(_Dest, _Count, _Val, (std.allocator_uint*)a);
 	}
 
-	internal unsafe static void hak(std.nn* a, ulong _Newcapacity)
+	internal unsafe static void hak(std.vector_vector_float* a, ulong _Newcapacity)
 	{
 		if (_Newcapacity > 768614336404564650uL)
 		{
@@ -594,22 +594,22 @@ internal partial class Module1
 		hdu(a, _Newcapacity);
 	}
 
-	internal unsafe static void ham(std.nn* a, std.nl* _First, std.nl* _Last, std.nl* _Dest)
+	internal unsafe static void ham(std.vector_vector_float* a, std.vector_float* _First, std.vector_float* _Last, std.vector_float* _Dest)
 	{
-		hmu(_First, _Last, _Dest, (std.rw*)a);
+		hmu(_First, _Last, _Dest, (std.allocator_vector_float*)a);
 	}
 
-	internal unsafe static std.nl* han(std.nn* a, std.nl* _First, std.nl* _Last, std.nl* _Dest)
+	internal unsafe static std.vector_float* han(std.vector_vector_float* a, std.vector_float* _First, std.vector_float* _Last, std.vector_float* _Dest)
 	{
-		return hmu(_First, _Last, _Dest, (std.rw*)a);
+		return hmu(_First, _Last, _Dest, (std.allocator_vector_float*)a);
 	}
 
-	internal unsafe static ulong hao(std.nn* a)
+	internal unsafe static ulong hao(std.vector_vector_float* a)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static std.nl* hap(std.rw* a, ulong _Count)
+	internal unsafe static std.vector_float* hap(std.allocator_vector_float* a, ulong _Count)
 	{
 		if (_Count > 768614336404564650uL)
 		{
@@ -629,20 +629,20 @@ internal partial class Module1
 		{
 			block = null;
 		}
-		return (std.nl*)block;
+		return (std.vector_float*)block;
 	}
 
 	/// <summary>
 	/// Points b at element _Offset of 8-byte values. For example, offset 5 gives the base plus 40
 	/// bytes.
 	/// </summary>
-	internal unsafe static std.nt* har(std.ny* a, std.nt* b, ulong _Offset)
+	internal unsafe static std._Vector_iterator_double* har(std.vector_double* a, std._Vector_iterator_double* b, ulong _Offset)
 	{
 		*(long*)b = (long)_Offset * 8L + *(long*)a;
 		return b;
 	}
 
-	internal unsafe static void hau(std.ny* a, ulong _Newcapacity)
+	internal unsafe static void hau(std.vector_double* a, ulong _Newcapacity)
 	{
 		if (_Newcapacity > 2305843009213693951uL)
 		{
@@ -651,7 +651,7 @@ internal partial class Module1
 		gfl(a, _Newcapacity);
 	}
 
-	internal unsafe static ulong hay(std.ny* a)
+	internal unsafe static ulong hay(std.vector_double* a)
 	{
 		return 2305843009213693951uL;
 	}
@@ -660,13 +660,13 @@ internal partial class Module1
 	/// Points b at element _Offset of 4-byte values. For example, offset 5 gives the base plus 20
 	/// bytes.
 	/// </summary>
-	internal unsafe static std.oa* hba(std.nv* a, std.oa* b, ulong _Offset)
+	internal unsafe static std._Vector_iterator_int* hba(std.vector_int* a, std._Vector_iterator_int* b, ulong _Offset)
 	{
 		*(long*)b = (long)_Offset * 4L + *(long*)a;
 		return b;
 	}
 
-	internal unsafe static void hbd(std.nv* a, ulong _Newcapacity)
+	internal unsafe static void hbd(std.vector_int* a, ulong _Newcapacity)
 	{
 		if (_Newcapacity > 4611686018427387903uL)
 		{
@@ -675,18 +675,18 @@ internal partial class Module1
 		gfu(a, _Newcapacity);
 	}
 
-	internal unsafe static ulong hbh(std.nv* a)
+	internal unsafe static ulong hbh(std.vector_int* a)
 	{
 		return 4611686018427387903uL;
 	}
 
-	internal unsafe static std.ns* hbk(std.nl* a, std.ns* b, ulong _Offset)
+	internal unsafe static std._Vector_iterator_float* hbk(std.vector_float* a, std._Vector_iterator_float* b, ulong _Offset)
 	{
 		*(long*)b = (long)_Offset * 4L + *(long*)a;
 		return b;
 	}
 
-	internal unsafe static void hbl(std.nl* a, ulong _Newcapacity)
+	internal unsafe static void hbl(std.vector_float* a, ulong _Newcapacity)
 	{
 		if (_Newcapacity > 4611686018427387903uL)
 		{
@@ -699,7 +699,7 @@ internal partial class Module1
 	/// Each element here is 56 bytes. 329406144173384850 is 2^64-1 divided by 56, so the byte size
 	/// below cannot wrap. It uses the same fhx, new or null choice as the other allocators.
 	/// </summary>
-	internal unsafe static std.vv* hbq(std.sx* a, ulong _Count)
+	internal unsafe static std._Tree_node* hbq(std.allocator_tree_node* a, ulong _Count)
 	{
 		if (_Count > 329406144173384850uL)
 		{
@@ -719,7 +719,7 @@ internal partial class Module1
 		{
 			block = null;
 		}
-		return (std.vv*)block;
+		return (std._Tree_node*)block;
 	}
 
 	internal static int hbr()
@@ -729,7 +729,7 @@ internal partial class Module1
 
 	internal unsafe static void hbt(std.xf* a)
 	{
-		hbv((std.wb*)a);
+		hbv((std._Tree_temp_node_alloc*)a);
 	}
 
 	internal unsafe static std.ij* hbx(std.ii* a)
@@ -737,182 +737,182 @@ internal partial class Module1
 		return (std.ij*)a;
 	}
 
-	internal unsafe static float hcb(std.qt* a)
+	internal unsafe static float hcb(std.unordered_set_double* a)
 	{
 		return *(float*)a;
 	}
 
-	internal unsafe static ulong hcd(std.qw* a)
+	internal unsafe static ulong hcd(std.list_double* a)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static std.so* jus(std.qx* a)
+	internal unsafe static std.allocator_ulong* jus(std.vector_ulong* a)
 	{
-		return (std.so*)a;
+		return (std.allocator_ulong*)a;
 	}
 
-	internal unsafe static ulong hcg(std.so* A_0)
+	internal unsafe static ulong hcg(std.allocator_ulong* A_0)
 	{
 		return 2305843009213693951uL;
 	}
 
-	internal unsafe static boost.range_detail.zq* hch(boost.range_detail.zq* a, int t)
+	internal unsafe static boost.range_detail.holder_int* hch(boost.range_detail.holder_int* a, int t)
 	{
 		*(int*)a = t;
 		return a;
 	}
 
-	internal unsafe static std.rh* jut(std.rg* a)
+	internal unsafe static std.allocator_vector_vector_float* jut(std.vector_vector_vector_float* a)
 	{
-		return (std.rh*)a;
+		return (std.allocator_vector_vector_float*)a;
 	}
 
 	/// <summary>
-	/// The extra std.dg argument only selects this overload. It is ignored, and the copy is done by
+	/// The extra std.true_type argument only selects this overload. It is ignored, and the copy is done by
 	/// the same hlz call as gxz.
 	/// </summary>
-	internal unsafe static void hcj(std.rg* a, std.nn* _First, std.nn* _Last, std.nn* _Dest, std.dg __unnamed003)
+	internal unsafe static void hcj(std.vector_vector_vector_float* a, std.vector_vector_float* _First, std.vector_vector_float* _Last, std.vector_vector_float* _Dest, std.true_type __unnamed003)
 	{
-		hlz(_First, _Last, _Dest, (std.rh*)a);
+		hlz(_First, _Last, _Dest, (std.allocator_vector_vector_float*)a);
 	}
 
-	internal unsafe static ulong hcl(std.rh* A_0)
-	{
-		return 768614336404564650uL;
-	}
-
-	internal unsafe static std.sp* juu(std.ri* a)
-	{
-		return (std.sp*)a;
-	}
-
-	internal unsafe static void hcm(std.ri* a, std.rj* _First, std.rj* _Last, std.rj* _Dest, std.dg __unnamed003)
-	{
-		hmb(_First, _Last, _Dest, (std.sp*)a);
-	}
-
-	internal unsafe static ulong hco(std.sp* A_0)
+	internal unsafe static ulong hcl(std.allocator_vector_vector_float* A_0)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static std.sq* juv(std.rk* a)
+	internal unsafe static std.allocator_vector_vector_int* juu(std.vector_vector_vector_int* a)
 	{
-		return (std.sq*)a;
+		return (std.allocator_vector_vector_int*)a;
 	}
 
-	internal unsafe static void hcp(std.rk* a, std.rl* _First, std.rl* _Last, std.rl* _Dest, std.dg __unnamed003)
+	internal unsafe static void hcm(std.vector_vector_vector_int* a, std.vector_vector_int* _First, std.vector_vector_int* _Last, std.vector_vector_int* _Dest, std.true_type __unnamed003)
 	{
-		hmd(_First, _Last, _Dest, (std.sq*)a);
+		hmb(_First, _Last, _Dest, (std.allocator_vector_vector_int*)a);
 	}
 
-	internal unsafe static ulong hcr(std.sq* A_0)
+	internal unsafe static ulong hco(std.allocator_vector_vector_int* A_0)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static void hcs(std.oc* a, std.ew* _First, std.ew* _Last, std.ew* _Dest, std.dg __unnamed003)
+	internal unsafe static std.allocator_vector_vector_double* juv(std.vector_vector_vector_double* a)
 	{
-		hmf(_First, _Last, _Dest, (std.sr*)a);
+		return (std.allocator_vector_vector_double*)a;
 	}
 
-	internal unsafe static ulong hcu(std.sr* A_0)
+	internal unsafe static void hcp(std.vector_vector_vector_double* a, std.vector_vector_double* _First, std.vector_vector_double* _Last, std.vector_vector_double* _Dest, std.true_type __unnamed003)
+	{
+		hmd(_First, _Last, _Dest, (std.allocator_vector_vector_double*)a);
+	}
+
+	internal unsafe static ulong hcr(std.allocator_vector_vector_double* A_0)
+	{
+		return 768614336404564650uL;
+	}
+
+	internal unsafe static void hcs(std.vector_string* a, std.basic_string_char* _First, std.basic_string_char* _Last, std.basic_string_char* _Dest, std.true_type __unnamed003)
+	{
+		hmf(_First, _Last, _Dest, (std.allocator_string*)a);
+	}
+
+	internal unsafe static ulong hcu(std.allocator_string* A_0)
 	{
 		return 576460752303423487uL;
 	}
 
-	internal unsafe static std.rm* jux(std.rl* a)
+	internal unsafe static std.allocator_vector_double* jux(std.vector_vector_double* a)
 	{
-		return (std.rm*)a;
+		return (std.allocator_vector_double*)a;
 	}
 
-	internal unsafe static void hcw(std.rl* a, std.ny* _First, std.ny* _Last, std.ny* _Dest, std.dg __unnamed003)
+	internal unsafe static void hcw(std.vector_vector_double* a, std.vector_double* _First, std.vector_double* _Last, std.vector_double* _Dest, std.true_type __unnamed003)
 	{
-		hmg(_First, _Last, _Dest, (std.rm*)a);
+		hmg(_First, _Last, _Dest, (std.allocator_vector_double*)a);
 	}
 
-	internal unsafe static std.rm* hcz(std.rm* a, std.rm* _Al)
-	{
-		return a;
-	}
-
-	internal unsafe static ulong hda(std.rm* A_0)
-	{
-		return 768614336404564650uL;
-	}
-
-	internal unsafe static std.rn* juy(std.rj* a)
-	{
-		return (std.rn*)a;
-	}
-
-	internal unsafe static void hdd(std.rj* a, std.nv* _First, std.nv* _Last, std.nv* _Dest, std.dg __unnamed003)
-	{
-		hml(_First, _Last, _Dest, (std.rn*)a);
-	}
-
-	internal unsafe static std.rn* hdg(std.rn* a, std.rn* _Al)
+	internal unsafe static std.allocator_vector_double* hcz(std.allocator_vector_double* a, std.allocator_vector_double* _Al)
 	{
 		return a;
 	}
 
-	internal unsafe static ulong hdh(std.rn* A_0)
+	internal unsafe static ulong hda(std.allocator_vector_double* A_0)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static ulong hdk(std.ro* a)
+	internal unsafe static std.allocator_vector_int* juy(std.vector_vector_int* a)
+	{
+		return (std.allocator_vector_int*)a;
+	}
+
+	internal unsafe static void hdd(std.vector_vector_int* a, std.vector_int* _First, std.vector_int* _Last, std.vector_int* _Dest, std.true_type __unnamed003)
+	{
+		hml(_First, _Last, _Dest, (std.allocator_vector_int*)a);
+	}
+
+	internal unsafe static std.allocator_vector_int* hdg(std.allocator_vector_int* a, std.allocator_vector_int* _Al)
+	{
+		return a;
+	}
+
+	internal unsafe static ulong hdh(std.allocator_vector_int* A_0)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static ulong hdn(std.rp* a)
+	internal unsafe static ulong hdk(std.vector_vector_vector_vector_uint* a)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static ulong hdq(std.rr* a)
+	internal unsafe static ulong hdn(std.vector_vector_vector_uint* a)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static ulong hdt(std.rt* a)
+	internal unsafe static ulong hdq(std.vector_vector_uint* a)
+	{
+		return 768614336404564650uL;
+	}
+
+	internal unsafe static ulong hdt(std.vector_uint* a)
 	{
 		return 4611686018427387903uL;
 	}
 
-	internal unsafe static std.rw* juz(std.nn* a)
+	internal unsafe static std.allocator_vector_float* juz(std.vector_vector_float* a)
 	{
-		return (std.rw*)a;
+		return (std.allocator_vector_float*)a;
 	}
 
-	internal unsafe static void hdv(std.nn* a, std.nl* _First, std.nl* _Last, std.nl* _Dest, std.dg __unnamed003)
+	internal unsafe static void hdv(std.vector_vector_float* a, std.vector_float* _First, std.vector_float* _Last, std.vector_float* _Dest, std.true_type __unnamed003)
 	{
-		hmu(_First, _Last, _Dest, (std.rw*)a);
+		hmu(_First, _Last, _Dest, (std.allocator_vector_float*)a);
 	}
 
-	internal unsafe static std.rw* hdx(std.rw* a, std.rw* _Al)
+	internal unsafe static std.allocator_vector_float* hdx(std.allocator_vector_float* a, std.allocator_vector_float* _Al)
 	{
 		return a;
 	}
 
-	internal unsafe static ulong hdy(std.rw* A_0)
+	internal unsafe static ulong hdy(std.allocator_vector_float* A_0)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static ulong heb(std.rx* A_0)
+	internal unsafe static ulong heb(std.allocator_double* A_0)
 	{
 		return 2305843009213693951uL;
 	}
 
-	internal unsafe static ulong hee(std.ry* A_0)
+	internal unsafe static ulong hee(std.allocator_int* A_0)
 	{
 		return 4611686018427387903uL;
 	}
 
-	internal unsafe static ulong heh(std.sa* a)
+	internal unsafe static ulong heh(std._Tree* a)
 	{
 		return 329406144173384850uL;
 	}
@@ -921,7 +921,7 @@ internal partial class Module1
 	/// hej is the guard's release step. It calls hfr only when the guard still holds a target
 	/// address.
 	/// </summary>
-	internal unsafe static void hej(std.qt._Clear_guard* a)
+	internal unsafe static void hej(std.unordered_set_double._Clear_guard* a)
 	{
 		ulong num = (ulong)(*(long*)(void*)a);
 		bool flag = num != 0;
@@ -935,7 +935,7 @@ internal partial class Module1
 	/// Stores the target's address in the guard's first 8 bytes, the slot that hej later tests for
 	/// zero.
 	/// </summary>
-	internal unsafe static std.qt._Clear_guard* hek(std.qt._Clear_guard* a, std.qt* _Target_)
+	internal unsafe static std.unordered_set_double._Clear_guard* hek(std.unordered_set_double._Clear_guard* a, std.unordered_set_double* _Target_)
 	{
 		*(long*)a = (long)_Target_;
 		return a;
@@ -945,13 +945,13 @@ internal partial class Module1
 	/// Iterators compare by the stored address alone. U1 marshals the result as a single byte.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool hel(std.oi* a, std.oi* _Right)
+	internal unsafe static bool hel(std._List_unchecked_const_iterator_double* a, std._List_unchecked_const_iterator_double* _Right)
 	{
 		return *(long*)a != *(long*)_Right;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool hem(std.oi* a, std.oi* _Right)
+	internal unsafe static bool hem(std._List_unchecked_const_iterator_double* a, std._List_unchecked_const_iterator_double* _Right)
 	{
 		return *(long*)a == *(long*)_Right;
 	}
@@ -959,41 +959,41 @@ internal partial class Module1
 	/// <summary>
 	/// The value sits 16 bytes past the start of the node the iterator points to.
 	/// </summary>
-	internal unsafe static double* hep(std.oi* a)
+	internal unsafe static double* hep(std._List_unchecked_const_iterator_double* a)
 	{
 		return (double*)(*(long*)a + 16L);
 	}
 
-	internal unsafe static ulong heq(std.qu* a)
+	internal unsafe static ulong heq(std._Hash_vec_double* a)
 	{
 		return 2305843009213693951uL;
 	}
 
-	internal unsafe static float* jvg(std.qt* a)
+	internal unsafe static float* jvg(std.unordered_set_double* a)
 	{
 		return (float*)a;
 	}
 
-	internal unsafe static std.td* jvh(std.qw* a)
+	internal unsafe static std.allocator_list_node_double* jvh(std.list_double* a)
 	{
-		return (std.td*)a;
+		return (std.allocator_list_node_double*)a;
 	}
 
-	internal unsafe static ulong hew(std.td* A_0)
+	internal unsafe static ulong hew(std.allocator_list_node_double* A_0)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static std.so* jvi(std.tg* a)
+	internal unsafe static std.allocator_ulong* jvi(std.vector_ulong_compressed_pair* a)
 	{
-		return (std.so*)a;
+		return (std.allocator_ulong*)a;
 	}
 
 	/// <summary>
 	/// Moves the stored pointer by _Off elements of 8 bytes. A negative _Off moves it backwards,
 	/// and the iterator is changed in place.
 	/// </summary>
-	internal unsafe static std.nt* hfb(std.nt* a, long _Off)
+	internal unsafe static std._Vector_iterator_double* hfb(std._Vector_iterator_double* a, long _Off)
 	{
 		*(long*)a = *(long*)a + _Off * 8L;
 		return a;
@@ -1003,53 +1003,53 @@ internal partial class Module1
 	/// Gives the distance in 8-byte elements, not bytes. For example, addresses 40 bytes apart give
 	/// 5. The arithmetic shift keeps the sign when _Right lies past a.
 	/// </summary>
-	internal unsafe static long hfc(std.of* a, std.of* _Right)
+	internal unsafe static long hfc(std._Vector_const_iterator_double* a, std._Vector_const_iterator_double* _Right)
 	{
 		return (*(long*)a - *(long*)_Right) >> 3;
 	}
 
-	internal unsafe static std.of* hfd(std.of* a, long _Off)
+	internal unsafe static std._Vector_const_iterator_double* hfd(std._Vector_const_iterator_double* a, long _Off)
 	{
 		*(long*)a = *(long*)a + _Off * 8L;
 		return a;
 	}
 
-	internal unsafe static std.rh* jvj(std.th* a)
+	internal unsafe static std.allocator_vector_vector_float* jvj(std.vector_vector_vector_float_compressed_pair* a)
 	{
-		return (std.rh*)a;
+		return (std.allocator_vector_vector_float*)a;
 	}
 
-	internal unsafe static std.sp* jvk(std.ti* a)
+	internal unsafe static std.allocator_vector_vector_int* jvk(std.vector_vector_vector_int_compressed_pair* a)
 	{
-		return (std.sp*)a;
+		return (std.allocator_vector_vector_int*)a;
 	}
 
-	internal unsafe static std.sq* jvl(std.tj* a)
+	internal unsafe static std.allocator_vector_vector_double* jvl(std.vector_vector_vector_double_compressed_pair* a)
 	{
-		return (std.sq*)a;
+		return (std.allocator_vector_vector_double*)a;
 	}
 
-	internal unsafe static std.rm* jvn(std.tn* a)
+	internal unsafe static std.allocator_vector_double* jvn(std.vector_vector_double_compressed_pair* a)
 	{
-		return (std.rm*)a;
+		return (std.allocator_vector_double*)a;
 	}
 
-	internal unsafe static std.rn* jvo(std.to* a)
+	internal unsafe static std.allocator_vector_int* jvo(std.vector_vector_int_compressed_pair* a)
 	{
-		return (std.rn*)a;
+		return (std.allocator_vector_int*)a;
 	}
 
-	internal unsafe static std.rq* jvp(std.ro* a)
+	internal unsafe static std.allocator_vector_vector_vector_uint* jvp(std.vector_vector_vector_vector_uint* a)
 	{
-		return (std.rq*)a;
+		return (std.allocator_vector_vector_vector_uint*)a;
 	}
 
-	internal unsafe static ulong hfg(std.rq* A_0)
+	internal unsafe static ulong hfg(std.allocator_vector_vector_vector_uint* A_0)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static std.rp* hfh(std.rq* a, ulong _Count)
+	internal unsafe static std.vector_vector_vector_uint* hfh(std.allocator_vector_vector_vector_uint* a, ulong _Count)
 	{
 		if (_Count > 768614336404564650uL)
 		{
@@ -1069,20 +1069,20 @@ internal partial class Module1
 		{
 			block = null;
 		}
-		return (std.rp*)block;
+		return (std.vector_vector_vector_uint*)block;
 	}
 
-	internal unsafe static std.rs* jvq(std.rp* a)
+	internal unsafe static std.allocator_vector_vector_uint* jvq(std.vector_vector_vector_uint* a)
 	{
-		return (std.rs*)a;
+		return (std.allocator_vector_vector_uint*)a;
 	}
 
-	internal unsafe static ulong hfi(std.rs* A_0)
+	internal unsafe static ulong hfi(std.allocator_vector_vector_uint* A_0)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static std.rr* hfj(std.rs* a, ulong _Count)
+	internal unsafe static std.vector_vector_uint* hfj(std.allocator_vector_vector_uint* a, ulong _Count)
 	{
 		if (_Count > 768614336404564650uL)
 		{
@@ -1102,20 +1102,20 @@ internal partial class Module1
 		{
 			block = null;
 		}
-		return (std.rr*)block;
+		return (std.vector_vector_uint*)block;
 	}
 
-	internal unsafe static std.ru* jvr(std.rr* a)
+	internal unsafe static std.allocator_vector_uint* jvr(std.vector_vector_uint* a)
 	{
-		return (std.ru*)a;
+		return (std.allocator_vector_uint*)a;
 	}
 
-	internal unsafe static ulong hfk(std.ru* A_0)
+	internal unsafe static ulong hfk(std.allocator_vector_uint* A_0)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal unsafe static std.rt* hfl(std.ru* a, ulong _Count)
+	internal unsafe static std.vector_uint* hfl(std.allocator_vector_uint* a, ulong _Count)
 	{
 		if (_Count > 768614336404564650uL)
 		{
@@ -1135,20 +1135,20 @@ internal partial class Module1
 		{
 			block = null;
 		}
-		return (std.rt*)block;
+		return (std.vector_uint*)block;
 	}
 
-	internal unsafe static std.rv* jvs(std.rt* a)
+	internal unsafe static std.allocator_uint* jvs(std.vector_uint* a)
 	{
-		return (std.rv*)a;
+		return (std.allocator_uint*)a;
 	}
 
-	internal unsafe static ulong hfm(std.rv* A_0)
+	internal unsafe static ulong hfm(std.allocator_uint* A_0)
 	{
 		return 4611686018427387903uL;
 	}
 
-	internal unsafe static uint* hfn(std.rv* a, ulong _Count)
+	internal unsafe static uint* hfn(std.allocator_uint* a, ulong _Count)
 	{
 		if (_Count > 4611686018427387903uL)
 		{
@@ -1171,100 +1171,100 @@ internal partial class Module1
 		return (uint*)block;
 	}
 
-	internal unsafe static std.rw* jvt(std.tp* a)
+	internal unsafe static std.allocator_vector_float* jvt(std.vector_vector_float_compressed_pair* a)
 	{
-		return (std.rw*)a;
+		return (std.allocator_vector_float*)a;
 	}
 
-	internal unsafe static std.sx* jve(std.sa* a)
+	internal unsafe static std.allocator_tree_node* jve(std._Tree* a)
 	{
-		return (std.sx*)a;
+		return (std.allocator_tree_node*)a;
 	}
 
-	internal unsafe static ulong hfo(std.sx* A_0)
+	internal unsafe static ulong hfo(std.allocator_tree_node* A_0)
 	{
 		return 329406144173384850uL;
 	}
 
-	internal unsafe static std.tc* jvf(std.tb* a)
+	internal unsafe static std.allocator_list_iterator_double* jvf(std._Hash_vec_double_compressed_pair* a)
 	{
-		return (std.tc*)a;
+		return (std.allocator_list_iterator_double*)a;
 	}
 
-	internal unsafe static ulong hfq(std.tc* A_0)
+	internal unsafe static ulong hfq(std.allocator_list_iterator_double* A_0)
 	{
 		return 2305843009213693951uL;
 	}
 
-	internal unsafe static std.td* jvy(std.tx* a)
+	internal unsafe static std.allocator_list_node_double* jvy(std.list_double_compressed_pair* a)
 	{
-		return (std.td*)a;
+		return (std.allocator_list_node_double*)a;
 	}
 
-	internal unsafe static float* jvz(std.sm* a)
+	internal unsafe static float* jvz(std._Uhash_compare_double* a)
 	{
 		return (float*)a;
 	}
 
-	internal unsafe static boost.range_detail.ol* hft(boost.iterators.detail.aai* a)
+	internal unsafe static boost.range_detail.strided_iterator_double* hft(boost.iterators.detail.iterator_facade_base_strided_iterator* a)
 	{
-		return (boost.range_detail.ol*)a;
+		return (boost.range_detail.strided_iterator_double*)a;
 	}
 
-	internal unsafe static boost.range_detail.ol* jwm(boost.iterators.detail.aai* a)
+	internal unsafe static boost.range_detail.strided_iterator_double* jwm(boost.iterators.detail.iterator_facade_base_strided_iterator* a)
 	{
-		return (boost.range_detail.ol*)a;
+		return (boost.range_detail.strided_iterator_double*)a;
 	}
 
-	internal unsafe static void hfu(std.of* a, std.of* _Right)
-	{
-	}
-
-	internal unsafe static void hfv(std.of* a, long _Off)
+	internal unsafe static void hfu(std._Vector_const_iterator_double* a, std._Vector_const_iterator_double* _Right)
 	{
 	}
 
-	internal unsafe static std.rq* jwa(std.ty* a)
-	{
-		return (std.rq*)a;
-	}
-
-	internal unsafe static std.rs* jwb(std.tz* a)
-	{
-		return (std.rs*)a;
-	}
-
-	internal unsafe static std.ru* jwc(std.ua* a)
-	{
-		return (std.ru*)a;
-	}
-
-	internal unsafe static std.rv* jwd(std.ub* a)
-	{
-		return (std.rv*)a;
-	}
-
-	internal unsafe static std.sx* jvx(std.tw* a)
-	{
-		return (std.sx*)a;
-	}
-
-	internal unsafe static void hgb(std.ta* a)
+	internal unsafe static void hfv(std._Vector_const_iterator_double* a, long _Off)
 	{
 	}
 
-	internal unsafe static std.aap* hgg(std.aap* a, std._Zero_then_variadic_args_t __unnamed000, float* b)
+	internal unsafe static std.allocator_vector_vector_vector_uint* jwa(std.vector_vector_vector_vector_uint_compressed_pair* a)
+	{
+		return (std.allocator_vector_vector_vector_uint*)a;
+	}
+
+	internal unsafe static std.allocator_vector_vector_uint* jwb(std.vector_vector_vector_uint_compressed_pair* a)
+	{
+		return (std.allocator_vector_vector_uint*)a;
+	}
+
+	internal unsafe static std.allocator_vector_uint* jwc(std.vector_vector_uint_compressed_pair* a)
+	{
+		return (std.allocator_vector_uint*)a;
+	}
+
+	internal unsafe static std.allocator_uint* jwd(std.vector_uint_compressed_pair* a)
+	{
+		return (std.allocator_uint*)a;
+	}
+
+	internal unsafe static std.allocator_tree_node* jvx(std._Tree_compressed_pair* a)
+	{
+		return (std.allocator_tree_node*)a;
+	}
+
+	internal unsafe static void hgb(std._List_val_double* a)
+	{
+	}
+
+	internal unsafe static std.equal_to_double_compressed_pair* hgg(std.equal_to_double_compressed_pair* a, std._Zero_then_variadic_args_t __unnamed000, float* b)
 	{
 		*(float*)a = *b;
 		return a;
 	}
 
-	internal unsafe static std.td* hgi(std.td* a, std.rx* A_0)
+	internal unsafe static std.allocator_list_node_double* hgi(std.allocator_list_node_double* a, std.allocator_double* A_0)
 	{
 		return a;
 	}
 
-	internal unsafe static std.ig* hgk(std.ig* a, std._Facet_base* _Ptr)
+	internal unsafe static std.unique_ptr_facet_base* hgk(std.unique_ptr_facet_base* a, std._Facet_base* _Ptr)
 	{
 		*(long*)a = (long)_Ptr;
 		return a;
@@ -1295,55 +1295,55 @@ internal partial class Module1
 	/// compared.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool hgv(std.nl* l, boost.range_detail.vj* r)
+	internal unsafe static bool hgv(std.vector_float* l, boost.range_detail.strided_range_vector_double* r)
 	{
-		return l == (std.nl*)r;
+		return l == (std.vector_float*)r;
 	}
 
-	internal unsafe static boost.range_detail.ol* hgz(boost.range_detail.ol* _It)
+	internal unsafe static boost.range_detail.strided_iterator_double* hgz(boost.range_detail.strided_iterator_double* _It)
 	{
 		return _It;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool hhb(std.nl* l, boost.range_detail.vk* r)
+	internal unsafe static bool hhb(std.vector_float* l, boost.range_detail.strided_range_sliced_range* r)
 	{
-		return l == (std.nl*)r;
+		return l == (std.vector_float*)r;
 	}
 
-	internal unsafe static void hhi(std.oa* _First, std.oa* _Last)
+	internal unsafe static void hhi(std._Vector_iterator_int* _First, std._Vector_iterator_int* _Last)
 	{
 	}
 
-	internal unsafe static glm.no* hhl(glm.no* a, glm.no* x)
+	internal unsafe static glm.vec3* hhl(glm.vec3* a, glm.vec3* x)
 	{
 		hpi(a, x);
 		return a;
 	}
 
-	internal unsafe static void hhq(std.od* _First, std.od* _Last)
+	internal unsafe static void hhq(std._Vector_iterator_string* _First, std._Vector_iterator_string* _Last)
 	{
 	}
 
-	internal unsafe static void hhs(std.ns* _First, std.ns* _Last)
+	internal unsafe static void hhs(std._Vector_iterator_float* _First, std._Vector_iterator_float* _Last)
 	{
 	}
 
-	internal unsafe static void hhu(std.nt* _First, std.nt* _Last)
+	internal unsafe static void hhu(std._Vector_iterator_double* _First, std._Vector_iterator_double* _Last)
 	{
 	}
 
-	internal unsafe static std.ob* hhw(std.ob* a, std.nv* r)
+	internal unsafe static std._Vector_const_iterator_int* hhw(std._Vector_const_iterator_int* a, std.vector_int* r)
 	{
 		*(long*)a = *(long*)r;
 		return a;
 	}
 
-	internal unsafe static void hii(std.oh* _First, std.oh* _Last)
+	internal unsafe static void hii(std._List_unchecked_iterator_double* _First, std._List_unchecked_iterator_double* _Last)
 	{
 	}
 
-	internal unsafe static std.rh* hit(std.rh* _Arg)
+	internal unsafe static std.allocator_vector_vector_float* hit(std.allocator_vector_vector_float* _Arg)
 	{
 		return _Arg;
 	}
@@ -1351,72 +1351,72 @@ internal partial class Module1
 	/// <summary>
 	/// Unlike gxz, this copies through huc rather than hlz.
 	/// </summary>
-	internal unsafe static std.nn* hiv(std.rg* a, std.nn* _First, std.nn* _Last, std.nn* _Dest)
+	internal unsafe static std.vector_vector_float* hiv(std.vector_vector_vector_float* a, std.vector_vector_float* _First, std.vector_vector_float* _Last, std.vector_vector_float* _Dest)
 	{
-		return huc(_First, _Last, _Dest, (std.rh*)a);
+		return huc(_First, _Last, _Dest, (std.allocator_vector_vector_float*)a);
 	}
 
-	internal unsafe static std.sr* hiw(std.sr* _Arg)
-	{
-		return _Arg;
-	}
-
-	internal unsafe static std.ew* hiy(std.ew** _It)
-	{
-		return (std.ew*)(*(long*)_It);
-	}
-
-	internal unsafe static std.rm* hiz(std.rm* _Arg)
+	internal unsafe static std.allocator_string* hiw(std.allocator_string* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static std.ny* hjb(std.rl* a, std.ny* _First, std.ny* _Last, std.ny* _Dest)
+	internal unsafe static std.basic_string_char* hiy(std.basic_string_char** _It)
 	{
-		return huf(_First, _Last, _Dest, (std.rm*)a);
+		return (std.basic_string_char*)(*(long*)_It);
 	}
 
-	internal unsafe static std.rn* hjc(std.rn* _Arg)
-	{
-		return _Arg;
-	}
-
-	internal unsafe static std.nv* hje(std.rj* a, std.nv* _First, std.nv* _Last, std.nv* _Dest)
-	{
-		return huh(_First, _Last, _Dest, (std.rn*)a);
-	}
-
-	internal unsafe static std.rq* hjf(std.rq* _Arg)
+	internal unsafe static std.allocator_vector_double* hiz(std.allocator_vector_double* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static std.rs* hjg(std.rs* _Arg)
+	internal unsafe static std.vector_double* hjb(std.vector_vector_double* a, std.vector_double* _First, std.vector_double* _Last, std.vector_double* _Dest)
+	{
+		return huf(_First, _Last, _Dest, (std.allocator_vector_double*)a);
+	}
+
+	internal unsafe static std.allocator_vector_int* hjc(std.allocator_vector_int* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static std.ru* hjh(std.ru* _Arg)
+	internal unsafe static std.vector_int* hje(std.vector_vector_int* a, std.vector_int* _First, std.vector_int* _Last, std.vector_int* _Dest)
+	{
+		return huh(_First, _Last, _Dest, (std.allocator_vector_int*)a);
+	}
+
+	internal unsafe static std.allocator_vector_vector_vector_uint* hjf(std.allocator_vector_vector_vector_uint* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static std.rv* hji(std.rv* _Arg)
+	internal unsafe static std.allocator_vector_vector_uint* hjg(std.allocator_vector_vector_uint* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static std.rw* hjj(std.rw* _Arg)
+	internal unsafe static std.allocator_vector_uint* hjh(std.allocator_vector_uint* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static std.nl* hjl(std.nn* a, std.nl* _First, std.nl* _Last, std.nl* _Dest)
+	internal unsafe static std.allocator_uint* hji(std.allocator_uint* _Arg)
 	{
-		return huj(_First, _Last, _Dest, (std.rw*)a);
+		return _Arg;
 	}
 
-	internal unsafe static std.rx* hjm(std.rx* _Arg)
+	internal unsafe static std.allocator_vector_float* hjj(std.allocator_vector_float* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal unsafe static std.vector_float* hjl(std.vector_vector_float* a, std.vector_float* _First, std.vector_float* _Last, std.vector_float* _Dest)
+	{
+		return huj(_First, _Last, _Dest, (std.allocator_vector_float*)a);
+	}
+
+	internal unsafe static std.allocator_double* hjm(std.allocator_double* _Arg)
 	{
 		return _Arg;
 	}
@@ -1426,7 +1426,7 @@ internal partial class Module1
 		return (double*)(*(long*)_It);
 	}
 
-	internal unsafe static std.rx* hjp(std.rx* _Arg)
+	internal unsafe static std.allocator_double* hjp(std.allocator_double* _Arg)
 	{
 		return _Arg;
 	}
@@ -1436,7 +1436,7 @@ internal partial class Module1
 		return _Ptr;
 	}
 
-	internal unsafe static std.ry* hjv(std.ry* _Arg)
+	internal unsafe static std.allocator_int* hjv(std.allocator_int* _Arg)
 	{
 		return _Arg;
 	}
@@ -1446,17 +1446,17 @@ internal partial class Module1
 		return (int*)(*(long*)(void*)_It);
 	}
 
-	internal unsafe static std.ry* hjy(std.ry* _Arg)
+	internal unsafe static std.allocator_int* hjy(std.allocator_int* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static std.rz* hkb(std.rz* _Arg)
+	internal unsafe static std.allocator_float* hkb(std.allocator_float* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static std.rz* hkd(std.rz* _Arg)
+	internal unsafe static std.allocator_float* hkd(std.allocator_float* _Arg)
 	{
 		return _Arg;
 	}
@@ -1480,7 +1480,7 @@ internal partial class Module1
 	/// <summary>
 	/// Frees one 56-byte element. The size must match hbq's element size.
 	/// </summary>
-	internal unsafe static void hkp(std.sx* _Al, std.vv* _Ptr)
+	internal unsafe static void hkp(std.allocator_tree_node* _Al, std._Tree_node* _Ptr)
 	{
 		void* ptr = _Ptr;
 		delete(ptr, 56uL);
@@ -1489,13 +1489,13 @@ internal partial class Module1
 	/// <summary>
 	/// Frees one 24-byte element.
 	/// </summary>
-	internal unsafe static void hkr(std.td* _Al, std.sz* _Ptr)
+	internal unsafe static void hkr(std.allocator_list_node_double* _Al, std._List_node_double* _Ptr)
 	{
 		void* ptr = _Ptr;
 		delete(ptr, 24uL);
 	}
 
-	internal unsafe static void hks(std.sz** _Obj)
+	internal unsafe static void hks(std._List_node_double** _Obj)
 	{
 	}
 
@@ -1504,17 +1504,17 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void hku(std.sp* __unnamed000, std.rj* _Ptr)
+	internal unsafe static void hku(std.allocator_vector_vector_int* __unnamed000, std.vector_vector_int* _Ptr)
 	{
 		gey(_Ptr);
 	}
 
-	internal unsafe static void hkv(std.sq* __unnamed000, std.rl* _Ptr)
+	internal unsafe static void hkv(std.allocator_vector_vector_double* __unnamed000, std.vector_vector_double* _Ptr)
 	{
 		geu(_Ptr);
 	}
 
-	internal unsafe static void hkw(std.rm* __unnamed000, std.ny* _Ptr)
+	internal unsafe static void hkw(std.allocator_vector_double* __unnamed000, std.vector_double* _Ptr)
 	{
 		gfk(_Ptr);
 	}
@@ -1528,26 +1528,26 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static std.hi* hla(std.hi* _Arg)
+	internal unsafe static std.allocator_char* hla(std.allocator_char* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void hlb(std.oi** _First, std.oi** _Last)
+	internal unsafe static void hlb(std._List_unchecked_const_iterator_double** _First, std._List_unchecked_const_iterator_double** _Last)
 	{
 	}
 
-	internal unsafe static void hld(std.rh* __unnamed000, std.nn* _Ptr)
+	internal unsafe static void hld(std.allocator_vector_vector_float* __unnamed000, std.vector_vector_float* _Ptr)
 	{
 		gfg(_Ptr);
 	}
 
-	internal unsafe static std.rp* hle(std.rp* _Ptr)
+	internal unsafe static std.vector_vector_vector_uint* hle(std.vector_vector_vector_uint* _Ptr)
 	{
 		return _Ptr;
 	}
 
-	internal unsafe static void hlf(std.rq* __unnamed000, std.rp* _Ptr)
+	internal unsafe static void hlf(std.allocator_vector_vector_vector_uint* __unnamed000, std.vector_vector_vector_uint* _Ptr)
 	{
 		gfb(_Ptr);
 	}

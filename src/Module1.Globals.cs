@@ -46,10 +46,10 @@ internal partial class Module1 {
     internal static float t0;
 
     // The camera, and the copies that a view reset goes back to.
-    internal static glm.no position;
-    internal static glm.no saved_position;
-    internal static glm.no rotation;
-    internal static glm.no saved_rotation;
+    internal static glm.vec3 position;
+    internal static glm.vec3 saved_position;
+    internal static glm.vec3 rotation;
+    internal static glm.vec3 saved_rotation;
     internal static float scale = 1f;
     internal static float saved_scale;
     internal static float VERT_SCALE = 1f;

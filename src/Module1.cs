@@ -11,7 +11,7 @@ internal partial class Module1 {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* @new(ulong p0);
-    internal static unsafe std.ho* gcf(std.ho* a, sbyte* A_0, std._Container_base0* A_1) {
+    internal static unsafe std._String_iterator_char* gcf(std._String_iterator_char* a, sbyte* A_0, std._Container_base0* A_1) {
         *(sbyte**)a = A_0;
         return a;
     }
@@ -21,7 +21,7 @@ internal partial class Module1 {
     /// <summary>
     /// A zero first field marks nothing to release, so ggc is called only for a nonzero value.
     /// </summary>
-    internal static unsafe void gcn(std.si* a) {
+    internal static unsafe void gcn(std.vector_float_tidy_guard* a) {
         ulong b = (ulong)(*(long*)a);
         if (b != 0ul) {
             ggc(b);
@@ -30,7 +30,7 @@ internal partial class Module1 {
     /// <summary>
     /// Releases through gft only when the stored value is nonzero.
     /// </summary>
-    internal static unsafe void gco(std.sj* a) {
+    internal static unsafe void gco(std.vector_int_tidy_guard* a) {
         ulong b = (ulong)(*(long*)a);
         if (b != 0ul) {
             gft(b);
@@ -39,7 +39,7 @@ internal partial class Module1 {
     /// <summary>
     /// Releases through gfk only when the stored value is nonzero.
     /// </summary>
-    internal static unsafe void gcp(std.sk* a) {
+    internal static unsafe void gcp(std.vector_double_tidy_guard* a) {
         ulong b = (ulong)(*(long*)a);
         if (b != 0ul) {
             gfk(b);
@@ -48,7 +48,7 @@ internal partial class Module1 {
     /// <summary>
     /// Releases through gem only when the stored value is nonzero.
     /// </summary>
-    internal static unsafe void gcq(std.sl* a) {
+    internal static unsafe void gcq(std.vector_string_tidy_guard* a) {
         ulong b = (ulong)(*(long*)a);
         if (b != 0ul) {
             gem(b);
@@ -59,23 +59,23 @@ internal partial class Module1 {
     /// since gtw still reads the first field and would touch freed memory if the order were
     /// swapped.
     /// </summary>
-    internal static unsafe void gct(std.qw* a) {
-        gtw((std.td*)a, *(long*)a);
+    internal static unsafe void gct(std.list_double* a) {
+        gtw((std.allocator_list_node_double*)a, *(long*)a);
         ulong b = 24ul;
         delete(*(void**)a, 24ul);
     }
-    internal static unsafe std.sn* gcu(std.qw* a, std.sn* b) {
+    internal static unsafe std._List_iterator_double* gcu(std.list_double* a, std._List_iterator_double* b) {
         *(long*)b = *(long*)a;
         return b;
     }
-    internal static unsafe std.sm* gcw(std.sm* a) {
+    internal static unsafe std._Uhash_compare_double* gcw(std._Uhash_compare_double* a) {
         *(float*)a = 0f;
         return a;
     }
-    internal static unsafe std.so* gcx(std.qx* a) {
-        return (std.so*)a;
+    internal static unsafe std.allocator_ulong* gcx(std.vector_ulong* a) {
+        return (std.allocator_ulong*)a;
     }
-    internal static unsafe void gcy(std.qx* a, ulong* _First, ulong* _Last) {
+    internal static unsafe void gcy(std.vector_ulong* a, ulong* _First, ulong* _Last) {
     }
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool gda(ulong size) {
@@ -87,171 +87,171 @@ internal partial class Module1 {
         }
         return (byte)a != 0;
     }
-    internal static unsafe std.oe* gdd(std.oe* a, std.ew* _Parg, std._Container_base0* _Pvector) {
-        *(std.ew**)a = _Parg;
+    internal static unsafe std._Vector_const_iterator_string* gdd(std._Vector_const_iterator_string* a, std.basic_string_char* _Parg, std._Container_base0* _Pvector) {
+        *(std.basic_string_char**)a = _Parg;
         return a;
     }
-    internal static unsafe int* gde(std.ob* a) {
+    internal static unsafe int* gde(std._Vector_const_iterator_int* a) {
         return *(int**)a;
     }
-    internal static unsafe std.ob* gdf(std.ob* a, int* _Parg, std._Container_base0* _Pvector) {
+    internal static unsafe std._Vector_const_iterator_int* gdf(std._Vector_const_iterator_int* a, int* _Parg, std._Container_base0* _Pvector) {
         *(int**)a = _Parg;
         return a;
     }
-    internal static unsafe std.ny* gdh(std.nx* a) {
-        return *(std.ny**)a;
+    internal static unsafe std.vector_double* gdh(std.nx* a) {
+        return *(std.vector_double**)a;
     }
     internal static unsafe double* gdj(std.nw* a) {
         return *(double**)a;
     }
-    internal static unsafe std.nv* gdl(std.nu* a) {
-        return *(std.nv**)a;
+    internal static unsafe std.vector_int* gdl(std.nu* a) {
+        return *(std.vector_int**)a;
     }
     /// <summary>
     /// Moves the stored pointer back by _Off bytes; for a char pointer that is one step per
     /// element.
     /// </summary>
-    internal static unsafe std.ho* gdm(std.ho* a, long _Off) {
+    internal static unsafe std._String_iterator_char* gdm(std._String_iterator_char* a, long _Off) {
         *(long*)a = *(long*)a - _Off;
         return a;
     }
-    internal static unsafe std.ho* gdn(std.ho* a, long _Off) {
+    internal static unsafe std._String_iterator_char* gdn(std._String_iterator_char* a, long _Off) {
         *(long*)a = *(long*)a + _Off;
         return a;
     }
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool gdo(std.di* a, std.di* _Right) {
+    internal static unsafe bool gdo(std._String_const_iterator_char* a, std._String_const_iterator_char* _Right) {
         // Two positions are equal only when their stored addresses are equal.
         return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
     }
-    internal static unsafe std.di* fui(std.di* a) {
+    internal static unsafe std._String_const_iterator_char* fui(std._String_const_iterator_char* a) {
         *(long*)a = *(long*)a + 1L;
         return a;
     }
-    internal static unsafe std.di* fuk(std.di* a, sbyte* _Parg, std._Container_base0* _Pstring) {
+    internal static unsafe std._String_const_iterator_char* fuk(std._String_const_iterator_char* a, sbyte* _Parg, std._Container_base0* _Pstring) {
         *(sbyte**)a = _Parg;
         return a;
     }
-    internal static unsafe float* gdp(std.nz* a) {
+    internal static unsafe float* gdp(std._Vector_const_iterator_float* a) {
         return *(float**)a;
     }
-    internal static unsafe std.nz* gdq(std.nz* a, float* _Parg, std._Container_base0* _Pvector) {
+    internal static unsafe std._Vector_const_iterator_float* gdq(std._Vector_const_iterator_float* a, float* _Parg, std._Container_base0* _Pvector) {
         *(float**)a = _Parg;
         return a;
     }
-    internal static unsafe double* gdr(std.of* a) {
+    internal static unsafe double* gdr(std._Vector_const_iterator_double* a) {
         return *(double**)a;
     }
-    internal static unsafe std.of* gds(std.of* a, double* _Parg, std._Container_base0* _Pvector) {
+    internal static unsafe std._Vector_const_iterator_double* gds(std._Vector_const_iterator_double* a, double* _Parg, std._Container_base0* _Pvector) {
         *(double**)a = _Parg;
         return a;
     }
-    internal static unsafe std.nn* gdu(std.nm* a) {
-        return *(std.nn**)a;
+    internal static unsafe std.vector_vector_float* gdu(std.nm* a) {
+        return *(std.vector_vector_float**)a;
     }
-    internal static unsafe std.rh* gdv(std.rg* a) {
-        return (std.rh*)a;
+    internal static unsafe std.allocator_vector_vector_float* gdv(std.vector_vector_vector_float* a) {
+        return (std.allocator_vector_vector_float*)a;
     }
-    internal static unsafe void gdw(std.rg* a, std.nn* _First, std.nn* _Last) {
+    internal static unsafe void gdw(std.vector_vector_vector_float* a, std.vector_vector_float* _First, std.vector_vector_float* _Last) {
     }
-    internal static unsafe std.nl* gdz(std.nk* a) {
-        return *(std.nl**)a;
+    internal static unsafe std.vector_float* gdz(std.nk* a) {
+        return *(std.vector_float**)a;
     }
     internal static unsafe float* geb(std.nj* a) {
         return *(float**)a;
     }
-    internal static unsafe std.sp* gec(std.ri* a) {
-        return (std.sp*)a;
+    internal static unsafe std.allocator_vector_vector_int* gec(std.vector_vector_vector_int* a) {
+        return (std.allocator_vector_vector_int*)a;
     }
-    internal static unsafe void ged(std.ri* a, std.rj* _First, std.rj* _Last) {
+    internal static unsafe void ged(std.vector_vector_vector_int* a, std.vector_vector_int* _First, std.vector_vector_int* _Last) {
     }
-    internal static unsafe std.sq* geg(std.rk* a) {
-        return (std.sq*)a;
+    internal static unsafe std.allocator_vector_vector_double* geg(std.vector_vector_vector_double* a) {
+        return (std.allocator_vector_vector_double*)a;
     }
-    internal static unsafe void geh(std.rk* a, std.rl* _First, std.rl* _Last) {
+    internal static unsafe void geh(std.vector_vector_vector_double* a, std.vector_vector_double* _First, std.vector_vector_double* _Last) {
     }
-    internal static unsafe std.sr* gek(std.oc* a) {
-        return (std.sr*)a;
+    internal static unsafe std.allocator_string* gek(std.vector_string* a) {
+        return (std.allocator_string*)a;
     }
-    internal static unsafe std.sr* juw(std.oc* a) {
-        return (std.sr*)a;
+    internal static unsafe std.allocator_string* juw(std.vector_string* a) {
+        return (std.allocator_string*)a;
     }
-    internal static unsafe void gel(std.oc* a, std.ew* _First, std.ew* _Last) {
+    internal static unsafe void gel(std.vector_string* a, std.basic_string_char* _First, std.basic_string_char* _Last) {
     }
-    internal static unsafe std.sr* geq(std.sr* a, std.sr* _Al) {
+    internal static unsafe std.allocator_string* geq(std.allocator_string* a, std.allocator_string* _Al) {
         return a;
     }
-    internal static unsafe std.rm* ger(std.rl* a) {
-        return (std.rm*)a;
+    internal static unsafe std.allocator_vector_double* ger(std.vector_vector_double* a) {
+        return (std.allocator_vector_double*)a;
     }
-    internal static unsafe void ges(std.rl* a, std.ny* _First, std.ny* _Last) {
+    internal static unsafe void ges(std.vector_vector_double* a, std.vector_double* _First, std.vector_double* _Last) {
     }
-    internal static unsafe std.rn* gew(std.rj* a) {
-        return (std.rn*)a;
+    internal static unsafe std.allocator_vector_int* gew(std.vector_vector_int* a) {
+        return (std.allocator_vector_int*)a;
     }
-    internal static unsafe void gex(std.rj* a, std.nv* _First, std.nv* _Last) {
+    internal static unsafe void gex(std.vector_vector_int* a, std.vector_int* _First, std.vector_int* _Last) {
     }
-    internal static unsafe std.rw* gfe(std.nn* a) {
-        return (std.rw*)a;
+    internal static unsafe std.allocator_vector_float* gfe(std.vector_vector_float* a) {
+        return (std.allocator_vector_float*)a;
     }
-    internal static unsafe void gff(std.nn* a, std.nl* _First, std.nl* _Last) {
+    internal static unsafe void gff(std.vector_vector_float* a, std.vector_float* _First, std.vector_float* _Last) {
     }
-    internal static unsafe std.rx* gfi(std.ny* a) {
-        return (std.rx*)a;
+    internal static unsafe std.allocator_double* gfi(std.vector_double* a) {
+        return (std.allocator_double*)a;
     }
-    internal static unsafe std.rx* jva(std.ny* a) {
-        return (std.rx*)a;
+    internal static unsafe std.allocator_double* jva(std.vector_double* a) {
+        return (std.allocator_double*)a;
     }
-    internal static unsafe void gfj(std.ny* a, double* _First, double* _Last) {
+    internal static unsafe void gfj(std.vector_double* a, double* _First, double* _Last) {
     }
-    internal static unsafe void gfm(std.ny* a, double* _First, double* _Last) {
+    internal static unsafe void gfm(std.vector_double* a, double* _First, double* _Last) {
     }
-    internal static unsafe std.rx* gfo(std.rx* a, std.rx* _Al) {
+    internal static unsafe std.allocator_double* gfo(std.allocator_double* a, std.allocator_double* _Al) {
         return a;
     }
     internal static unsafe int* gfq(std.ni* a) {
         return *(int**)a;
     }
-    internal static unsafe std.ry* gfr(std.nv* a) {
-        return (std.ry*)a;
+    internal static unsafe std.allocator_int* gfr(std.vector_int* a) {
+        return (std.allocator_int*)a;
     }
-    internal static unsafe std.ry* jvb(std.nv* a) {
-        return (std.ry*)a;
+    internal static unsafe std.allocator_int* jvb(std.vector_int* a) {
+        return (std.allocator_int*)a;
     }
-    internal static unsafe void gfs(std.nv* a, int* _First, int* _Last) {
+    internal static unsafe void gfs(std.vector_int* a, int* _First, int* _Last) {
     }
-    internal static unsafe void gfv(std.nv* a, int* _First, int* _Last) {
+    internal static unsafe void gfv(std.vector_int* a, int* _First, int* _Last) {
     }
-    internal static unsafe std.ry* gfy(std.ry* a, std.ry* _Al) {
+    internal static unsafe std.allocator_int* gfy(std.allocator_int* a, std.allocator_int* _Al) {
         return a;
     }
-    internal static unsafe std.rz* gfz(std.nl* a) {
-        return (std.rz*)a;
+    internal static unsafe std.allocator_float* gfz(std.vector_float* a) {
+        return (std.allocator_float*)a;
     }
-    internal static unsafe std.rz* jvc(std.nl* a) {
-        return (std.rz*)a;
+    internal static unsafe std.allocator_float* jvc(std.vector_float* a) {
+        return (std.allocator_float*)a;
     }
-    internal static unsafe void gga(std.nl* a, float* _First, float* _Last) {
+    internal static unsafe void gga(std.vector_float* a, float* _First, float* _Last) {
     }
-    internal static unsafe void gge(std.nl* a, float* _First, float* _Last) {
+    internal static unsafe void gge(std.vector_float* a, float* _First, float* _Last) {
     }
     /// <summary>
     /// Returns the fixed maximum element count for 4-byte elements, the same bound the 4-byte
     /// allocators enforce.
     /// </summary>
-    internal static unsafe ulong ggg(std.nl* a) {
+    internal static unsafe ulong ggg(std.vector_float* a) {
         return 4611686018427387903ul;
     }
-    internal static unsafe std.rz* ggj(std.rz* a, std.rz* _Al) {
+    internal static unsafe std.allocator_float* ggj(std.allocator_float* a, std.allocator_float* _Al) {
         return a;
     }
-    internal static unsafe std.sw* ggk(std.sa* a) {
-        return (std.sw*)a;
+    internal static unsafe std._Tree_val* ggk(std._Tree* a) {
+        return (std._Tree_val*)a;
     }
-    internal static unsafe std.sx* ggl(std.sa* a) {
-        return (std.sx*)a;
+    internal static unsafe std.allocator_tree_node* ggl(std._Tree* a) {
+        return (std.allocator_tree_node*)a;
     }
-    internal static unsafe std.hi* ggz(std.ew* a, std.hi* b) {
+    internal static unsafe std.allocator_char* ggz(std.basic_string_char* a, std.allocator_char* b) {
         return b;
     }
     /// <summary>
@@ -289,73 +289,73 @@ internal partial class Module1 {
     internal static unsafe bool ghr(sbyte* _Left, sbyte* _Right) {
         return (byte)(*_Left == *_Right ? 1 : 0) != 0;
     }
-    internal static unsafe std.sn* ghs(std.sn* a, std.sz* A_0, std.ta* A_1) {
-        *(std.sz**)a = A_0;
+    internal static unsafe std._List_iterator_double* ghs(std._List_iterator_double* a, std._List_node_double* A_0, std._List_val_double* A_1) {
+        *(std._List_node_double**)a = A_0;
         return a;
     }
-    internal static unsafe std.oh* ght(std.oh* a, std.sz* A_0, std.ta* A_1) {
-        *(std.sz**)a = A_0;
+    internal static unsafe std._List_unchecked_iterator_double* ght(std._List_unchecked_iterator_double* a, std._List_node_double* A_0, std._List_val_double* A_1) {
+        *(std._List_node_double**)a = A_0;
         return a;
     }
-    internal static unsafe std.oi* ghw(std.oi* a, std.sz* _Pnode, std.ta* _Plist) {
-        *(std.sz**)a = _Pnode;
+    internal static unsafe std._List_unchecked_const_iterator_double* ghw(std._List_unchecked_const_iterator_double* a, std._List_node_double* _Pnode, std._List_val_double* _Plist) {
+        *(std._List_node_double**)a = _Pnode;
         return a;
     }
-    internal static unsafe std.tc* ghx(std.tb* a) {
-        return (std.tc*)a;
+    internal static unsafe std.allocator_list_iterator_double* ghx(std._Hash_vec_double_compressed_pair* a) {
+        return (std.allocator_list_iterator_double*)a;
     }
-    internal static unsafe float* gib(std.qt* a) {
+    internal static unsafe float* gib(std.unordered_set_double* a) {
         return (float*)a;
     }
-    internal static unsafe std.td* gic(std.qw* a) {
-        return (std.td*)a;
+    internal static unsafe std.allocator_list_node_double* gic(std.list_double* a) {
+        return (std.allocator_list_node_double*)a;
     }
-    internal static unsafe std.te* gid(std.qw* a, std.te* b) {
+    internal static unsafe std._List_const_iterator_double* gid(std.list_double* a, std._List_const_iterator_double* b) {
         *(long*)b = *(long*)a;
         return b;
     }
-    internal static unsafe std.so* gig(std.tg* a) {
-        return (std.so*)a;
+    internal static unsafe std.allocator_ulong* gig(std.vector_ulong_compressed_pair* a) {
+        return (std.allocator_ulong*)a;
     }
-    internal static unsafe void gih(std.qx* a, ulong* _First, ulong* _Last) {
+    internal static unsafe void gih(std.vector_ulong* a, ulong* _First, ulong* _Last) {
     }
-    internal static unsafe std.ho* gik(std.ho* a) {
+    internal static unsafe std._String_iterator_char* gik(std._String_iterator_char* a) {
         *(long*)a = *(long*)a + 1L;
         return a;
     }
-    internal static unsafe sbyte* gil(std.ho* a) {
+    internal static unsafe sbyte* gil(std._String_iterator_char* a) {
         return *(sbyte**)a;
     }
-    internal static unsafe void gim(std.di* a, std.di* _Right) {
+    internal static unsafe void gim(std._String_const_iterator_char* a, std._String_const_iterator_char* _Right) {
     }
-    internal static unsafe std.di* gin(std.di* a, long _Off) {
+    internal static unsafe std._String_const_iterator_char* gin(std._String_const_iterator_char* a, long _Off) {
         *(long*)a = *(long*)a - _Off;
         return a;
     }
-    internal static unsafe std.di* gio(std.di* a, long _Off) {
+    internal static unsafe std._String_const_iterator_char* gio(std._String_const_iterator_char* a, long _Off) {
         *(long*)a = *(long*)a + _Off;
         return a;
     }
-    internal static unsafe std.rh* gip(std.th* a) {
-        return (std.rh*)a;
+    internal static unsafe std.allocator_vector_vector_float* gip(std.vector_vector_vector_float_compressed_pair* a) {
+        return (std.allocator_vector_vector_float*)a;
     }
-    internal static unsafe std.sp* gis(std.ti* a) {
-        return (std.sp*)a;
+    internal static unsafe std.allocator_vector_vector_int* gis(std.vector_vector_vector_int_compressed_pair* a) {
+        return (std.allocator_vector_vector_int*)a;
     }
-    internal static unsafe std.sq* giu(std.tj* a) {
-        return (std.sq*)a;
+    internal static unsafe std.allocator_vector_vector_double* giu(std.vector_vector_vector_double_compressed_pair* a) {
+        return (std.allocator_vector_vector_double*)a;
     }
-    internal static unsafe std.sr* giw(std.tk* a) {
-        return (std.sr*)a;
+    internal static unsafe std.allocator_string* giw(std.vector_string_compressed_pair* a) {
+        return (std.allocator_string*)a;
     }
-    internal static unsafe std.sr* jvm(std.tk* a) {
-        return (std.sr*)a;
+    internal static unsafe std.allocator_string* jvm(std.vector_string_compressed_pair* a) {
+        return (std.allocator_string*)a;
     }
     /// <summary>
     /// Allocates storage for _Count elements of 32 bytes each; the count check runs first so that
     /// _Count * 32 cannot wrap past 64 bits and yield a small block for a huge request.
     /// </summary>
-    internal static unsafe std.ew* giy(std.sr* a, ulong _Count) {
+    internal static unsafe std.basic_string_char* giy(std.allocator_string* a, ulong _Count) {
         // 576460752303423487 is the largest count whose product with 32 still fits in an unsigned
         // 64-bit value; any larger count goes to fcu instead of the multiply.
         if (_Count > 576460752303423487ul) {
@@ -372,42 +372,42 @@ internal partial class Module1 {
         } else {
             block = null;
         }
-        return (std.ew*)block;
+        return (std.basic_string_char*)block;
     }
-    internal static unsafe std.rm* gja(std.tn* a) {
-        return (std.rm*)a;
+    internal static unsafe std.allocator_vector_double* gja(std.vector_vector_double_compressed_pair* a) {
+        return (std.allocator_vector_double*)a;
     }
-    internal static unsafe std.rn* gjc(std.to* a) {
-        return (std.rn*)a;
+    internal static unsafe std.allocator_vector_int* gjc(std.vector_vector_int_compressed_pair* a) {
+        return (std.allocator_vector_int*)a;
     }
-    internal static unsafe std.rq* gje(std.ro* a) {
-        return (std.rq*)a;
+    internal static unsafe std.allocator_vector_vector_vector_uint* gje(std.vector_vector_vector_vector_uint* a) {
+        return (std.allocator_vector_vector_vector_uint*)a;
     }
-    internal static unsafe std.rs* gjh(std.rp* a) {
-        return (std.rs*)a;
+    internal static unsafe std.allocator_vector_vector_uint* gjh(std.vector_vector_vector_uint* a) {
+        return (std.allocator_vector_vector_uint*)a;
     }
-    internal static unsafe std.ru* gjk(std.rr* a) {
-        return (std.ru*)a;
+    internal static unsafe std.allocator_vector_uint* gjk(std.vector_vector_uint* a) {
+        return (std.allocator_vector_uint*)a;
     }
-    internal static unsafe std.rv* gjn(std.rt* a) {
-        return (std.rv*)a;
+    internal static unsafe std.allocator_uint* gjn(std.vector_uint* a) {
+        return (std.allocator_uint*)a;
     }
-    internal static unsafe void gjo(std.rt* a, uint* _First, uint* _Last) {
+    internal static unsafe void gjo(std.vector_uint* a, uint* _First, uint* _Last) {
     }
-    internal static unsafe std.rw* gjq(std.tp* a) {
-        return (std.rw*)a;
+    internal static unsafe std.allocator_vector_float* gjq(std.vector_vector_float_compressed_pair* a) {
+        return (std.allocator_vector_float*)a;
     }
-    internal static unsafe std.rx* gjs(std.tq* a) {
-        return (std.rx*)a;
+    internal static unsafe std.allocator_double* gjs(std.vector_double_compressed_pair* a) {
+        return (std.allocator_double*)a;
     }
-    internal static unsafe std.rx* jvu(std.tq* a) {
-        return (std.rx*)a;
+    internal static unsafe std.allocator_double* jvu(std.vector_double_compressed_pair* a) {
+        return (std.allocator_double*)a;
     }
     /// <summary>
     /// Same pattern as giy but for 8-byte doubles; the limit 2305843009213693951 times 8 is the
     /// largest product that stays within 64 bits.
     /// </summary>
-    internal static unsafe double* gju(std.rx* a, ulong _Count) {
+    internal static unsafe double* gju(std.allocator_double* a, ulong _Count) {
         if (_Count > 2305843009213693951ul) {
             fcu();
         }
@@ -422,13 +422,13 @@ internal partial class Module1 {
         }
         return (double*)block;
     }
-    internal static unsafe std.ry* gjw(std.ts* a) {
-        return (std.ry*)a;
+    internal static unsafe std.allocator_int* gjw(std.vector_int_compressed_pair* a) {
+        return (std.allocator_int*)a;
     }
-    internal static unsafe std.ry* jvv(std.ts* a) {
-        return (std.ry*)a;
+    internal static unsafe std.allocator_int* jvv(std.vector_int_compressed_pair* a) {
+        return (std.allocator_int*)a;
     }
-    internal static unsafe int* gjy(std.ry* a, ulong _Count) {
+    internal static unsafe int* gjy(std.allocator_int* a, ulong _Count) {
         if (_Count > 4611686018427387903ul) {
             fcu();
         }
@@ -443,23 +443,23 @@ internal partial class Module1 {
         }
         return (int*)block;
     }
-    internal static unsafe std.rz* gka(std.tu* a) {
-        return (std.rz*)a;
+    internal static unsafe std.allocator_float* gka(std.vector_float_compressed_pair* a) {
+        return (std.allocator_float*)a;
     }
-    internal static unsafe std.rz* jvw(std.tu* a) {
-        return (std.rz*)a;
+    internal static unsafe std.allocator_float* jvw(std.vector_float_compressed_pair* a) {
+        return (std.allocator_float*)a;
     }
     /// <summary>
     /// Same 4-byte maximum count as ggg, so sizing checks and allocation agree.
     /// </summary>
-    internal static unsafe ulong gke(std.rz* A_0) {
+    internal static unsafe ulong gke(std.allocator_float* A_0) {
         return 4611686018427387903ul;
     }
     /// <summary>
     /// Float counterpart of gjy with the same 4-byte limit and thresholds; 1024 floats make exactly
     /// 4096 bytes and so take the fhx path.
     /// </summary>
-    internal static unsafe float* gkf(std.rz* a, ulong _Count) {
+    internal static unsafe float* gkf(std.allocator_float* a, ulong _Count) {
         if (_Count > 4611686018427387903ul) {
             fcu();
         }
@@ -474,14 +474,14 @@ internal partial class Module1 {
         }
         return (float*)block;
     }
-    internal static unsafe std.sx* gkh(std.tw* a) {
-        return (std.sx*)a;
+    internal static unsafe std.allocator_tree_node* gkh(std._Tree_compressed_pair* a) {
+        return (std.allocator_tree_node*)a;
     }
     /// <summary>
     /// Replaces the first field with the result of gvk for the same object.
     /// </summary>
-    internal static unsafe void gki(std.sa* a) {
-        *(long*)a = gvk((std.sx*)a);
+    internal static unsafe void gki(std._Tree* a) {
+        *(long*)a = gvk((std.allocator_tree_node*)a);
     }
     /// <summary>
     /// Translates mode bits into a second bit set: bit 1 off gives 4 in the result, bit 2 off adds
@@ -507,7 +507,7 @@ internal partial class Module1 {
         }
         return a;
     }
-    internal static unsafe std.ew* gbv(std.ew* a, sbyte _Ch) {
+    internal static unsafe std.basic_string_char* gbv(std.basic_string_char* a, sbyte _Ch) {
         ghc(a, _Ch);
         return a;
     }
@@ -519,14 +519,14 @@ internal partial class Module1 {
         memmove((void*)_First1, (void*)_First2, _Count);
         return _First1;
     }
-    internal static unsafe std.te* gkn(std.te* a, std.sz* A_0, std.ta* A_1) {
-        *(std.sz**)a = A_0;
+    internal static unsafe std._List_const_iterator_double* gkn(std._List_const_iterator_double* a, std._List_node_double* A_0, std._List_val_double* A_1) {
+        *(std._List_node_double**)a = A_0;
         return a;
     }
     /// <summary>
     /// Allocates 8-byte slots; the limit matches gju so the byte count cannot wrap.
     /// </summary>
-    internal static unsafe std.oi* gko(std.tc* a, ulong _Count) {
+    internal static unsafe std._List_unchecked_const_iterator_double* gko(std.allocator_list_iterator_double* a, ulong _Count) {
         if (_Count > 2305843009213693951ul) {
             fcu();
         }
@@ -539,31 +539,31 @@ internal partial class Module1 {
         } else {
             block = null;
         }
-        return (std.oi*)block;
+        return (std._List_unchecked_const_iterator_double*)block;
     }
-    internal static unsafe std.td* gkp(std.tx* a) {
-        return (std.td*)a;
+    internal static unsafe std.allocator_list_node_double* gkp(std.list_double_compressed_pair* a) {
+        return (std.allocator_list_node_double*)a;
     }
-    internal static unsafe float* gkr(std.sm* a) {
+    internal static unsafe float* gkr(std._Uhash_compare_double* a) {
         return (float*)a;
     }
-    internal static unsafe std.rq* gks(std.ty* a) {
-        return (std.rq*)a;
+    internal static unsafe std.allocator_vector_vector_vector_uint* gks(std.vector_vector_vector_vector_uint_compressed_pair* a) {
+        return (std.allocator_vector_vector_vector_uint*)a;
     }
-    internal static unsafe std.rs* gkt(std.tz* a) {
-        return (std.rs*)a;
+    internal static unsafe std.allocator_vector_vector_uint* gkt(std.vector_vector_vector_uint_compressed_pair* a) {
+        return (std.allocator_vector_vector_uint*)a;
     }
-    internal static unsafe std.ru* gku(std.ua* a) {
-        return (std.ru*)a;
+    internal static unsafe std.allocator_vector_uint* gku(std.vector_vector_uint_compressed_pair* a) {
+        return (std.allocator_vector_uint*)a;
     }
-    internal static unsafe std.rv* gkv(std.ub* a) {
-        return (std.rv*)a;
+    internal static unsafe std.allocator_uint* gkv(std.vector_uint_compressed_pair* a) {
+        return (std.allocator_uint*)a;
     }
     /// <summary>
     /// Allocates 24-byte elements; 768614336404564650 is the largest count whose product with 24
     /// fits in 64 bits, since the limit is not a power of two.
     /// </summary>
-    internal static unsafe std.sz* gkx(std.td* a, ulong _Count) {
+    internal static unsafe std._List_node_double* gkx(std.allocator_list_node_double* a, ulong _Count) {
         if (_Count > 768614336404564650ul) {
             fcu();
         }
@@ -576,7 +576,7 @@ internal partial class Module1 {
         } else {
             block = null;
         }
-        return (std.sz*)block;
+        return (std._List_node_double*)block;
     }
     internal static unsafe void gkz(sbyte** _First, sbyte** _Last) {
     }
@@ -610,15 +610,15 @@ internal partial class Module1 {
     internal static double glq(double _Left, int _Right) {
         return System.Math.Pow(_Left, (double)_Right);
     }
-    internal static unsafe boost.range_detail.vh* glr(boost.range_detail.vg* a, boost.range_detail.vh* b, int t) {
+    internal static unsafe boost.range_detail.strided_holder_int* glr(boost.range_detail.forwarder_strided_holder* a, boost.range_detail.strided_holder_int* b, int t) {
         *(int*)b = t;
         return b;
     }
-    internal static unsafe boost.range_detail.vj* glt(boost.range_detail.vj* a, std.ny* rng, boost.range_detail.vh* stride) {
+    internal static unsafe boost.range_detail.strided_range_vector_double* glt(boost.range_detail.strided_range_vector_double* a, std.vector_double* rng, boost.range_detail.strided_holder_int* stride) {
         hgu(a, *(int*)stride, rng);
         return a;
     }
-    internal static unsafe boost.range_detail.vk* glv(boost.range_detail.vk* a, boost.adaptors.vi* rng, boost.range_detail.vh* stride) {
+    internal static unsafe boost.range_detail.strided_range_sliced_range* glv(boost.range_detail.strided_range_sliced_range* a, boost.adaptors.sliced_range_vector_double* rng, boost.range_detail.strided_holder_int* stride) {
         hha(a, *(int*)stride, rng);
         return a;
     }
@@ -639,7 +639,7 @@ internal partial class Module1 {
         return System.Math.Pow((double)_Left, _Right);
     }
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool gmd(std.ew* _Left, sbyte* _Right) {
+    internal static unsafe bool gmd(std.basic_string_char* _Left, sbyte* _Right) {
         // The negation of fhk, so this is true exactly when fgm is false for the same arguments.
         return (byte)(!fhk(_Left, _Right) ? 1 : 0) != 0;
     }
@@ -655,13 +655,13 @@ internal partial class Module1 {
         }
         return a;
     }
-    internal static unsafe int* gmg(std.oa* _It) {
+    internal static unsafe int* gmg(std._Vector_iterator_int* _It) {
         return *(int**)_It;
     }
-    internal static unsafe float* gmh(glm.no* v) {
+    internal static unsafe float* gmh(glm.vec3* v) {
         return (float*)v;
     }
-    internal static unsafe float* gmh(glm.qe* m) {
+    internal static unsafe float* gmh(glm.mat4* m) {
         return (float*)m;
     }
     /// <summary>
@@ -674,14 +674,14 @@ internal partial class Module1 {
     /// Builds a view matrix from eye, center and up into a and returns a so the call can be
     /// chained.
     /// </summary>
-    internal static unsafe glm.qe* gmm(glm.qe* a, glm.no* eye, glm.no* center, glm.no* up) {
+    internal static unsafe glm.mat4* gmm(glm.mat4* a, glm.vec3* eye, glm.vec3* center, glm.vec3* up) {
         hhn(a, eye, center, up);
         return a;
     }
     /// <summary>
     /// Fills a with an orthographic projection for the given box and returns a.
     /// </summary>
-    internal static unsafe glm.qe* gmn(glm.qe* a, float left, float right, float bottom, float top, float zNear, float zFar) {
+    internal static unsafe glm.mat4* gmn(glm.mat4* a, float left, float right, float bottom, float top, float zNear, float zFar) {
         hho(a, left, right, bottom, top, zNear, zFar);
         return a;
     }
@@ -689,20 +689,20 @@ internal partial class Module1 {
     /// Fills a with a perspective projection; fovy is passed on as given, so the caller must supply
     /// it in the unit hhp expects.
     /// </summary>
-    internal static unsafe glm.qe* gmo(glm.qe* a, float fovy, float aspect, float zNear, float zFar) {
+    internal static unsafe glm.mat4* gmo(glm.mat4* a, float fovy, float aspect, float zNear, float zFar) {
         hhp(a, fovy, aspect, zNear, zFar);
         return a;
     }
-    internal static unsafe float* gmh(glm.qf* v) {
+    internal static unsafe float* gmh(glm.vec4* v) {
         return (float*)v;
     }
-    internal static unsafe std.ew* gmu(std.od* _It) {
-        return *(std.ew**)_It;
+    internal static unsafe std.basic_string_char* gmu(std._Vector_iterator_string* _It) {
+        return *(std.basic_string_char**)_It;
     }
-    internal static unsafe float* gmw(std.ns* _It) {
+    internal static unsafe float* gmw(std._Vector_iterator_float* _It) {
         return *(float**)_It;
     }
-    internal static unsafe double* gmy(std.nt* _It) {
+    internal static unsafe double* gmy(std._Vector_iterator_double* _It) {
         return *(double**)_It;
     }
     internal static unsafe sbyte* gmz(sbyte** _It) {
@@ -720,15 +720,15 @@ internal partial class Module1 {
     internal static float gnb() {
         return 3.1415927f;
     }
-    internal static unsafe std.oi* gnj(std.oi* a, std.oh* _It) {
+    internal static unsafe std._List_unchecked_const_iterator_double* gnj(std._List_unchecked_const_iterator_double* a, std._List_unchecked_iterator_double* _It) {
         *(long*)a = *(long*)_It;
         return a;
     }
-    internal static unsafe int* gnm(std.oa* _It) {
+    internal static unsafe int* gnm(std._Vector_iterator_int* _It) {
         return *(int**)_It;
     }
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool fgm(std.ew* _Left, std.ew* _Right) {
+    internal static unsafe bool fgm(std.basic_string_char* _Left, std.basic_string_char* _Right) {
         return fhk(_Left, _Right);
     }
     internal static unsafe ulong* gns(ulong* _Arg) {
@@ -743,136 +743,136 @@ internal partial class Module1 {
     /// <summary>
     /// Copies the 8-byte value from a into _Ptr; the allocator argument is not used.
     /// </summary>
-    internal static unsafe void gnv(std.so* allocator, ulong* _Ptr, ulong* a) {
+    internal static unsafe void gnv(std.allocator_ulong* allocator, ulong* _Ptr, ulong* a) {
         *(long*)_Ptr = *(long*)a;
     }
-    internal static unsafe std.nn* gny(std.nn* _Arg) {
+    internal static unsafe std.vector_vector_float* gny(std.vector_vector_float* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.nn* gnz(std.nn* _Ptr) {
+    internal static unsafe std.vector_vector_float* gnz(std.vector_vector_float* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe void goa(std.rh* allocator, std.nn* _Ptr, std.nn* a) {
+    internal static unsafe void goa(std.allocator_vector_vector_float* allocator, std.vector_vector_float* _Ptr, std.vector_vector_float* a) {
         fyb(_Ptr, a);
     }
-    internal static unsafe std.rj* gof(std.rj* _Arg) {
+    internal static unsafe std.vector_vector_int* gof(std.vector_vector_int* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.rj* gog(std.rj* _Arg) {
+    internal static unsafe std.vector_vector_int* gog(std.vector_vector_int* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.rj* goh(std.rj* _Ptr) {
+    internal static unsafe std.vector_vector_int* goh(std.vector_vector_int* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe void goi(std.sp* allocator, std.rj* _Ptr, std.rj* a) {
+    internal static unsafe void goi(std.allocator_vector_vector_int* allocator, std.vector_vector_int* _Ptr, std.vector_vector_int* a) {
         jwk(_Ptr, a);
     }
-    internal static unsafe std.rj* gok(std.rj* _Arg) {
+    internal static unsafe std.vector_vector_int* gok(std.vector_vector_int* _Arg) {
         return _Arg;
     }
-    internal static unsafe void gol(std.sp* allocator, std.rj* _Ptr, std.rj* a) {
+    internal static unsafe void gol(std.allocator_vector_vector_int* allocator, std.vector_vector_int* _Ptr, std.vector_vector_int* a) {
         fxd(_Ptr, a);
     }
-    internal static unsafe std.rl* goo(std.rl* _Arg) {
+    internal static unsafe std.vector_vector_double* goo(std.vector_vector_double* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.rl* gop(std.rl* _Arg) {
+    internal static unsafe std.vector_vector_double* gop(std.vector_vector_double* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.rl* goq(std.rl* _Ptr) {
+    internal static unsafe std.vector_vector_double* goq(std.vector_vector_double* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe void gor(std.sq* allocator, std.rl* _Ptr, std.rl* a) {
+    internal static unsafe void gor(std.allocator_vector_vector_double* allocator, std.vector_vector_double* _Ptr, std.vector_vector_double* a) {
         jwj(_Ptr, a);
     }
-    internal static unsafe std.rl* got(std.rl* _Arg) {
+    internal static unsafe std.vector_vector_double* got(std.vector_vector_double* _Arg) {
         return _Arg;
     }
-    internal static unsafe void gou(std.sq* allocator, std.rl* _Ptr, std.rl* a) {
+    internal static unsafe void gou(std.allocator_vector_vector_double* allocator, std.vector_vector_double* _Ptr, std.vector_vector_double* a) {
         fwr(_Ptr, a);
     }
     internal static unsafe std.tl* gox(std.tl* _Val) {
         return _Val;
     }
-    internal static unsafe std.ew* goz(std.ew* _Ptr) {
+    internal static unsafe std.basic_string_char* goz(std.basic_string_char* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe std.ew* gpb(std.ew* _Arg) {
+    internal static unsafe std.basic_string_char* gpb(std.basic_string_char* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.ew* gpc(std.ew* _Arg) {
+    internal static unsafe std.basic_string_char* gpc(std.basic_string_char* _Arg) {
         return _Arg;
     }
-    internal static unsafe void gpd(std.sr* allocator, std.ew* _Ptr, std.ew* a) {
+    internal static unsafe void gpd(std.allocator_string* allocator, std.basic_string_char* _Ptr, std.basic_string_char* a) {
         jty(_Ptr, a);
     }
-    internal static unsafe std.ew* gpf(std.ew* _Arg) {
+    internal static unsafe std.basic_string_char* gpf(std.basic_string_char* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.sr* gpi(std.sr* _Arg) {
+    internal static unsafe std.allocator_string* gpi(std.allocator_string* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.ew* gpk(std.oc* a, std.ew* _First, std.ew* _Last, std.ew* _Dest) {
-        return hix(_First, _Last, _Dest, (std.sr*)a);
+    internal static unsafe std.basic_string_char* gpk(std.vector_string* a, std.basic_string_char* _First, std.basic_string_char* _Last, std.basic_string_char* _Dest) {
+        return hix(_First, _Last, _Dest, (std.allocator_string*)a);
     }
-    internal static unsafe std.ny* gpm(std.ny* _Arg) {
+    internal static unsafe std.vector_double* gpm(std.vector_double* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.ny* gpn(std.ny* _Arg) {
+    internal static unsafe std.vector_double* gpn(std.vector_double* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.ny* gpo(std.ny* _Ptr) {
+    internal static unsafe std.vector_double* gpo(std.vector_double* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe void gpp(std.rm* allocator, std.ny* _Ptr, std.ny* a) {
+    internal static unsafe void gpp(std.allocator_vector_double* allocator, std.vector_double* _Ptr, std.vector_double* a) {
         jum(_Ptr, a);
     }
-    internal static unsafe std.ny* gpr(std.ny* _Arg) {
+    internal static unsafe std.vector_double* gpr(std.vector_double* _Arg) {
         return _Arg;
     }
-    internal static unsafe void gps(std.rm* allocator, std.ny* _Ptr, std.ny* a) {
+    internal static unsafe void gps(std.allocator_vector_double* allocator, std.vector_double* _Ptr, std.vector_double* a) {
         fyp(_Ptr, a);
     }
-    internal static unsafe std.nv* gpx(std.nv* _Ptr) {
+    internal static unsafe std.vector_int* gpx(std.vector_int* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe void gpy(std.rn* allocator, std.nv* _Ptr) {
+    internal static unsafe void gpy(std.allocator_vector_int* allocator, std.vector_int* _Ptr) {
         gft(_Ptr);
     }
-    internal static unsafe std.nv* gpz(std.nv* _Arg) {
+    internal static unsafe std.vector_int* gpz(std.vector_int* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.nv* gqa(std.nv* _Arg) {
+    internal static unsafe std.vector_int* gqa(std.vector_int* _Arg) {
         return _Arg;
     }
-    internal static unsafe void gqb(std.rn* allocator, std.nv* _Ptr, std.nv* a) {
+    internal static unsafe void gqb(std.allocator_vector_int* allocator, std.vector_int* _Ptr, std.vector_int* a) {
         juo(_Ptr, a);
     }
-    internal static unsafe std.nv* gqd(std.nv* _Arg) {
+    internal static unsafe std.vector_int* gqd(std.vector_int* _Arg) {
         return _Arg;
     }
-    internal static unsafe void gqe(std.rn* allocator, std.nv* _Ptr, std.nv* a) {
+    internal static unsafe void gqe(std.allocator_vector_int* allocator, std.vector_int* _Ptr, std.vector_int* a) {
         fzi(_Ptr, a);
     }
-    internal static unsafe std.nl* gqr(std.nl* _Ptr) {
+    internal static unsafe std.vector_float* gqr(std.vector_float* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe void gqs(std.rw* allocator, std.nl* _Ptr) {
+    internal static unsafe void gqs(std.allocator_vector_float* allocator, std.vector_float* _Ptr) {
         ggc(_Ptr);
     }
-    internal static unsafe std.nl* gqt(std.nl* _Arg) {
+    internal static unsafe std.vector_float* gqt(std.vector_float* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.nl* gqu(std.nl* _Arg) {
+    internal static unsafe std.vector_float* gqu(std.vector_float* _Arg) {
         return _Arg;
     }
-    internal static unsafe void gqv(std.rw* allocator, std.nl* _Ptr, std.nl* a) {
+    internal static unsafe void gqv(std.allocator_vector_float* allocator, std.vector_float* _Ptr, std.vector_float* a) {
         juq(_Ptr, a);
     }
-    internal static unsafe std.nl* gqx(std.nl* _Arg) {
+    internal static unsafe std.vector_float* gqx(std.vector_float* _Arg) {
         return _Arg;
     }
-    internal static unsafe void gqy(std.rw* allocator, std.nl* _Ptr, std.nl* a) {
+    internal static unsafe void gqy(std.allocator_vector_float* allocator, std.vector_float* _Ptr, std.vector_float* a) {
         fzz(_Ptr, a);
     }
     internal static unsafe std.tr* grd(std.tr* _Val) {
@@ -881,7 +881,7 @@ internal partial class Module1 {
     internal static unsafe double* gre(double* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe void grf(std.rx* allocator, double* _Ptr) {
+    internal static unsafe void grf(std.allocator_double* allocator, double* _Ptr) {
     }
     internal static unsafe double* grg(double* _Arg) {
         return _Arg;
@@ -889,16 +889,16 @@ internal partial class Module1 {
     internal static unsafe double* grh(double* _Arg) {
         return _Arg;
     }
-    internal static unsafe void gri(std.rx* allocator, double* _Ptr, double* a) {
+    internal static unsafe void gri(std.allocator_double* allocator, double* _Ptr, double* a) {
         *_Ptr = *a;
     }
     internal static unsafe double* grk(double* _Arg) {
         return _Arg;
     }
-    internal static unsafe void grl(std.rx* allocator, double* _Ptr, double* a) {
+    internal static unsafe void grl(std.allocator_double* allocator, double* _Ptr, double* a) {
         *_Ptr = *a;
     }
-    internal static unsafe std.rx* grn(std.rx* _Arg) {
+    internal static unsafe std.allocator_double* grn(std.allocator_double* _Arg) {
         return _Arg;
     }
     internal static unsafe std.tt* grt(std.tt* _Val) {
@@ -910,9 +910,9 @@ internal partial class Module1 {
     internal static unsafe int* grv(int* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe void grw(std.ry* allocator, int* _Ptr) {
+    internal static unsafe void grw(std.allocator_int* allocator, int* _Ptr) {
     }
-    internal static unsafe std.nv* gry(std.nv* _Val) {
+    internal static unsafe std.vector_int* gry(std.vector_int* _Val) {
         return _Val;
     }
     internal static unsafe int* grz(int* _Arg) {
@@ -921,16 +921,16 @@ internal partial class Module1 {
     internal static unsafe int* gsa(int* _Arg) {
         return _Arg;
     }
-    internal static unsafe void gsb(std.ry* allocator, int* _Ptr, int* a) {
+    internal static unsafe void gsb(std.allocator_int* allocator, int* _Ptr, int* a) {
         *_Ptr = *a;
     }
     internal static unsafe int* gsd(int* _Arg) {
         return _Arg;
     }
-    internal static unsafe void gse(std.ry* allocator, int* _Ptr, int* a) {
+    internal static unsafe void gse(std.allocator_int* allocator, int* _Ptr, int* a) {
         *_Ptr = *a;
     }
-    internal static unsafe std.ry* gsg(std.ry* _Arg) {
+    internal static unsafe std.allocator_int* gsg(std.allocator_int* _Arg) {
         return _Arg;
     }
     internal static unsafe std.tv* gsm(std.tv* _Val) {
@@ -942,7 +942,7 @@ internal partial class Module1 {
     internal static unsafe float* gsp(float* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe void gsq(std.rz* allocator, float* _Ptr) {
+    internal static unsafe void gsq(std.allocator_float* allocator, float* _Ptr) {
     }
     internal static unsafe float* gsr(float* _Arg) {
         return _Arg;
@@ -950,16 +950,16 @@ internal partial class Module1 {
     internal static unsafe float* gss(float* _Arg) {
         return _Arg;
     }
-    internal static unsafe void gst(std.rz* allocator, float* _Ptr, float* a) {
+    internal static unsafe void gst(std.allocator_float* allocator, float* _Ptr, float* a) {
         *_Ptr = *a;
     }
     internal static unsafe float* gsv(float* _Arg) {
         return _Arg;
     }
-    internal static unsafe void gsw(std.rz* allocator, float* _Ptr, float* a) {
+    internal static unsafe void gsw(std.allocator_float* allocator, float* _Ptr, float* a) {
         *_Ptr = *a;
     }
-    internal static unsafe std.rz* gsy(std.rz* _Arg) {
+    internal static unsafe std.allocator_float* gsy(std.allocator_float* _Arg) {
         return _Arg;
     }
     internal static unsafe sbyte* gtg(sbyte** _It) {
@@ -990,72 +990,72 @@ internal partial class Module1 {
     internal static unsafe sbyte* gto(sbyte* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe void gtp(std.di* _First, std.di* _Last) {
+    internal static unsafe void gtp(std._String_const_iterator_char* _First, std._String_const_iterator_char* _Last) {
     }
     internal static unsafe sbyte* gtq(sbyte* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe std.ew* gtr(std.ew* _Val) {
+    internal static unsafe std.basic_string_char* gtr(std.basic_string_char* _Val) {
         return _Val;
     }
-    internal static unsafe std.ew* gts(std.ew* _Val) {
+    internal static unsafe std.basic_string_char* gts(std.basic_string_char* _Val) {
         return _Val;
     }
     internal static unsafe sbyte* gtt(sbyte* _Val) {
         return _Val;
     }
-    internal static unsafe void gtu(std.oi* _First, std.oi* _Last) {
+    internal static unsafe void gtu(std._List_unchecked_const_iterator_double* _First, std._List_unchecked_const_iterator_double* _Last) {
     }
     /// <summary>
     /// Releases one 24-byte element, the size gkx hands out per element; the size passed to delete
     /// must match that allocation.
     /// </summary>
-    internal static unsafe void gtx(std.td* _Al, std.sz* _Ptr) {
+    internal static unsafe void gtx(std.allocator_list_node_double* _Al, std._List_node_double* _Ptr) {
         void* a;
         ulong b = 24ul;
         a = (void*)_Ptr;
         delete((void*)_Ptr, 24ul);
     }
-    internal static unsafe std.ta* gty(std.ta* _Val) {
+    internal static unsafe std._List_val_double* gty(std._List_val_double* _Val) {
         return _Val;
     }
     /// <summary>
     /// Only the float value is copied into the first field; the tag arguments carry no data.
     /// </summary>
-    internal static unsafe std.vt* gtz(std.vt* a, std._Zero_then_variadic_args_t tag, std._Zero_then_variadic_args_t* b, float* _Val_1) {
+    internal static unsafe std.hash_double_compressed_pair* gtz(std.hash_double_compressed_pair* a, std._Zero_then_variadic_args_t tag, std._Zero_then_variadic_args_t* b, float* _Val_1) {
         std._Zero_then_variadic_args_t d = *b;
         *(float*)a = *_Val_1;
         return a;
     }
-    internal static unsafe void gug(double* _First, double* _Last, std.rx* _Al) {
+    internal static unsafe void gug(double* _First, double* _Last, std.allocator_double* _Al) {
     }
-    internal static unsafe void guh(int* _First, int* _Last, std.ry* _Al) {
+    internal static unsafe void guh(int* _First, int* _Last, std.allocator_int* _Al) {
     }
-    internal static unsafe void gui(std.ry* _Left, std.ry* _Right) {
+    internal static unsafe void gui(std.allocator_int* _Left, std.allocator_int* _Right) {
     }
-    internal static unsafe void guj(std.nv* a, int* _First, int* _Last) {
+    internal static unsafe void guj(std.vector_int* a, int* _First, int* _Last) {
         std.forward_iterator_tag b;
         hky(a, _First, _Last, b);
     }
     internal static unsafe int* guk(int** _It) {
         return *_It;
     }
-    internal static unsafe void gul(float* _First, float* _Last, std.rz* _Al) {
+    internal static unsafe void gul(float* _First, float* _Last, std.allocator_float* _Al) {
     }
-    internal static unsafe std.sw* gum(std.sw* _Val) {
+    internal static unsafe std._Tree_val* gum(std._Tree_val* _Val) {
         return _Val;
     }
     internal static unsafe std.gn* guo(std.gn* _Val) {
         return _Val;
     }
-    internal static unsafe void guu(std.hi* _Left, std.hi* _Right) {
+    internal static unsafe void guu(std.allocator_char* _Left, std.allocator_char* _Right) {
     }
-    internal static unsafe void guv(std.hi* _Left, std.hi* _Right) {
+    internal static unsafe void guv(std.allocator_char* _Left, std.allocator_char* _Right) {
     }
-    internal static unsafe std.oi* guy(std.oi** _It) {
+    internal static unsafe std._List_unchecked_const_iterator_double* guy(std._List_unchecked_const_iterator_double** _It) {
         return *_It;
     }
-    internal static unsafe void gvb(ulong* _First, ulong* _Last, std.so* _Al) {
+    internal static unsafe void gvb(ulong* _First, ulong* _Last, std.allocator_ulong* _Al) {
     }
     /// <summary>
     /// Computes the byte size for _Count 32-byte elements using the same overflow guard as giy,
@@ -1067,7 +1067,7 @@ internal partial class Module1 {
         }
         return _Count * 32ul;
     }
-    internal static unsafe void gvh(uint* _First, uint* _Last, std.rv* _Al) {
+    internal static unsafe void gvh(uint* _First, uint* _Last, std.allocator_uint* _Al) {
     }
     /// <summary>
     /// Byte size for 8-byte elements; for example 10 gives 80.
@@ -1087,7 +1087,7 @@ internal partial class Module1 {
         }
         return _Count * 4ul;
     }
-    internal static unsafe void gvl(std.sz** _Obj, std.sz** a) {
+    internal static unsafe void gvl(std._List_node_double** _Obj, std._List_node_double** a) {
         *(long*)_Obj = *(long*)a;
     }
     internal static unsafe float* gvn(float** _It) {

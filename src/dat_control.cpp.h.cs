@@ -61,20 +61,20 @@ internal partial class Module1 {
     /// This hands the stored pointer to the caller and zeroes the slot. A later fek on the same
     /// holder then passes null to ipu instead of the same pointer a second time.
     /// </summary>
-    internal static unsafe sbyte* fei(msclr.interop.details.fh* a) {
+    internal static unsafe sbyte* fei(msclr.interop.details.char_buffer_char* a) {
         sbyte* b_ = (sbyte*)*(long*)a;
         *(long*)a = 0L;
         return b_;
     }
 
-    internal static unsafe sbyte* fej(msclr.interop.details.fh* a) {
+    internal static unsafe sbyte* fej(msclr.interop.details.char_buffer_char* a) {
         return (sbyte*)*(long*)a;
     }
 
     /// <summary>
     /// This passes whatever pointer the holder still owns to ipu. After fei it is null.
     /// </summary>
-    internal static unsafe void fek(msclr.interop.details.fh* a) {
+    internal static unsafe void fek(msclr.interop.details.char_buffer_char* a) {
         ipu((void*)*(long*)a);
     }
 
@@ -82,42 +82,42 @@ internal partial class Module1 {
     /// This overwrites the slot without looking at its old contents. Any earlier pointer held there
     /// is not passed to ipu.
     /// </summary>
-    internal static unsafe msclr.interop.details.fh* fel(msclr.interop.details.fh* a, ulong _size) {
+    internal static unsafe msclr.interop.details.char_buffer_char* fel(msclr.interop.details.char_buffer_char* a, ulong _size) {
         *(long*)a = (long)ipr(_size);
         return a;
     }
 
-    internal static unsafe void fes(std.gx* a) {
+    internal static unsafe void fes(std.basic_string_wchar_t_compressed_pair* a) {
     }
 
-    internal static unsafe void fet(std.gy* a) {
+    internal static unsafe void fet(std.basic_string_char_compressed_pair* a) {
     }
 
-    internal static unsafe void feu(std.hb* a) {
+    internal static unsafe void feu(std._String_val_wchar_t* a) {
     }
 
-    internal static unsafe void fev(std.hc* a) {
+    internal static unsafe void fev(std._String_val_char* a) {
     }
 
-    internal static unsafe std.hh* few(std.fe* a) {
-        return (std.hh*)a;
+    internal static unsafe std.allocator_wchar_t* few(std.basic_string_wchar_t* a) {
+        return (std.allocator_wchar_t*)a;
     }
 
-    internal static unsafe void ffa(std.hb._Bxty* a) {
+    internal static unsafe void ffa(std._String_val_wchar_t._Bxty* a) {
     }
 
-    internal static unsafe std.hi* ffc(std.ew* a) {
-        return (std.hi*)a;
+    internal static unsafe std.allocator_char* ffc(std.basic_string_char* a) {
+        return (std.allocator_char*)a;
     }
 
-    internal static unsafe std.hi* jua(std.ew* a) {
-        return (std.hi*)a;
+    internal static unsafe std.allocator_char* jua(std.basic_string_char* a) {
+        return (std.allocator_char*)a;
     }
 
-    internal static unsafe void ffl(std.hc._Bxty* a) {
+    internal static unsafe void ffl(std._String_val_char._Bxty* a) {
     }
 
-    internal static unsafe std.hi* ffn(std.hi* a, std.hi* _Al) {
+    internal static unsafe std.allocator_char* ffn(std.allocator_char* a, std.allocator_char* _Al) {
         return a;
     }
 
@@ -133,27 +133,27 @@ internal partial class Module1 {
         return a;
     }
 
-    internal static unsafe std.hh* ffs(std.gx* a) {
-        return (std.hh*)a;
+    internal static unsafe std.allocator_wchar_t* ffs(std.basic_string_wchar_t_compressed_pair* a) {
+        return (std.allocator_wchar_t*)a;
     }
 
-    internal static unsafe std.hh* jtz(std.fe* a) {
-        return (std.hh*)a;
+    internal static unsafe std.allocator_wchar_t* jtz(std.basic_string_wchar_t* a) {
+        return (std.allocator_wchar_t*)a;
     }
 
-    internal static unsafe std.hh* ffw(std.hh* a, std.hh* _Al) {
+    internal static unsafe std.allocator_wchar_t* ffw(std.allocator_wchar_t* a, std.allocator_wchar_t* _Al) {
         return a;
     }
 
-    internal static unsafe std.hi* ffy(std.gy* a) {
-        return (std.hi*)a;
+    internal static unsafe std.allocator_char* ffy(std.basic_string_char_compressed_pair* a) {
+        return (std.allocator_char*)a;
     }
 
-    internal static unsafe std.hi* jud(std.gy* a) {
-        return (std.hi*)a;
+    internal static unsafe std.allocator_char* jud(std.basic_string_char_compressed_pair* a) {
+        return (std.allocator_char*)a;
     }
 
-    internal static unsafe ulong ffz(std.ew* a) {
+    internal static unsafe ulong ffz(std.basic_string_char* a) {
         // The largest count reported for this byte-sized allocator is 2^63 - 1.
         return 9223372036854775807ul;
     }
@@ -162,7 +162,7 @@ internal partial class Module1 {
     /// The same size split as fgh, but with one byte per element and no overflow guard. A count of
     /// 0 returns null.
     /// </summary>
-    internal static unsafe sbyte* fgc(std.hi* a, ulong _Count) {
+    internal static unsafe sbyte* fgc(std.allocator_char* a, ulong _Count) {
         void* b_;
         if (_Count >= 4096ul) {
             b_ = fhx(_Count);
@@ -182,11 +182,11 @@ internal partial class Module1 {
         *(ushort*)_Left = *(ushort*)_Right;
     }
 
-    internal static unsafe std.hh* juc(std.gx* a) {
-        return (std.hh*)a;
+    internal static unsafe std.allocator_wchar_t* juc(std.basic_string_wchar_t_compressed_pair* a) {
+        return (std.allocator_wchar_t*)a;
     }
 
-    internal static unsafe ulong fgg(std.fe* a) {
+    internal static unsafe ulong fgg(std.basic_string_wchar_t* a) {
         // This is one below the limit fgj reports. That leaves space for a terminating character
         // within a doubled byte size that still fits.
         return 9223372036854775806ul;
@@ -196,7 +196,7 @@ internal partial class Module1 {
     /// The count is checked before it is doubled, so count * 2 cannot wrap. A count of 2^63 - 1
     /// doubles to 2^64 - 2, which still fits.
     /// </summary>
-    internal static unsafe char* fgh(std.hh* a, ulong _Count) {
+    internal static unsafe char* fgh(std.allocator_wchar_t* a, ulong _Count) {
         if (_Count > 9223372036854775807ul) {
             fcu();
         }
@@ -215,18 +215,18 @@ internal partial class Module1 {
         return (char*)c_;
     }
 
-    internal static unsafe ulong fgi(std.hi* A_0) {
+    internal static unsafe ulong fgi(std.allocator_char* A_0) {
         // Single-byte elements never need doubling, so the full range is reported.
         return ulong.MaxValue;
     }
 
-    internal static unsafe ulong fgj(std.hh* A_0) {
+    internal static unsafe ulong fgj(std.allocator_wchar_t* A_0) {
         // This matches the count limit that fgh enforces before it doubles.
         return 9223372036854775807ul;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool fgm(std.ew* _Left, sbyte* _Right) {
+    internal static unsafe bool fgm(std.basic_string_char* _Left, sbyte* _Right) {
         return fhk(_Left, _Right);
     }
 
@@ -242,11 +242,11 @@ internal partial class Module1 {
         return a;
     }
 
-    internal static unsafe std.hh* fgo(std.hh* _Arg) {
+    internal static unsafe std.allocator_wchar_t* fgo(std.allocator_wchar_t* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.hi* fgq(std.hi* _Arg) {
+    internal static unsafe std.allocator_char* fgq(std.allocator_char* _Arg) {
         return _Arg;
     }
 
@@ -268,7 +268,7 @@ internal partial class Module1 {
         return _Ptr;
     }
 
-    internal static unsafe std.hb* fha(std.hb* _Val) {
+    internal static unsafe std._String_val_wchar_t* fha(std._String_val_wchar_t* _Val) {
         return _Val;
     }
 
@@ -276,15 +276,15 @@ internal partial class Module1 {
         *(long*)_Obj = *(long*)a;
     }
 
-    internal static unsafe std.hb* fhc(std.hb* _Val) {
+    internal static unsafe std._String_val_wchar_t* fhc(std._String_val_wchar_t* _Val) {
         return _Val;
     }
 
-    internal static unsafe std.hc* fhd(std.hc* _Val) {
+    internal static unsafe std._String_val_char* fhd(std._String_val_char* _Val) {
         return _Val;
     }
 
-    internal static unsafe std.hc* fhe(std.hc* _Val) {
+    internal static unsafe std._String_val_char* fhe(std._String_val_char* _Val) {
         return _Val;
     }
 
@@ -313,23 +313,23 @@ internal partial class Module1 {
         return _Count * 2ul;
     }
 
-    internal static unsafe std.hi* fhm(std.hi* a) {
+    internal static unsafe std.allocator_char* fhm(std.allocator_char* a) {
         return a;
     }
 
-    internal static unsafe std.hb._Bxty* fho(std.hb._Bxty* a) {
+    internal static unsafe std._String_val_wchar_t._Bxty* fho(std._String_val_wchar_t._Bxty* a) {
         return a;
     }
 
-    internal static unsafe std.hc._Bxty* fhp(std.hc._Bxty* a) {
+    internal static unsafe std._String_val_char._Bxty* fhp(std._String_val_char._Bxty* a) {
         return a;
     }
 
-    internal static unsafe std.hh* fhr(std.hh* _Arg) {
+    internal static unsafe std.allocator_wchar_t* fhr(std.allocator_wchar_t* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.hi* fhs(std.hi* _Arg) {
+    internal static unsafe std.allocator_char* fhs(std.allocator_char* _Arg) {
         return _Arg;
     }
 
@@ -512,7 +512,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void fjk(std.qd* a) {
-        gtf((std.sw*)a, (std.sx*)a);
+        gtf((std._Tree_val*)a, (std.allocator_tree_node*)a);
     }
 
     internal static void fjl() {
@@ -941,339 +941,339 @@ internal partial class Module1 {
         return ((int)(0));
     }
 
-    internal static unsafe void ftk(std.qu* a) {
+    internal static unsafe void ftk(std._Hash_vec_double* a) {
         gcr(a);
     }
 
-    internal static unsafe std.qv* ftl(std.qt* a, std.qv* b, double* _Val) {
+    internal static unsafe std.pair_iterator_bool* ftl(std.unordered_set_double* a, std.pair_iterator_bool* b, double* _Val) {
         gnr(a, b, _Val);
         return b;
     }
 
-    internal static unsafe void fto(std.qw* a) {
+    internal static unsafe void fto(std.list_double* a) {
         gct(a);
     }
 
-    internal static unsafe ulong* ftp(std.qx* a, ulong _Pos) {
+    internal static unsafe ulong* ftp(std.vector_ulong* a, ulong _Pos) {
         // Element access is first word (the data pointer) plus _Pos * 8. There is no bounds check,
         // so _Pos must be below the element count. For example, _Pos 3 lands at byte offset 24.
         return (ulong*)((long)(_Pos * 8ul) + *(long*)a);
     }
 
-    internal static unsafe void ftq(std.qx* a, ulong* _Val) {
+    internal static unsafe void ftq(std.vector_ulong* a, ulong* _Val) {
         ftr(a, _Val);
     }
 
-    internal static unsafe void ftt(std.qx* a) {
+    internal static unsafe void ftt(std.vector_ulong* a) {
         gcz(a);
     }
 
-    internal static unsafe boost.exception_detail.error_info_container* ftx(boost.exception_detail.rb* a) {
+    internal static unsafe boost.exception_detail.error_info_container* ftx(boost.exception_detail.refcount_ptr_error_info_container* a) {
         return (boost.exception_detail.error_info_container*)*(long*)a;
     }
 
-    internal static unsafe boost.exception_detail.rb* fty(boost.exception_detail.rb* a, boost.exception_detail.rb* x) {
+    internal static unsafe boost.exception_detail.refcount_ptr_error_info_container* fty(boost.exception_detail.refcount_ptr_error_info_container* a, boost.exception_detail.refcount_ptr_error_info_container* x) {
         gdc(a, *(long*)x);
         return a;
     }
 
-    internal static unsafe boost.exception_detail.rb* fua(boost.exception_detail.rb* a) {
+    internal static unsafe boost.exception_detail.refcount_ptr_error_info_container* fua(boost.exception_detail.refcount_ptr_error_info_container* a) {
         *(long*)a = 0L;
         return a;
     }
 
-    internal static unsafe int* fub(std.oa* a) {
+    internal static unsafe int* fub(std._Vector_iterator_int* a) {
         return (int*)*(long*)a;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool fuh(std.di* a, std.di* _Right) {
+    internal static unsafe bool fuh(std._String_const_iterator_char* a, std._String_const_iterator_char* _Right) {
         // This is true when the two iterators hold different pointers. Equal pointers mean the end
         // has been reached.
         return ((byte)((((*(long*)a) == *(long*)_Right) ? (1) : (0)) == 0 ? (1) : (0))) != 0;
     }
 
-    internal static unsafe sbyte* fuj(std.di* a) {
+    internal static unsafe sbyte* fuj(std._String_const_iterator_char* a) {
         return (sbyte*)*(long*)a;
     }
 
-    internal static unsafe std.di* fuk(std.di* a) {
+    internal static unsafe std._String_const_iterator_char* fuk(std._String_const_iterator_char* a) {
         *(long*)a = 0L;
         return a;
     }
 
-    internal static unsafe float* ful(std.ns* a) {
+    internal static unsafe float* ful(std._Vector_iterator_float* a) {
         return (float*)*(long*)a;
     }
 
-    internal static unsafe double* fum(std.nt* a) {
+    internal static unsafe double* fum(std._Vector_iterator_double* a) {
         return (double*)*(long*)a;
     }
 
-    internal static unsafe std.nn* fut(std.rg* a, ulong _Pos) {
+    internal static unsafe std.vector_vector_float* fut(std.vector_vector_vector_float* a, ulong _Pos) {
         // This uses a 24-byte stride, so _Pos 3 lands at offset 72. As in ftp, nothing checks the
         // range.
-        return (std.nn*)((long)(_Pos * 24ul) + *(long*)a);
+        return (std.vector_vector_float*)((long)(_Pos * 24ul) + *(long*)a);
     }
 
-    internal static unsafe void fuv(std.rg* a, std.nn* _Val) {
+    internal static unsafe void fuv(std.vector_vector_vector_float* a, std.vector_vector_float* _Val) {
         fuw(a, _Val);
     }
 
-    internal static unsafe void fuy(std.rg* a) {
+    internal static unsafe void fuy(std.vector_vector_vector_float* a) {
         gdx(a);
     }
 
-    internal static unsafe std.rh* fva(std.rh* a) {
+    internal static unsafe std.allocator_vector_vector_float* fva(std.allocator_vector_vector_float* a) {
         return a;
     }
 
-    internal static unsafe std.rj* fvd(std.ri* a, ulong _Pos) {
+    internal static unsafe std.vector_vector_int* fvd(std.vector_vector_vector_int* a, ulong _Pos) {
         // The same unchecked 24-byte stride as fut.
-        return (std.rj*)((long)(_Pos * 24ul) + *(long*)a);
+        return (std.vector_vector_int*)((long)(_Pos * 24ul) + *(long*)a);
     }
 
-    internal static unsafe void fvf(std.ri* a, std.rj* _Val) {
+    internal static unsafe void fvf(std.vector_vector_vector_int* a, std.vector_vector_int* _Val) {
         fvg(a, _Val);
     }
 
-    internal static unsafe void jue(std.ri* a, std.rj* _Val) {
+    internal static unsafe void jue(std.vector_vector_vector_int* a, std.vector_vector_int* _Val) {
         fvi(a, _Val);
     }
 
-    internal static unsafe void fvk(std.ri* a) {
+    internal static unsafe void fvk(std.vector_vector_vector_int* a) {
         gee(a);
     }
 
-    internal static unsafe std.rl* fvm(std.rk* a, ulong _Pos) {
+    internal static unsafe std.vector_vector_double* fvm(std.vector_vector_vector_double* a, ulong _Pos) {
         // The same unchecked 24-byte stride as fut.
-        return (std.rl*)((long)(_Pos * 24ul) + *(long*)a);
+        return (std.vector_vector_double*)((long)(_Pos * 24ul) + *(long*)a);
     }
 
-    internal static unsafe void fvo(std.rk* a, std.rl* _Val) {
+    internal static unsafe void fvo(std.vector_vector_vector_double* a, std.vector_vector_double* _Val) {
         fvp(a, _Val);
     }
 
-    internal static unsafe void juf(std.rk* a, std.rl* _Val) {
+    internal static unsafe void juf(std.vector_vector_vector_double* a, std.vector_vector_double* _Val) {
         fvr(a, _Val);
     }
 
-    internal static unsafe void fvt(std.rk* a) {
+    internal static unsafe void fvt(std.vector_vector_vector_double* a) {
         gei(a);
     }
 
-    internal static unsafe std.ew* fvv(std.oc* a, ulong _Pos) {
+    internal static unsafe std.basic_string_char* fvv(std.vector_string* a, ulong _Pos) {
         // This uses a 32-byte stride per element, so _Pos 2 lands at offset 64. It is unchecked.
-        return (std.ew*)((long)(_Pos * 32ul) + *(long*)a);
+        return (std.basic_string_char*)((long)(_Pos * 32ul) + *(long*)a);
     }
 
-    internal static unsafe std.od* fvy(std.oc* a, std.od* b) {
+    internal static unsafe std._Vector_iterator_string* fvy(std.vector_string* a, std._Vector_iterator_string* b) {
         *(long*)b = *(long*)a;
         return b;
     }
 
-    internal static unsafe void fwg(std.oc* a) {
+    internal static unsafe void fwg(std.vector_string* a) {
         gem(a);
     }
 
-    internal static unsafe std.ny* fwi(std.rl* a, ulong _Pos) {
+    internal static unsafe std.vector_double* fwi(std.vector_vector_double* a, ulong _Pos) {
         // The same unchecked 24-byte stride as fut.
-        return (std.ny*)((long)(_Pos * 24ul) + *(long*)a);
+        return (std.vector_double*)((long)(_Pos * 24ul) + *(long*)a);
     }
 
-    internal static unsafe void fwl(std.rl* a, std.ny* _Val) {
+    internal static unsafe void fwl(std.vector_vector_double* a, std.vector_double* _Val) {
         fwm(a, _Val);
     }
 
-    internal static unsafe void jui(std.rl* a, std.ny* _Val) {
+    internal static unsafe void jui(std.vector_vector_double* a, std.vector_double* _Val) {
         fwo(a, _Val);
     }
 
-    internal static unsafe void fwq(std.rl* a) {
+    internal static unsafe void fwq(std.vector_vector_double* a) {
         geu(a);
     }
 
-    internal static unsafe std.rm* fws(std.rm* a) {
+    internal static unsafe std.allocator_vector_double* fws(std.allocator_vector_double* a) {
         return a;
     }
 
-    internal static unsafe std.nv* fwt(std.rj* a, ulong _Pos) {
+    internal static unsafe std.vector_int* fwt(std.vector_vector_int* a, ulong _Pos) {
         // The same unchecked 24-byte stride as fut.
-        return (std.nv*)((long)(_Pos * 24ul) + *(long*)a);
+        return (std.vector_int*)((long)(_Pos * 24ul) + *(long*)a);
     }
 
-    internal static unsafe void fwx(std.rj* a, std.nv* _Val) {
+    internal static unsafe void fwx(std.vector_vector_int* a, std.vector_int* _Val) {
         fwy(a, _Val);
     }
 
-    internal static unsafe void juj(std.rj* a, std.nv* _Val) {
+    internal static unsafe void juj(std.vector_vector_int* a, std.vector_int* _Val) {
         fxa(a, _Val);
     }
 
-    internal static unsafe void fxc(std.rj* a) {
+    internal static unsafe void fxc(std.vector_vector_int* a) {
         gey(a);
     }
 
-    internal static unsafe std.rn* fxe(std.rn* a) {
+    internal static unsafe std.allocator_vector_int* fxe(std.allocator_vector_int* a) {
         return a;
     }
 
-    internal static unsafe void fxf(std.ro* a) {
+    internal static unsafe void fxf(std.vector_vector_vector_vector_uint* a) {
         gfa(a);
     }
 
-    internal static unsafe std.rq* fxh(std.rq* a) {
+    internal static unsafe std.allocator_vector_vector_vector_uint* fxh(std.allocator_vector_vector_vector_uint* a) {
         return a;
     }
 
-    internal static unsafe void fxi(std.rp* a) {
+    internal static unsafe void fxi(std.vector_vector_vector_uint* a) {
         gfb(a);
     }
 
-    internal static unsafe std.rs* fxk(std.rs* a) {
+    internal static unsafe std.allocator_vector_vector_uint* fxk(std.allocator_vector_vector_uint* a) {
         return a;
     }
 
-    internal static unsafe void fxl(std.rr* a) {
+    internal static unsafe void fxl(std.vector_vector_uint* a) {
         gfc(a);
     }
 
-    internal static unsafe std.ru* fxn(std.ru* a) {
+    internal static unsafe std.allocator_vector_uint* fxn(std.allocator_vector_uint* a) {
         return a;
     }
 
-    internal static unsafe void fxo(std.rt* a) {
+    internal static unsafe void fxo(std.vector_uint* a) {
         gfd(a);
     }
 
-    internal static unsafe std.rv* fxq(std.rv* a) {
+    internal static unsafe std.allocator_uint* fxq(std.allocator_uint* a) {
         return a;
     }
 
-    internal static unsafe std.nl* fxr(std.nn* a, ulong _Pos) {
+    internal static unsafe std.vector_float* fxr(std.vector_vector_float* a, ulong _Pos) {
         // The same unchecked 24-byte stride as fut.
-        return (std.nl*)((long)(_Pos * 24ul) + *(long*)a);
+        return (std.vector_float*)((long)(_Pos * 24ul) + *(long*)a);
     }
 
-    internal static unsafe void fxv(std.nn* a, std.nl* _Val) {
+    internal static unsafe void fxv(std.vector_vector_float* a, std.vector_float* _Val) {
         fxw(a, _Val);
     }
 
-    internal static unsafe void juk(std.nn* a, std.nl* _Val) {
+    internal static unsafe void juk(std.vector_vector_float* a, std.vector_float* _Val) {
         fxy(a, _Val);
     }
 
-    internal static unsafe void fya(std.nn* a) {
+    internal static unsafe void fya(std.vector_vector_float* a) {
         gfg(a);
     }
 
-    internal static unsafe std.rw* fyc(std.rw* a) {
+    internal static unsafe std.allocator_vector_float* fyc(std.allocator_vector_float* a) {
         return a;
     }
 
-    internal static unsafe double* fyd(std.ny* a, ulong _Pos) {
+    internal static unsafe double* fyd(std.vector_double* a, ulong _Pos) {
         // This uses an 8-byte stride, one double per element. It is unchecked.
         return (double*)((long)(_Pos * 8ul) + *(long*)a);
     }
 
-    internal static unsafe std.nt* fyg(std.ny* a, std.nt* b) {
+    internal static unsafe std._Vector_iterator_double* fyg(std.vector_double* a, std._Vector_iterator_double* b) {
         *(long*)b = *(long*)a;
         return b;
     }
 
-    internal static unsafe void fyj(std.ny* a, double* _Val) {
+    internal static unsafe void fyj(std.vector_double* a, double* _Val) {
         fyk(a, _Val);
     }
 
-    internal static unsafe void jul(std.ny* a, double* _Val) {
+    internal static unsafe void jul(std.vector_double* a, double* _Val) {
         fym(a, _Val);
     }
 
-    internal static unsafe void fyo(std.ny* a) {
+    internal static unsafe void fyo(std.vector_double* a) {
         gfk(a);
     }
 
-    internal static unsafe std.rx* fyq(std.rx* a) {
+    internal static unsafe std.allocator_double* fyq(std.allocator_double* a) {
         return a;
     }
 
-    internal static unsafe int* fys(std.nv* a, ulong _Pos) {
+    internal static unsafe int* fys(std.vector_int* a, ulong _Pos) {
         // This uses a 4-byte stride, one int per element. It is unchecked.
         return (int*)((long)(_Pos * 4ul) + *(long*)a);
     }
 
-    internal static unsafe int* fyv(std.nv* a) {
+    internal static unsafe int* fyv(std.vector_int* a) {
         return (int*)*(long*)a;
     }
 
-    internal static unsafe std.oa* fyx(std.nv* a, std.oa* b) {
+    internal static unsafe std._Vector_iterator_int* fyx(std.vector_int* a, std._Vector_iterator_int* b) {
         *(long*)b = *(long*)a;
         return b;
     }
 
-    internal static unsafe int* fyy(std.nv* a) {
+    internal static unsafe int* fyy(std.vector_int* a) {
         return (int*)*(long*)a;
     }
 
-    internal static unsafe void fzc(std.nv* a, int* _Val) {
+    internal static unsafe void fzc(std.vector_int* a, int* _Val) {
         fzd(a, _Val);
     }
 
-    internal static unsafe void jun(std.nv* a, int* _Val) {
+    internal static unsafe void jun(std.vector_int* a, int* _Val) {
         fzf(a, _Val);
     }
 
-    internal static unsafe void fzh(std.nv* a) {
+    internal static unsafe void fzh(std.vector_int* a) {
         gft(a);
     }
 
-    internal static unsafe std.ry* fzj(std.ry* a) {
+    internal static unsafe std.allocator_int* fzj(std.allocator_int* a) {
         return a;
     }
 
-    internal static unsafe float* fzk(std.nl* a, ulong _Pos) {
+    internal static unsafe float* fzk(std.vector_float* a, ulong _Pos) {
         // This uses a 4-byte stride, one float per element. It is unchecked.
         return (float*)((long)(_Pos * 4ul) + *(long*)a);
     }
 
-    internal static unsafe std.ns* fzn(std.nl* a, std.ns* b) {
+    internal static unsafe std._Vector_iterator_float* fzn(std.vector_float* a, std._Vector_iterator_float* b) {
         *(long*)b = *(long*)a;
         return b;
     }
 
-    internal static unsafe float* fzo(std.nl* a) {
+    internal static unsafe float* fzo(std.vector_float* a) {
         return (float*)*(long*)a;
     }
 
-    internal static unsafe void fzt(std.nl* a, float* _Val) {
+    internal static unsafe void fzt(std.vector_float* a, float* _Val) {
         fzu(a, _Val);
     }
 
-    internal static unsafe void jup(std.nl* a, float* _Val) {
+    internal static unsafe void jup(std.vector_float* a, float* _Val) {
         fzw(a, _Val);
     }
 
-    internal static unsafe void fzy(std.nl* a) {
+    internal static unsafe void fzy(std.vector_float* a) {
         ggc(a);
     }
 
-    internal static unsafe std.rz* gaa(std.rz* a) {
+    internal static unsafe std.allocator_float* gaa(std.allocator_float* a) {
         return a;
     }
 
-    internal static unsafe void gad(std.sa* a) {
-        gtf((std.sw*)a, (std.sx*)a);
+    internal static unsafe void gad(std._Tree* a) {
+        gtf((std._Tree_val*)a, (std.allocator_tree_node*)a);
     }
 
-    internal static unsafe char* gae(msclr.interop.details.fi* a) {
+    internal static unsafe char* gae(msclr.interop.details.char_buffer_wchar_t* a) {
         return (char*)*(long*)a;
     }
 
-    internal static unsafe void gaf(msclr.interop.details.fi* a) {
+    internal static unsafe void gaf(msclr.interop.details.char_buffer_wchar_t* a) {
         ipu((void*)*(long*)a);
     }
 
-    internal static unsafe msclr.interop.details.fi* gag(msclr.interop.details.fi* a, ulong _size) {
+    internal static unsafe msclr.interop.details.char_buffer_wchar_t* gag(msclr.interop.details.char_buffer_wchar_t* a, ulong _size) {
         ulong b_;
         // This saturates instead of wrapping. Sizes above half the range request ulong.MaxValue
         // bytes, and a size of 10 requests 20 bytes.
@@ -1292,22 +1292,22 @@ internal partial class Module1 {
         return (sbyte)(*_Meta);
     }
 
-    internal static unsafe std.od* gbx(std.od* a, std.ew* A_0, std._Container_base0* A_1) {
+    internal static unsafe std._Vector_iterator_string* gbx(std._Vector_iterator_string* a, std.basic_string_char* A_0, std._Container_base0* A_1) {
         *(long*)a = (long)A_0;
         return a;
     }
 
-    internal static unsafe std.nt* gby(std.nt* a, double* A_0, std._Container_base0* A_1) {
+    internal static unsafe std._Vector_iterator_double* gby(std._Vector_iterator_double* a, double* A_0, std._Container_base0* A_1) {
         *(long*)a = (long)A_0;
         return a;
     }
 
-    internal static unsafe std.oa* gbz(std.oa* a, int* A_0, std._Container_base0* A_1) {
+    internal static unsafe std._Vector_iterator_int* gbz(std._Vector_iterator_int* a, int* A_0, std._Container_base0* A_1) {
         *(long*)a = (long)A_0;
         return a;
     }
 
-    internal static unsafe std.ns* gca(std.ns* a, float* A_0, std._Container_base0* A_1) {
+    internal static unsafe std._Vector_iterator_float* gca(std._Vector_iterator_float* a, float* A_0, std._Container_base0* A_1) {
         *(long*)a = (long)A_0;
         return a;
     }

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 
 internal partial class Module1 {
     // Element kinds for the containers: depth 0 is the leaf itself, depth n a vector of depth n - 1;
-    // the leaf is 4 or 8 bytes copied as they are, or TextLeaf for a std.ew string.
+    // the leaf is 4 or 8 bytes copied as they are, or TextLeaf for a std.basic_string_char string.
     private const int TextLeaf = 32;
 
     private static unsafe ref byte* First(void* v) => ref ((byte**)v)[0];
@@ -68,7 +68,7 @@ internal partial class Module1 {
     internal static void hdo() => VectorTooLong();
     internal static void hdr() => VectorTooLong();
 
-    // Strings (std.ew): the text sits in the object while reserved is below 16, else behind the pointer.
+    // Strings (std.basic_string_char): the text sits in the object while reserved is below 16, else behind the pointer.
 
     private static unsafe byte* TextData(void* s) => *(ulong*)((byte*)s + 24) >= 16ul ? *(byte**)s : (byte*)s;
 
@@ -102,7 +102,7 @@ internal partial class Module1 {
         TextEmpty(s);
     }
 
-    internal static unsafe void ghc(std.ew* a, sbyte _Ch) {
+    internal static unsafe void ghc(std.basic_string_char* a, sbyte _Ch) {
         ulong size = TextSize(a);
         ulong reserved = *(ulong*)((byte*)a + 24);
         if (size == reserved) {
@@ -121,12 +121,12 @@ internal partial class Module1 {
         *(ulong*)((byte*)a + 16) = size + 1ul;
     }
 
-    internal static unsafe bool fhk(std.ew* _Left, std.ew* _Right) {
+    internal static unsafe bool fhk(std.basic_string_char* _Left, std.basic_string_char* _Right) {
         ulong size = TextSize(_Left);
         return size == TextSize(_Right) && TextEquals(TextData(_Left), TextData(_Right), size);
     }
 
-    internal static unsafe bool fhk(std.ew* _Left, sbyte* _Right) {
+    internal static unsafe bool fhk(std.basic_string_char* _Left, sbyte* _Right) {
         ulong length = 0ul;
         while (_Right[length] != 0) {
             length++;
@@ -230,106 +230,106 @@ internal partial class Module1 {
     }
 
     // Release (the guards hand over the container's address as a number).
-    internal static unsafe void gft(std.nv* a) => Tidy(a, 1, 4);
-    internal static unsafe void gft(ulong a) => gft((std.nv*)a);
-    internal static unsafe void ggc(std.nl* a) => Tidy(a, 1, 4);
-    internal static unsafe void ggc(ulong a) => ggc((std.nl*)a);
-    internal static unsafe void gfk(std.ny* a) => Tidy(a, 1, 8);
-    internal static unsafe void gfk(ulong a) => gfk((std.ny*)a);
-    internal static unsafe void gem(std.oc* a) => Tidy(a, 1, TextLeaf);
-    internal static unsafe void gem(ulong a) => gem((std.oc*)a);
-    internal static unsafe void gey(std.rj* a) => Tidy(a, 2, 4);
-    internal static unsafe void gey(ulong a) => gey((std.rj*)a);
-    internal static unsafe void geu(std.rl* a) => Tidy(a, 2, 8);
-    internal static unsafe void geu(ulong a) => geu((std.rl*)a);
-    internal static unsafe void gfa(std.ro* a) => Tidy(a, 4, 4);
-    internal static unsafe void gfa(ulong a) => gfa((std.ro*)a);
-    internal static unsafe void gfb(std.rp* a) => Tidy(a, 3, 4);
-    internal static unsafe void gfb(ulong a) => gfb((std.rp*)a);
-    internal static unsafe void gfc(std.rr* a) => Tidy(a, 2, 4);
-    internal static unsafe void gfc(ulong a) => gfc((std.rr*)a);
-    internal static unsafe void gfd(std.rt* a) => Tidy(a, 1, 4);
-    internal static unsafe void gfd(ulong a) => gfd((std.rt*)a);
-    internal static unsafe void gfg(std.nn* a) => Tidy(a, 2, 4);
-    internal static unsafe void gfg(ulong a) => gfg((std.nn*)a);
-    internal static unsafe void gdx(std.rg* a) => Tidy(a, 3, 4);
-    internal static unsafe void gdx(ulong a) => gdx((std.rg*)a);
-    internal static unsafe void gee(std.ri* a) => Tidy(a, 3, 4);
-    internal static unsafe void gei(std.rk* a) => Tidy(a, 3, 8);
-    internal static unsafe void gcz(std.qx* a) => Tidy(a, 1, 8);
-    internal static unsafe void gcr(std.qu* a) => Tidy(a, 1, 8);
+    internal static unsafe void gft(std.vector_int* a) => Tidy(a, 1, 4);
+    internal static unsafe void gft(ulong a) => gft((std.vector_int*)a);
+    internal static unsafe void ggc(std.vector_float* a) => Tidy(a, 1, 4);
+    internal static unsafe void ggc(ulong a) => ggc((std.vector_float*)a);
+    internal static unsafe void gfk(std.vector_double* a) => Tidy(a, 1, 8);
+    internal static unsafe void gfk(ulong a) => gfk((std.vector_double*)a);
+    internal static unsafe void gem(std.vector_string* a) => Tidy(a, 1, TextLeaf);
+    internal static unsafe void gem(ulong a) => gem((std.vector_string*)a);
+    internal static unsafe void gey(std.vector_vector_int* a) => Tidy(a, 2, 4);
+    internal static unsafe void gey(ulong a) => gey((std.vector_vector_int*)a);
+    internal static unsafe void geu(std.vector_vector_double* a) => Tidy(a, 2, 8);
+    internal static unsafe void geu(ulong a) => geu((std.vector_vector_double*)a);
+    internal static unsafe void gfa(std.vector_vector_vector_vector_uint* a) => Tidy(a, 4, 4);
+    internal static unsafe void gfa(ulong a) => gfa((std.vector_vector_vector_vector_uint*)a);
+    internal static unsafe void gfb(std.vector_vector_vector_uint* a) => Tidy(a, 3, 4);
+    internal static unsafe void gfb(ulong a) => gfb((std.vector_vector_vector_uint*)a);
+    internal static unsafe void gfc(std.vector_vector_uint* a) => Tidy(a, 2, 4);
+    internal static unsafe void gfc(ulong a) => gfc((std.vector_vector_uint*)a);
+    internal static unsafe void gfd(std.vector_uint* a) => Tidy(a, 1, 4);
+    internal static unsafe void gfd(ulong a) => gfd((std.vector_uint*)a);
+    internal static unsafe void gfg(std.vector_vector_float* a) => Tidy(a, 2, 4);
+    internal static unsafe void gfg(ulong a) => gfg((std.vector_vector_float*)a);
+    internal static unsafe void gdx(std.vector_vector_vector_float* a) => Tidy(a, 3, 4);
+    internal static unsafe void gdx(ulong a) => gdx((std.vector_vector_vector_float*)a);
+    internal static unsafe void gee(std.vector_vector_vector_int* a) => Tidy(a, 3, 4);
+    internal static unsafe void gei(std.vector_vector_vector_double* a) => Tidy(a, 3, 8);
+    internal static unsafe void gcz(std.vector_ulong* a) => Tidy(a, 1, 8);
+    internal static unsafe void gcr(std._Hash_vec_double* a) => Tidy(a, 1, 8);
 
     // Reallocation to an exact capacity.
-    internal static unsafe void gfl(std.ny* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 8);
-    internal static unsafe void gfu(std.nv* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 4);
-    internal static unsafe void ggd(std.nl* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 4);
-    internal static unsafe void hci(std.rg* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 3, 4);
-    internal static unsafe void hcv(std.rl* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 8);
-    internal static unsafe void hdb(std.rj* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 4);
-    internal static unsafe void hdj(std.ro* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 4, 4);
-    internal static unsafe void hdm(std.rp* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 3, 4);
-    internal static unsafe void hdp(std.rr* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 4);
-    internal static unsafe void hds(std.rt* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 4);
-    internal static unsafe void hdu(std.nn* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 4);
+    internal static unsafe void gfl(std.vector_double* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 8);
+    internal static unsafe void gfu(std.vector_int* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 4);
+    internal static unsafe void ggd(std.vector_float* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 4);
+    internal static unsafe void hci(std.vector_vector_vector_float* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 3, 4);
+    internal static unsafe void hcv(std.vector_vector_double* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 8);
+    internal static unsafe void hdb(std.vector_vector_int* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 4);
+    internal static unsafe void hdj(std.vector_vector_vector_vector_uint* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 4, 4);
+    internal static unsafe void hdm(std.vector_vector_vector_uint* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 3, 4);
+    internal static unsafe void hdp(std.vector_vector_uint* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 4);
+    internal static unsafe void hds(std.vector_uint* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 4);
+    internal static unsafe void hdu(std.vector_vector_float* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 4);
 
     // Moves and copies of element ranges into uninitialised storage; each returns the end of what it built.
-    internal static unsafe std.nn* hlz(std.nn* _First, std.nn* _Last, std.nn* _Dest, std.rh* a) => (std.nn*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 4, true);
-    internal static unsafe std.rj* hmb(std.rj* _First, std.rj* _Last, std.rj* _Dest, std.sp* a) => (std.rj*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 4, true);
-    internal static unsafe std.rl* hmd(std.rl* _First, std.rl* _Last, std.rl* _Dest, std.sq* a) => (std.rl*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 8, true);
-    internal static unsafe std.ew* hmf(std.ew* _First, std.ew* _Last, std.ew* _Dest, std.sr* a) => (std.ew*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 0, TextLeaf, true);
-    internal static unsafe std.ny* hmg(std.ny* _First, std.ny* _Last, std.ny* _Dest, std.rm* a) => (std.ny*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 8, true);
-    internal static unsafe std.nv* hml(std.nv* _First, std.nv* _Last, std.nv* _Dest, std.rn* a) => (std.nv*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, true);
-    internal static unsafe std.nl* hmu(std.nl* _First, std.nl* _Last, std.nl* _Dest, std.rw* a) => (std.nl*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, true);
-    internal static unsafe std.nn* huc(std.nn* _First, std.nn* _Last, std.nn* _Dest, std.rh* a) => (std.nn*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 4, false);
-    internal static unsafe std.ny* huf(std.ny* _First, std.ny* _Last, std.ny* _Dest, std.rm* a) => (std.ny*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 8, false);
-    internal static unsafe std.nv* huh(std.nv* _First, std.nv* _Last, std.nv* _Dest, std.rn* a) => (std.nv*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, false);
-    internal static unsafe std.nl* huj(std.nl* _First, std.nl* _Last, std.nl* _Dest, std.rw* a) => (std.nl*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, false);
-    internal static unsafe std.ew* hix(std.ew* _First, std.ew* _Last, std.ew* _Dest, std.sr* a) => (std.ew*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 0, TextLeaf, false);
+    internal static unsafe std.vector_vector_float* hlz(std.vector_vector_float* _First, std.vector_vector_float* _Last, std.vector_vector_float* _Dest, std.allocator_vector_vector_float* a) => (std.vector_vector_float*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 4, true);
+    internal static unsafe std.vector_vector_int* hmb(std.vector_vector_int* _First, std.vector_vector_int* _Last, std.vector_vector_int* _Dest, std.allocator_vector_vector_int* a) => (std.vector_vector_int*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 4, true);
+    internal static unsafe std.vector_vector_double* hmd(std.vector_vector_double* _First, std.vector_vector_double* _Last, std.vector_vector_double* _Dest, std.allocator_vector_vector_double* a) => (std.vector_vector_double*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 8, true);
+    internal static unsafe std.basic_string_char* hmf(std.basic_string_char* _First, std.basic_string_char* _Last, std.basic_string_char* _Dest, std.allocator_string* a) => (std.basic_string_char*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 0, TextLeaf, true);
+    internal static unsafe std.vector_double* hmg(std.vector_double* _First, std.vector_double* _Last, std.vector_double* _Dest, std.allocator_vector_double* a) => (std.vector_double*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 8, true);
+    internal static unsafe std.vector_int* hml(std.vector_int* _First, std.vector_int* _Last, std.vector_int* _Dest, std.allocator_vector_int* a) => (std.vector_int*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, true);
+    internal static unsafe std.vector_float* hmu(std.vector_float* _First, std.vector_float* _Last, std.vector_float* _Dest, std.allocator_vector_float* a) => (std.vector_float*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, true);
+    internal static unsafe std.vector_vector_float* huc(std.vector_vector_float* _First, std.vector_vector_float* _Last, std.vector_vector_float* _Dest, std.allocator_vector_vector_float* a) => (std.vector_vector_float*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 4, false);
+    internal static unsafe std.vector_double* huf(std.vector_double* _First, std.vector_double* _Last, std.vector_double* _Dest, std.allocator_vector_double* a) => (std.vector_double*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 8, false);
+    internal static unsafe std.vector_int* huh(std.vector_int* _First, std.vector_int* _Last, std.vector_int* _Dest, std.allocator_vector_int* a) => (std.vector_int*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, false);
+    internal static unsafe std.vector_float* huj(std.vector_float* _First, std.vector_float* _Last, std.vector_float* _Dest, std.allocator_vector_float* a) => (std.vector_float*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, false);
+    internal static unsafe std.basic_string_char* hix(std.basic_string_char* _First, std.basic_string_char* _Last, std.basic_string_char* _Dest, std.allocator_string* a) => (std.basic_string_char*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 0, TextLeaf, false);
 
     // _Count copies of one value.
-    internal static unsafe std.rp* hmq(std.rp* _Dest, ulong _Count, std.rp* _Val, std.rq* a) => (std.rp*)FillN((byte*)_Dest, _Count, (byte*)_Val, 3, 4);
-    internal static unsafe std.rr* hmr(std.rr* _Dest, ulong _Count, std.rr* _Val, std.rs* a) => (std.rr*)FillN((byte*)_Dest, _Count, (byte*)_Val, 2, 4);
-    internal static unsafe std.rt* hms(std.rt* _Dest, ulong _Count, std.rt* _Val, std.ru* a) => (std.rt*)FillN((byte*)_Dest, _Count, (byte*)_Val, 1, 4);
-    internal static unsafe uint* hmt(uint* _Dest, ulong _Count, uint* _Val, std.rv* a) => (uint*)FillN((byte*)_Dest, _Count, (byte*)_Val, 0, 4);
+    internal static unsafe std.vector_vector_vector_uint* hmq(std.vector_vector_vector_uint* _Dest, ulong _Count, std.vector_vector_vector_uint* _Val, std.allocator_vector_vector_vector_uint* a) => (std.vector_vector_vector_uint*)FillN((byte*)_Dest, _Count, (byte*)_Val, 3, 4);
+    internal static unsafe std.vector_vector_uint* hmr(std.vector_vector_uint* _Dest, ulong _Count, std.vector_vector_uint* _Val, std.allocator_vector_vector_uint* a) => (std.vector_vector_uint*)FillN((byte*)_Dest, _Count, (byte*)_Val, 2, 4);
+    internal static unsafe std.vector_uint* hms(std.vector_uint* _Dest, ulong _Count, std.vector_uint* _Val, std.allocator_vector_uint* a) => (std.vector_uint*)FillN((byte*)_Dest, _Count, (byte*)_Val, 1, 4);
+    internal static unsafe uint* hmt(uint* _Dest, ulong _Count, uint* _Val, std.allocator_uint* a) => (uint*)FillN((byte*)_Dest, _Count, (byte*)_Val, 0, 4);
 
     // push_back of a copy, and of a value that may be moved from.
-    internal static unsafe void ftr(std.qx* a, ulong* _Val) => EmplaceBack(a, _Val, 1, 8, false);
-    internal static unsafe void fuw(std.rg* a, std.nn* _Val) => EmplaceBack(a, _Val, 3, 4, false);
-    internal static unsafe void fvg(std.ri* a, std.rj* _Val) => EmplaceBack(a, _Val, 3, 4, false);
-    internal static unsafe void fvi(std.ri* a, std.rj* _Val) => EmplaceBack(a, _Val, 3, 4, true);
-    internal static unsafe void fvp(std.rk* a, std.rl* _Val) => EmplaceBack(a, _Val, 3, 8, false);
-    internal static unsafe void fvr(std.rk* a, std.rl* _Val) => EmplaceBack(a, _Val, 3, 8, true);
-    internal static unsafe void fwm(std.rl* a, std.ny* _Val) => EmplaceBack(a, _Val, 2, 8, false);
-    internal static unsafe void fwo(std.rl* a, std.ny* _Val) => EmplaceBack(a, _Val, 2, 8, true);
-    internal static unsafe void fwy(std.rj* a, std.nv* _Val) => EmplaceBack(a, _Val, 2, 4, false);
-    internal static unsafe void fxa(std.rj* a, std.nv* _Val) => EmplaceBack(a, _Val, 2, 4, true);
-    internal static unsafe void fxw(std.nn* a, std.nl* _Val) => EmplaceBack(a, _Val, 2, 4, false);
-    internal static unsafe void fxy(std.nn* a, std.nl* _Val) => EmplaceBack(a, _Val, 2, 4, true);
-    internal static unsafe void fyk(std.ny* a, double* _Val) => EmplaceBack(a, _Val, 1, 8, false);
-    internal static unsafe void fym(std.ny* a, double* _Val) => EmplaceBack(a, _Val, 1, 8, true);
-    internal static unsafe void fzd(std.nv* a, int* _Val) => EmplaceBack(a, _Val, 1, 4, false);
-    internal static unsafe void fzf(std.nv* a, int* _Val) => EmplaceBack(a, _Val, 1, 4, true);
-    internal static unsafe void fzu(std.nl* a, float* _Val) => EmplaceBack(a, _Val, 1, 4, false);
-    internal static unsafe void fzw(std.nl* a, float* _Val) => EmplaceBack(a, _Val, 1, 4, true);
+    internal static unsafe void ftr(std.vector_ulong* a, ulong* _Val) => EmplaceBack(a, _Val, 1, 8, false);
+    internal static unsafe void fuw(std.vector_vector_vector_float* a, std.vector_vector_float* _Val) => EmplaceBack(a, _Val, 3, 4, false);
+    internal static unsafe void fvg(std.vector_vector_vector_int* a, std.vector_vector_int* _Val) => EmplaceBack(a, _Val, 3, 4, false);
+    internal static unsafe void fvi(std.vector_vector_vector_int* a, std.vector_vector_int* _Val) => EmplaceBack(a, _Val, 3, 4, true);
+    internal static unsafe void fvp(std.vector_vector_vector_double* a, std.vector_vector_double* _Val) => EmplaceBack(a, _Val, 3, 8, false);
+    internal static unsafe void fvr(std.vector_vector_vector_double* a, std.vector_vector_double* _Val) => EmplaceBack(a, _Val, 3, 8, true);
+    internal static unsafe void fwm(std.vector_vector_double* a, std.vector_double* _Val) => EmplaceBack(a, _Val, 2, 8, false);
+    internal static unsafe void fwo(std.vector_vector_double* a, std.vector_double* _Val) => EmplaceBack(a, _Val, 2, 8, true);
+    internal static unsafe void fwy(std.vector_vector_int* a, std.vector_int* _Val) => EmplaceBack(a, _Val, 2, 4, false);
+    internal static unsafe void fxa(std.vector_vector_int* a, std.vector_int* _Val) => EmplaceBack(a, _Val, 2, 4, true);
+    internal static unsafe void fxw(std.vector_vector_float* a, std.vector_float* _Val) => EmplaceBack(a, _Val, 2, 4, false);
+    internal static unsafe void fxy(std.vector_vector_float* a, std.vector_float* _Val) => EmplaceBack(a, _Val, 2, 4, true);
+    internal static unsafe void fyk(std.vector_double* a, double* _Val) => EmplaceBack(a, _Val, 1, 8, false);
+    internal static unsafe void fym(std.vector_double* a, double* _Val) => EmplaceBack(a, _Val, 1, 8, true);
+    internal static unsafe void fzd(std.vector_int* a, int* _Val) => EmplaceBack(a, _Val, 1, 4, false);
+    internal static unsafe void fzf(std.vector_int* a, int* _Val) => EmplaceBack(a, _Val, 1, 4, true);
+    internal static unsafe void fzu(std.vector_float* a, float* _Val) => EmplaceBack(a, _Val, 1, 4, false);
+    internal static unsafe void fzw(std.vector_float* a, float* _Val) => EmplaceBack(a, _Val, 1, 4, true);
 
     // Construction of one element in place: a copy, or a move that leaves the source empty.
-    internal static unsafe void fyb(std.nn* _Ptr, std.nn* a) => Construct((byte*)_Ptr, (byte*)a, 2, 4, false);
-    internal static unsafe void jwk(std.rj* _Ptr, std.rj* a) => Construct((byte*)_Ptr, (byte*)a, 2, 4, false);
-    internal static unsafe void fxd(std.rj* _Ptr, std.rj* a) => Construct((byte*)_Ptr, (byte*)a, 2, 4, true);
-    internal static unsafe void jwj(std.rl* _Ptr, std.rl* a) => Construct((byte*)_Ptr, (byte*)a, 2, 8, false);
-    internal static unsafe void fwr(std.rl* _Ptr, std.rl* a) => Construct((byte*)_Ptr, (byte*)a, 2, 8, true);
-    internal static unsafe void jty(std.ew* _Ptr, std.ew* a) => Construct((byte*)_Ptr, (byte*)a, 0, TextLeaf, false);
-    internal static unsafe void jum(std.ny* _Ptr, std.ny* a) => Construct((byte*)_Ptr, (byte*)a, 1, 8, false);
-    internal static unsafe void fyp(std.ny* _Ptr, std.ny* a) => Construct((byte*)_Ptr, (byte*)a, 1, 8, true);
-    internal static unsafe void juo(std.nv* _Ptr, std.nv* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, false);
-    internal static unsafe void fzi(std.nv* _Ptr, std.nv* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, true);
-    internal static unsafe void juq(std.nl* _Ptr, std.nl* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, false);
-    internal static unsafe void fzz(std.nl* _Ptr, std.nl* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, true);
+    internal static unsafe void fyb(std.vector_vector_float* _Ptr, std.vector_vector_float* a) => Construct((byte*)_Ptr, (byte*)a, 2, 4, false);
+    internal static unsafe void jwk(std.vector_vector_int* _Ptr, std.vector_vector_int* a) => Construct((byte*)_Ptr, (byte*)a, 2, 4, false);
+    internal static unsafe void fxd(std.vector_vector_int* _Ptr, std.vector_vector_int* a) => Construct((byte*)_Ptr, (byte*)a, 2, 4, true);
+    internal static unsafe void jwj(std.vector_vector_double* _Ptr, std.vector_vector_double* a) => Construct((byte*)_Ptr, (byte*)a, 2, 8, false);
+    internal static unsafe void fwr(std.vector_vector_double* _Ptr, std.vector_vector_double* a) => Construct((byte*)_Ptr, (byte*)a, 2, 8, true);
+    internal static unsafe void jty(std.basic_string_char* _Ptr, std.basic_string_char* a) => Construct((byte*)_Ptr, (byte*)a, 0, TextLeaf, false);
+    internal static unsafe void jum(std.vector_double* _Ptr, std.vector_double* a) => Construct((byte*)_Ptr, (byte*)a, 1, 8, false);
+    internal static unsafe void fyp(std.vector_double* _Ptr, std.vector_double* a) => Construct((byte*)_Ptr, (byte*)a, 1, 8, true);
+    internal static unsafe void juo(std.vector_int* _Ptr, std.vector_int* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, false);
+    internal static unsafe void fzi(std.vector_int* _Ptr, std.vector_int* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, true);
+    internal static unsafe void juq(std.vector_float* _Ptr, std.vector_float* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, false);
+    internal static unsafe void fzz(std.vector_float* _Ptr, std.vector_float* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, true);
 
     /// <summary>
     /// Replaces the contents of a vector of ints with the range, reusing its storage when it is large enough.
     /// </summary>
-    internal static unsafe void hky(std.nv* a, int* _First, int* _Last, std.forward_iterator_tag __unnamed003) {
+    internal static unsafe void hky(std.vector_int* a, int* _First, int* _Last, std.forward_iterator_tag __unnamed003) {
         ulong bytes = (ulong)((byte*)_Last - (byte*)_First);
         if (bytes > (ulong)(End(a) - First(a))) {
             Tidy(a, 1, 4);
@@ -340,19 +340,19 @@ internal partial class Module1 {
         Last(a) = First(a) + bytes;
     }
 
-    // std.list nodes (next, prev, value) of 24 bytes, and the hash set of doubles (std.qt) built on such a list:
+    // std.list nodes (next, prev, value) of 24 bytes, and the hash set of doubles (std.unordered_set_double) built on such a list:
     // maximum load factor at 0, list (head, size) at 8, bucket vector of first nodes at 24, mask at 48,
     // bucket count at 56. The nodes of one bucket stand together in the list.
 
     /// <summary>
     /// Gives back every node of the list whose head node is _Head, but not the head itself.
     /// </summary>
-    internal static unsafe void gtw(std.td* _Al, long _Head) {
+    internal static unsafe void gtw(std.allocator_list_node_double* _Al, long _Head) {
         byte** head = (byte**)_Head;
         byte** node = (byte**)head[0];
         while (node != head) {
             byte** next = (byte**)node[0];
-            gtx(_Al, (std.sz*)node);
+            gtx(_Al, (std._List_node_double*)node);
             node = next;
         }
         head[0] = head[1] = (byte*)head;
@@ -412,7 +412,7 @@ internal partial class Module1 {
     /// Inserts the value unless the set holds it already; b receives the node and whether it was inserted.
     /// A zeroed set gets its head node, load factor and buckets here.
     /// </summary>
-    internal static unsafe void gnr(std.qt* a, std.qv* b, double* _Val) {
+    internal static unsafe void gnr(std.unordered_set_double* a, std.pair_iterator_bool* b, double* _Val) {
         byte* set = (byte*)a;
         if (*(long*)(set + 8) == 0L) {
             byte** head = (byte**)gkx(null, 1ul);
@@ -458,12 +458,12 @@ internal partial class Module1 {
         Zero(First(set + 24), (ulong)(Last(set + 24) - First(set + 24)));
     }
 
-    // Tree nodes (std.vv, 56 bytes): left at 0, parent at 8, right at 16, colour at 24, is-nil at 25.
+    // Tree nodes (std._Tree_node, 56 bytes): left at 0, parent at 8, right at 16, colour at 24, is-nil at 25.
 
     /// <summary>
     /// A new head node for an empty tree: it is its own left, parent and right, black and nil.
     /// </summary>
-    internal static unsafe long gvk(std.sx* a) {
+    internal static unsafe long gvk(std.allocator_tree_node* a) {
         byte** head = (byte**)hbq(a, 1ul);
         head[0] = head[1] = head[2] = (byte*)head;
         *((byte*)head + 24) = 1;
@@ -471,11 +471,11 @@ internal partial class Module1 {
         return (long)head;
     }
 
-    private static unsafe void EraseTree(std.sx* _Al, byte** node) {
+    private static unsafe void EraseTree(std.allocator_tree_node* _Al, byte** node) {
         while (*((byte*)node + 25) == 0) {
             EraseTree(_Al, (byte**)node[2]);
             byte** left = (byte**)node[0];
-            hkp(_Al, (std.vv*)node);
+            hkp(_Al, (std._Tree_node*)node);
             node = left;
         }
     }
@@ -483,10 +483,10 @@ internal partial class Module1 {
     /// <summary>
     /// Gives back every node of the tree and its head node.
     /// </summary>
-    internal static unsafe void gtf(std.sw* a, std.sx* _Al) {
+    internal static unsafe void gtf(std._Tree_val* a, std.allocator_tree_node* _Al) {
         byte** head = *(byte***)a;
         EraseTree(_Al, (byte**)head[1]);
-        hkp(_Al, (std.vv*)head);
+        hkp(_Al, (std._Tree_node*)head);
         *(long*)a = 0L;
         *((long*)a + 1) = 0L;
     }
@@ -494,8 +494,8 @@ internal partial class Module1 {
     /// <summary>
     /// The holder of a tree node not yet linked in (allocator reference, node) gives the node back.
     /// </summary>
-    internal static unsafe void hbv(std.wb* a) {
-        std.vv* node = *(std.vv**)((byte*)a + 8);
+    internal static unsafe void hbv(std._Tree_temp_node_alloc* a) {
+        std._Tree_node* node = *(std._Tree_node**)((byte*)a + 8);
         if (node != null) {
             hkp(null, node);
         }
@@ -504,8 +504,8 @@ internal partial class Module1 {
     /// <summary>
     /// The holder of a list node not yet linked in (allocator reference, node) gives the node back.
     /// </summary>
-    internal static unsafe void hbw(std.wl* a) {
-        std.sz* node = *(std.sz**)((byte*)a + 8);
+    internal static unsafe void hbw(std._Alloc_construct_ptr_list_node_double* a) {
+        std._List_node_double* node = *(std._List_node_double**)((byte*)a + 8);
         if (node != null) {
             hkr(null, node);
         }
@@ -520,14 +520,14 @@ internal partial class Module1 {
         range[2] = stride;
     }
 
-    internal static unsafe void hgu(boost.range_detail.vj* a, int stride, std.ny* rng) => StridedRange((long*)a, stride, (double*)First(rng), (double*)Last(rng));
+    internal static unsafe void hgu(boost.range_detail.strided_range_vector_double* a, int stride, std.vector_double* rng) => StridedRange((long*)a, stride, (double*)First(rng), (double*)Last(rng));
 
-    internal static unsafe void hha(boost.range_detail.vk* a, int stride, boost.adaptors.vi* rng) => StridedRange((long*)a, stride, ((double**)rng)[0], ((double**)rng)[1]);
+    internal static unsafe void hha(boost.range_detail.strided_range_sliced_range* a, int stride, boost.adaptors.sliced_range_vector_double* rng) => StridedRange((long*)a, stride, ((double**)rng)[0], ((double**)rng)[1]);
 
     /// <summary>
     /// Copies the pointer and counts one more owner in the container's count, the word after its vtable.
     /// </summary>
-    internal static unsafe void gdc(boost.exception_detail.rb* a, long x) {
+    internal static unsafe void gdc(boost.exception_detail.refcount_ptr_error_info_container* a, long x) {
         *(long*)a = x;
         if (x != 0L) {
             ((long*)x)[1]++;
@@ -551,7 +551,7 @@ internal partial class Module1 {
         v[2] /= length;
     }
 
-    private static unsafe float* Identity(glm.qe* a) {
+    private static unsafe float* Identity(glm.mat4* a) {
         float* m = (float*)a;
         for (int i = 0; i < 16; i++) {
             m[i] = i % 5 == 0 ? 1f : 0f;
@@ -562,7 +562,7 @@ internal partial class Module1 {
     /// <summary>
     /// A right-handed view matrix looking from eye towards center, with up pointing up.
     /// </summary>
-    internal static unsafe void hhn(glm.qe* a, glm.no* eye, glm.no* center, glm.no* up) {
+    internal static unsafe void hhn(glm.mat4* a, glm.vec3* eye, glm.vec3* center, glm.vec3* up) {
         float* e = (float*)eye;
         float* f = stackalloc float[3];
         float* s = stackalloc float[3];
@@ -588,7 +588,7 @@ internal partial class Module1 {
     /// <summary>
     /// An orthographic projection of the box onto depths -1 to 1.
     /// </summary>
-    internal static unsafe void hho(glm.qe* a, float left, float right, float bottom, float top, float zNear, float zFar) {
+    internal static unsafe void hho(glm.mat4* a, float left, float right, float bottom, float top, float zNear, float zFar) {
         float* m = Identity(a);
         m[0] = 2f / (right - left);
         m[5] = 2f / (top - bottom);
@@ -601,7 +601,7 @@ internal partial class Module1 {
     /// <summary>
     /// A perspective projection; fovy is the vertical field of view in radians.
     /// </summary>
-    internal static unsafe void hhp(glm.qe* a, float fovy, float aspect, float zNear, float zFar) {
+    internal static unsafe void hhp(glm.mat4* a, float fovy, float aspect, float zNear, float zFar) {
         float tanHalf = (float)Math.Tan(fovy / 2f);
         float* m = Identity(a);
         m[0] = 1f / (aspect * tanHalf);
@@ -612,7 +612,7 @@ internal partial class Module1 {
         m[15] = 0f;
     }
 
-    internal static unsafe void hpi(glm.no* a, glm.no* x) {
+    internal static unsafe void hpi(glm.vec3* a, glm.vec3* x) {
         *a = *x;
     }
 

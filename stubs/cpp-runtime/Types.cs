@@ -16,12 +16,12 @@ namespace am {
 }
 
 namespace boost.adaptors {
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct vi { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct sliced_range_vector_double { }
 }
 
 namespace boost.exception_detail {
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct error_info_container { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct rb { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct refcount_ptr_error_info_container { }
 }
 
 namespace boost {
@@ -29,16 +29,16 @@ namespace boost {
 }
 
 namespace boost.iterators.detail {
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aai { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iterator_facade_base_strided_iterator { }
 }
 
 namespace boost.range_detail {
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ol { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct vg { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct vh { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vj { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vk { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct zq { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct strided_iterator_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct forwarder_strided_holder { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct strided_holder_int { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct strided_range_vector_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct strided_range_sliced_range { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct holder_int { }
 }
 
 namespace boost.typeindex {
@@ -46,14 +46,14 @@ namespace boost.typeindex {
 }
 
 namespace glm {
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct no { }
-    [StructLayout(LayoutKind.Sequential, Size = 64)] internal struct qe { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct qf { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct vec3 { }
+    [StructLayout(LayoutKind.Sequential, Size = 64)] internal struct mat4 { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct vec4 { }
 }
 
 namespace msclr.interop.details {
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct fh { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct fi { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct char_buffer_char { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct char_buffer_wchar_t { }
 }
 
 namespace q {
@@ -69,144 +69,144 @@ namespace std {
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct _Iterator_base0 { }
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct _Iterator_base12 { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct _Zero_then_variadic_args_t { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct aap { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct equal_to_double_compressed_pair { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct aas { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct dg { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct di { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct ew { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct true_type { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _String_const_iterator_char { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct basic_string_char { }
     [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct exception { }
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct exception_ptr { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct fe { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct basic_string_wchar_t { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct forward_iterator_tag { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ga { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct gn { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct gx { }
-    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct gy { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct basic_string_wchar_t_compressed_pair { }
+    [StructLayout(LayoutKind.Sequential, Size = 32)] internal struct basic_string_char_compressed_pair { }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
-    internal struct hb {
+    internal struct _String_val_wchar_t {
         [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct _Bxty { }
     }
     [StructLayout(LayoutKind.Sequential, Size = 32)]
-    internal struct hc {
+    internal struct _String_val_char {
         [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct _Bxty { }
     }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct hh { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct hi { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ho { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ig { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_wchar_t { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_char { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _String_iterator_char { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct unique_ptr_facet_base { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ii { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ij { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ni { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct nj { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct nk { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct nl { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_float { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct nm { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct nn { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ns { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct nt { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_float { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _Vector_iterator_float { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _Vector_iterator_double { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct nu { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct nv { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_int { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct nw { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct nx { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ny { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct nz { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct oa { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct ob { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct oc { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct od { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct oe { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct of { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct oh { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct oi { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _Vector_const_iterator_float { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _Vector_iterator_int { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _Vector_const_iterator_int { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_string { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _Vector_iterator_string { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _Vector_const_iterator_string { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _Vector_const_iterator_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _List_unchecked_iterator_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _List_unchecked_const_iterator_double { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct qa { }
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct qd { }
     [StructLayout(LayoutKind.Sequential, Size = 64)]
-    internal struct qt {
+    internal struct unordered_set_double {
         [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _Clear_guard { }
     }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct qu { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct qv { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct qw { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct qx { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct rg { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct rh { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ri { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct rj { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct rk { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct rl { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct rm { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct rn { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ro { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct rp { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct rq { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct rr { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct rs { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct rt { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ru { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct rv { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct rw { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct rx { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ry { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct rz { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct sa { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct _Hash_vec_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct pair_iterator_bool { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct list_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_ulong { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_vector_float { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_vector_vector_float { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_vector_int { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_int { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_vector_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_vector_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_vector_int { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_vector_vector_uint { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_vector_uint { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_vector_vector_vector_uint { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_uint { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_vector_vector_uint { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_uint { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_vector_uint { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_uint { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_vector_float { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_int { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_float { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct _Tree { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct sf { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct sg { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct si { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct sj { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct sk { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct sl { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct sm { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct sn { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct so { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct sp { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct sq { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct sr { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct sw { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct sx { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_float_tidy_guard { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_int_tidy_guard { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_double_tidy_guard { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_string_tidy_guard { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct _Uhash_compare_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _List_iterator_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_ulong { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_vector_vector_int { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_vector_vector_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_string { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct _Tree_val { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_tree_node { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct sy { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct sz { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct ta { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct tb { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct tc { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct td { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct te { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct tg { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct th { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ti { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct tj { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct tk { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct _List_node_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct _List_val_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct _Hash_vec_double_compressed_pair { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_list_iterator_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct allocator_list_node_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct _List_const_iterator_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_ulong_compressed_pair { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_vector_float_compressed_pair { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_vector_int_compressed_pair { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_vector_double_compressed_pair { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_string_compressed_pair { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct tl { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct tn { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct to { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct tp { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct tq { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_double_compressed_pair { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_int_compressed_pair { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_float_compressed_pair { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_double_compressed_pair { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct tr { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ts { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_int_compressed_pair { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct tt { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct tu { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_float_compressed_pair { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct tv { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct tw { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct tx { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ty { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct tz { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ua { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ub { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct _Tree_compressed_pair { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct list_double_compressed_pair { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_vector_vector_uint_compressed_pair { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_vector_uint_compressed_pair { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_vector_uint_compressed_pair { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector_uint_compressed_pair { }
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct ve { }
-    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct vt { }
-    [StructLayout(LayoutKind.Sequential, Size = 56)] internal struct vv { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)] internal struct hash_double_compressed_pair { }
+    [StructLayout(LayoutKind.Sequential, Size = 56)] internal struct _Tree_node { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vz { }
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct wa { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct wb { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wc { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wd { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct we { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wf { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wg { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wh { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wi { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct wj { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct wk { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct wl { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct _Tree_temp_node_alloc { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_vector_float_tidy_guard { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_uint_tidy_guard { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_vector_uint_tidy_guard { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_vector_vector_uint_tidy_guard { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_vector_vector_vector_uint_tidy_guard { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_vector_int_tidy_guard { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_vector_double_tidy_guard { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct vector_vector_vector_float_tidy_guard { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct _List_node_emplace_op2_double { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct _Alloc_construct_ptr_list_node_double { }
     [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct xf { }
 }
 
