@@ -65,8 +65,8 @@ internal partial class Module1 {
     /// dat_control.cpp.h.cs.
     /// </summary>
     static Module1() {
-        fjl();
-        fjm();
+        initialize_CURRENT_WINDOW_WIDTH();
+        initialize_CURRENT_WINDOW_HEIGHT();
         fjr();
         fjv();
         fjz();
@@ -145,11 +145,11 @@ internal partial class Module1 {
         fqv();
         fqx();
         frb();
-        fre();
-        frg();
-        frh();
-        frj();
-        frk();
+        initialize_saved_position();
+        initialize_saved_rotation();
+        initialize_saved_VERT_SCALE();
+        initialize_saved_scale();
+        initialize_lastX_right();
         frr();
         frt();
         frv();

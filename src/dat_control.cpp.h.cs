@@ -17,30 +17,30 @@ internal partial class Module1 {
         return _Where;
     }
 
-    internal static unsafe void fcs(std.exception_ptr* a) {
+    internal static unsafe void exception_ptr_dtor(std.exception_ptr* a) {
         __ExceptionPtrDestroy((void*)a);
     }
 
-    internal static unsafe std.exception_ptr* fct(std.exception_ptr* a, std.exception_ptr* _Rhs) {
+    internal static unsafe std.exception_ptr* exception_ptr_ctor_copy(std.exception_ptr* a, std.exception_ptr* _Rhs) {
         __ExceptionPtrCopy((void*)a, (void*)_Rhs);
         return a;
     }
 
-    internal static long fcv() {
+    internal static long numeric_limits_long_max() {
         return long.MaxValue;
     }
 
-    internal static unsafe void* fcw(ulong _Bytes) {
+    internal static unsafe void* _Default_allocate_traits_Allocate(ulong _Bytes) {
         return @new(_Bytes);
     }
 
-    internal static unsafe void fcy(std._Container_base0* a) {
+    internal static unsafe void _Container_base0_Orphan_all(std._Container_base0* a) {
     }
 
-    internal static unsafe void fcz(std._Container_base0* a, std._Fake_allocator* A_0) {
+    internal static unsafe void _Container_base0_Alloc_proxy(std._Container_base0* a, std._Fake_allocator* A_0) {
     }
 
-    internal static unsafe void fdc(std._Iterator_base12* a, std._Container_base12* _Parent) {
+    internal static unsafe void _Iterator_base12_Adopt(std._Iterator_base12* a, std._Container_base12* _Parent) {
         // The iterator copies the parent's first word. Without a parent it is zeroed instead of
         // left holding stale memory.
         if (_Parent != null) {
@@ -50,78 +50,78 @@ internal partial class Module1 {
         }
     }
 
-    internal static unsafe std._Fake_proxy_ptr_impl* fdd(std._Fake_proxy_ptr_impl* a, std._Fake_allocator* A_0, std._Container_base0* A_1) {
+    internal static unsafe std._Fake_proxy_ptr_impl* _Fake_proxy_ptr_impl_ctor(std._Fake_proxy_ptr_impl* a, std._Fake_allocator* A_0, std._Container_base0* A_1) {
         return a;
     }
 
-    internal static unsafe void fde(std._Fake_proxy_ptr_impl* a) {
+    internal static unsafe void _Fake_proxy_ptr_impl_Release(std._Fake_proxy_ptr_impl* a) {
     }
 
     /// <summary>
-    /// This hands the stored pointer to the caller and zeroes the slot. A later fek on the same
-    /// holder then passes null to ipu instead of the same pointer a second time.
+    /// This hands the stored pointer to the caller and zeroes the slot. A later char_buffer_char_dtor on the same
+    /// holder then passes null to delete_array instead of the same pointer a second time.
     /// </summary>
-    internal static unsafe sbyte* fei(msclr.interop.details.char_buffer_char* a) {
+    internal static unsafe sbyte* char_buffer_char_release(msclr.interop.details.char_buffer_char* a) {
         sbyte* b_ = (sbyte*)*(long*)a;
         *(long*)a = 0L;
         return b_;
     }
 
-    internal static unsafe sbyte* fej(msclr.interop.details.char_buffer_char* a) {
+    internal static unsafe sbyte* char_buffer_char_get(msclr.interop.details.char_buffer_char* a) {
         return (sbyte*)*(long*)a;
     }
 
     /// <summary>
-    /// This passes whatever pointer the holder still owns to ipu. After fei it is null.
+    /// This passes whatever pointer the holder still owns to delete_array. After char_buffer_char_release it is null.
     /// </summary>
-    internal static unsafe void fek(msclr.interop.details.char_buffer_char* a) {
-        ipu((void*)*(long*)a);
+    internal static unsafe void char_buffer_char_dtor(msclr.interop.details.char_buffer_char* a) {
+        delete_array((void*)*(long*)a);
     }
 
     /// <summary>
     /// This overwrites the slot without looking at its old contents. Any earlier pointer held there
-    /// is not passed to ipu.
+    /// is not passed to delete_array.
     /// </summary>
-    internal static unsafe msclr.interop.details.char_buffer_char* fel(msclr.interop.details.char_buffer_char* a, ulong _size) {
-        *(long*)a = (long)ipr(_size);
+    internal static unsafe msclr.interop.details.char_buffer_char* char_buffer_char_ctor(msclr.interop.details.char_buffer_char* a, ulong _size) {
+        *(long*)a = (long)new_array(_size);
         return a;
     }
 
-    internal static unsafe void fes(std.basic_string_wchar_t_compressed_pair* a) {
+    internal static unsafe void basic_string_wchar_t_compressed_pair_dtor(std.basic_string_wchar_t_compressed_pair* a) {
     }
 
-    internal static unsafe void fet(std.basic_string_char_compressed_pair* a) {
+    internal static unsafe void basic_string_char_compressed_pair_dtor(std.basic_string_char_compressed_pair* a) {
     }
 
-    internal static unsafe void feu(std._String_val_wchar_t* a) {
+    internal static unsafe void _String_val_wchar_t_dtor(std._String_val_wchar_t* a) {
     }
 
-    internal static unsafe void fev(std._String_val_char* a) {
+    internal static unsafe void _String_val_char_dtor(std._String_val_char* a) {
     }
 
-    internal static unsafe std.allocator_wchar_t* few(std.basic_string_wchar_t* a) {
+    internal static unsafe std.allocator_wchar_t* basic_string_wchar_t_Getal(std.basic_string_wchar_t* a) {
         return (std.allocator_wchar_t*)a;
     }
 
-    internal static unsafe void ffa(std._String_val_wchar_t._Bxty* a) {
+    internal static unsafe void _String_val_wchar_t_Bxty_dtor(std._String_val_wchar_t._Bxty* a) {
     }
 
-    internal static unsafe std.allocator_char* ffc(std.basic_string_char* a) {
+    internal static unsafe std.allocator_char* basic_string_char_Getal(std.basic_string_char* a) {
         return (std.allocator_char*)a;
     }
 
-    internal static unsafe std.allocator_char* jua(std.basic_string_char* a) {
+    internal static unsafe std.allocator_char* basic_string_char_Getal_const(std.basic_string_char* a) {
         return (std.allocator_char*)a;
     }
 
-    internal static unsafe void ffl(std._String_val_char._Bxty* a) {
+    internal static unsafe void _String_val_char_Bxty_dtor(std._String_val_char._Bxty* a) {
     }
 
-    internal static unsafe std.allocator_char* ffn(std.allocator_char* a, std.allocator_char* _Al) {
+    internal static unsafe std.allocator_char* allocator_char_ctor_copy(std.allocator_char* a, std.allocator_char* _Al) {
         return a;
     }
 
-    internal static unsafe ulong* ffr(ulong* _Left, ulong* _Right) {
+    internal static unsafe ulong* max(ulong* _Left, ulong* _Right) {
         ulong* a;
         // Both values are compared as unsigned. The result points at the larger one, and on a tie
         // it points at _Left.
@@ -133,39 +133,39 @@ internal partial class Module1 {
         return a;
     }
 
-    internal static unsafe std.allocator_wchar_t* ffs(std.basic_string_wchar_t_compressed_pair* a) {
+    internal static unsafe std.allocator_wchar_t* basic_string_wchar_t_compressed_pair_Get_first(std.basic_string_wchar_t_compressed_pair* a) {
         return (std.allocator_wchar_t*)a;
     }
 
-    internal static unsafe std.allocator_wchar_t* jtz(std.basic_string_wchar_t* a) {
+    internal static unsafe std.allocator_wchar_t* basic_string_wchar_t_Getal_const(std.basic_string_wchar_t* a) {
         return (std.allocator_wchar_t*)a;
     }
 
-    internal static unsafe std.allocator_wchar_t* ffw(std.allocator_wchar_t* a, std.allocator_wchar_t* _Al) {
+    internal static unsafe std.allocator_wchar_t* allocator_wchar_t_ctor_copy(std.allocator_wchar_t* a, std.allocator_wchar_t* _Al) {
         return a;
     }
 
-    internal static unsafe std.allocator_char* ffy(std.basic_string_char_compressed_pair* a) {
+    internal static unsafe std.allocator_char* basic_string_char_compressed_pair_Get_first(std.basic_string_char_compressed_pair* a) {
         return (std.allocator_char*)a;
     }
 
-    internal static unsafe std.allocator_char* jud(std.basic_string_char_compressed_pair* a) {
+    internal static unsafe std.allocator_char* basic_string_char_compressed_pair_Get_first_const(std.basic_string_char_compressed_pair* a) {
         return (std.allocator_char*)a;
     }
 
-    internal static unsafe ulong ffz(std.basic_string_char* a) {
+    internal static unsafe ulong basic_string_char_max_size(std.basic_string_char* a) {
         // The largest count reported for this byte-sized allocator is 2^63 - 1.
         return 9223372036854775807ul;
     }
 
     /// <summary>
-    /// The same size split as fgh, but with one byte per element and no overflow guard. A count of
-    /// 0 returns null.
+    /// The same size split as allocator_wchar_t_allocate, but with one byte per element and no overflow guard.
+    /// A count of 0 returns null.
     /// </summary>
-    internal static unsafe sbyte* fgc(std.allocator_char* a, ulong _Count) {
+    internal static unsafe sbyte* allocator_char_allocate(std.allocator_char* a, ulong _Count) {
         void* b_;
         if (_Count >= 4096ul) {
-            b_ = fhx(_Count);
+            b_ = _Allocate_manually_vector_aligned(_Count);
         } else if (_Count != 0ul) {
             b_ = @new(_Count);
         } else {
@@ -174,21 +174,21 @@ internal partial class Module1 {
         return (sbyte*)b_;
     }
 
-    internal static unsafe void fge(sbyte* _Left, sbyte* _Right) {
+    internal static unsafe void char_traits_char_assign(sbyte* _Left, sbyte* _Right) {
         *_Left = *_Right;
     }
 
-    internal static unsafe void fgf(char* _Left, char* _Right) {
+    internal static unsafe void char_traits_wchar_t_assign(char* _Left, char* _Right) {
         *(ushort*)_Left = *(ushort*)_Right;
     }
 
-    internal static unsafe std.allocator_wchar_t* juc(std.basic_string_wchar_t_compressed_pair* a) {
+    internal static unsafe std.allocator_wchar_t* basic_string_wchar_t_compressed_pair_Get_first_const(std.basic_string_wchar_t_compressed_pair* a) {
         return (std.allocator_wchar_t*)a;
     }
 
-    internal static unsafe ulong fgg(std.basic_string_wchar_t* a) {
-        // This is one below the limit fgj reports. That leaves space for a terminating character
-        // within a doubled byte size that still fits.
+    internal static unsafe ulong basic_string_wchar_t_max_size(std.basic_string_wchar_t* a) {
+        // This is one below the limit allocator_wchar_t_max_size reports. That leaves space for a terminating
+        // character within a doubled byte size that still fits.
         return 9223372036854775806ul;
     }
 
@@ -196,17 +196,17 @@ internal partial class Module1 {
     /// The count is checked before it is doubled, so count * 2 cannot wrap. A count of 2^63 - 1
     /// doubles to 2^64 - 2, which still fits.
     /// </summary>
-    internal static unsafe char* fgh(std.allocator_wchar_t* a, ulong _Count) {
+    internal static unsafe char* allocator_wchar_t_allocate(std.allocator_wchar_t* a, ulong _Count) {
         if (_Count > 9223372036854775807ul) {
-            fcu();
+            _Throw_bad_array_new_length();
         }
         ulong b_ = _Count * 2ul;
         void* c_;
-        // Requests of 4096 bytes or more go through fhx and smaller ones through @new. For
-        // example, 3000 chars make 6000 bytes and take the fhx path, while 100 chars make 200
-        // bytes and take @new.
+        // Requests of 4096 bytes or more go through _Allocate_manually_vector_aligned and smaller ones through
+        // @new. For example, 3000 chars make 6000 bytes and take the _Allocate_manually_vector_aligned path,
+        // while 100 chars make 200 bytes and take @new.
         if (b_ >= 4096ul) {
-            c_ = fhx(b_);
+            c_ = _Allocate_manually_vector_aligned(b_);
         } else if (b_ != 0ul) {
             c_ = @new(b_);
         } else {
@@ -215,24 +215,24 @@ internal partial class Module1 {
         return (char*)c_;
     }
 
-    internal static unsafe ulong fgi(std.allocator_char* A_0) {
+    internal static unsafe ulong allocator_char_max_size(std.allocator_char* A_0) {
         // Single-byte elements never need doubling, so the full range is reported.
         return ulong.MaxValue;
     }
 
-    internal static unsafe ulong fgj(std.allocator_wchar_t* A_0) {
-        // This matches the count limit that fgh enforces before it doubles.
+    internal static unsafe ulong allocator_wchar_t_max_size(std.allocator_wchar_t* A_0) {
+        // This matches the count limit that allocator_wchar_t_allocate enforces before it doubles.
         return 9223372036854775807ul;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool fgm(std.basic_string_char* _Left, sbyte* _Right) {
-        return fhk(_Left, _Right);
+    internal static unsafe bool basic_string_char_equal(std.basic_string_char* _Left, sbyte* _Right) {
+        return basic_string_char_Equal(_Left, _Right);
     }
 
-    internal static unsafe ulong* fgn(ulong* _Left, ulong* _Right) {
+    internal static unsafe ulong* min(ulong* _Left, ulong* _Right) {
         ulong* a;
-        // This is the mirror of ffr: it returns the pointer to the smaller unsigned value, and on
+        // This is the mirror of max: it returns the pointer to the smaller unsigned value, and on
         // a tie it returns _Left.
         if ((ulong)(*(long*)_Right) >= (ulong)(*(long*)_Left)) {
             a = _Left;
@@ -242,59 +242,59 @@ internal partial class Module1 {
         return a;
     }
 
-    internal static unsafe std.allocator_wchar_t* fgo(std.allocator_wchar_t* _Arg) {
+    internal static unsafe std.allocator_wchar_t* forward(std.allocator_wchar_t* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.allocator_char* fgq(std.allocator_char* _Arg) {
+    internal static unsafe std.allocator_char* forward(std.allocator_char* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe void fgt(char** _Obj) {
+    internal static unsafe void _Destroy_in_place(char** _Obj) {
     }
 
-    internal static unsafe char* fgu(char* _Ptr) {
+    internal static unsafe char* _Unfancy(char* _Ptr) {
         return _Ptr;
     }
 
-    internal static unsafe void fgv(sbyte** _Obj) {
+    internal static unsafe void _Destroy_in_place(sbyte** _Obj) {
     }
 
-    internal static unsafe void fgx(sbyte** _Obj, sbyte** a) {
+    internal static unsafe void _Construct_in_place(sbyte** _Obj, sbyte** a) {
         *(long*)_Obj = *(long*)a;
     }
 
-    internal static unsafe sbyte* fgy(sbyte* _Ptr) {
+    internal static unsafe sbyte* _Refancy(sbyte* _Ptr) {
         return _Ptr;
     }
 
-    internal static unsafe std._String_val_wchar_t* fha(std._String_val_wchar_t* _Val) {
+    internal static unsafe std._String_val_wchar_t* addressof(std._String_val_wchar_t* _Val) {
         return _Val;
     }
 
-    internal static unsafe void fhb(char** _Obj, char** a) {
+    internal static unsafe void _Construct_in_place(char** _Obj, char** a) {
         *(long*)_Obj = *(long*)a;
     }
 
-    internal static unsafe std._String_val_wchar_t* fhc(std._String_val_wchar_t* _Val) {
+    internal static unsafe std._String_val_wchar_t* addressof_const(std._String_val_wchar_t* _Val) {
         return _Val;
     }
 
-    internal static unsafe std._String_val_char* fhd(std._String_val_char* _Val) {
+    internal static unsafe std._String_val_char* addressof(std._String_val_char* _Val) {
         return _Val;
     }
 
-    internal static unsafe std._String_val_char* fhe(std._String_val_char* _Val) {
+    internal static unsafe std._String_val_char* addressof_const(std._String_val_char* _Val) {
         return _Val;
     }
 
-    internal static ulong fhf(ulong _Count) {
+    internal static ulong _Get_size_of_n_1(ulong _Count) {
         return _Count;
     }
 
-    internal static unsafe void* fhg(ulong _Bytes) {
+    internal static unsafe void* _Allocate(ulong _Bytes) {
         if (_Bytes >= 4096ul) {
-            return fhx(_Bytes);
+            return _Allocate_manually_vector_aligned(_Bytes);
         }
         if (_Bytes != 0ul) {
             return @new(_Bytes);
@@ -303,49 +303,49 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// This guards the same doubling as fgh. Counts above 2^63 - 1 go to fcu first, so the product
-    /// fits in 64 bits.
+    /// This guards the same doubling as allocator_wchar_t_allocate. Counts above 2^63 - 1 go to
+    /// _Throw_bad_array_new_length first, so the product fits in 64 bits.
     /// </summary>
-    internal static ulong fhh(ulong _Count) {
+    internal static ulong _Get_size_of_n_2(ulong _Count) {
         if (_Count > 9223372036854775807ul) {
-            fcu();
+            _Throw_bad_array_new_length();
         }
         return _Count * 2ul;
     }
 
-    internal static unsafe std.allocator_char* fhm(std.allocator_char* a) {
+    internal static unsafe std.allocator_char* allocator_char_ctor(std.allocator_char* a) {
         return a;
     }
 
-    internal static unsafe std._String_val_wchar_t._Bxty* fho(std._String_val_wchar_t._Bxty* a) {
+    internal static unsafe std._String_val_wchar_t._Bxty* _String_val_wchar_t_Bxty_ctor(std._String_val_wchar_t._Bxty* a) {
         return a;
     }
 
-    internal static unsafe std._String_val_char._Bxty* fhp(std._String_val_char._Bxty* a) {
+    internal static unsafe std._String_val_char._Bxty* _String_val_char_Bxty_ctor(std._String_val_char._Bxty* a) {
         return a;
     }
 
-    internal static unsafe std.allocator_wchar_t* fhr(std.allocator_wchar_t* _Arg) {
+    internal static unsafe std.allocator_wchar_t* forward_const(std.allocator_wchar_t* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe std.allocator_char* fhs(std.allocator_char* _Arg) {
+    internal static unsafe std.allocator_char* forward_const(std.allocator_char* _Arg) {
         return _Arg;
     }
 
-    internal static unsafe sbyte** fht(sbyte** _Val) {
+    internal static unsafe sbyte** addressof(sbyte** _Val) {
         return _Val;
     }
 
-    internal static unsafe sbyte** fhu(sbyte** _Arg) {
+    internal static unsafe sbyte** forward(sbyte** _Arg) {
         return _Arg;
     }
 
-    internal static unsafe char** fhv(char** _Val) {
+    internal static unsafe char** addressof(char** _Val) {
         return _Val;
     }
 
-    internal static unsafe char** fhw(char** _Arg) {
+    internal static unsafe char** forward(char** _Arg) {
         return _Arg;
     }
 
@@ -410,40 +410,40 @@ internal partial class Module1 {
     /// This is the single-precision machine epsilon, the gap between 1 and the next representable
     /// float.
     /// </summary>
-    internal static float fib() {
+    internal static float epsilon() {
         return 1.1920929e-07f;
     }
 
-    internal static ulong fic(ulong _Len) {
+    internal static ulong _Convert_size(ulong _Len) {
         return _Len;
     }
 
-    internal static unsafe void fid(std._Container_base0* a, std._Container_base0* A_0) {
+    internal static unsafe void _Container_base0_Swap_proxy_and_iterators(std._Container_base0* a, std._Container_base0* A_0) {
     }
 
-    internal static unsafe void fie(std._Iterator_base0* a, void* A_0) {
+    internal static unsafe void _Iterator_base0_Adopt(std._Iterator_base0* a, void* A_0) {
     }
 
-    internal static unsafe std._Container_base0* fif(std._Iterator_base0* a) {
+    internal static unsafe std._Container_base0* _Iterator_base0_Getcont(std._Iterator_base0* a) {
         return null;
     }
 
     /// <summary>
     /// Zeroing the first word leaves the container with no attached data.
     /// </summary>
-    internal static unsafe std._Container_base12* fih(std._Container_base12* a) {
+    internal static unsafe std._Container_base12* _Container_base12_ctor(std._Container_base12* a) {
         *(long*)a = 0L;
         return a;
     }
 
-    internal static unsafe void fii(std._Iterator_base12* a) {
+    internal static unsafe void _Iterator_base12_dtor(std._Iterator_base12* a) {
     }
 
-    internal static unsafe void fik(std._Container_base12* a) {
+    internal static unsafe void _Container_base12_Orphan_all(std._Container_base12* a) {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool fip(sbyte* _Byte, _iobuf* _File) {
+    internal static unsafe bool _Fgetc(sbyte* _Byte, _iobuf* _File) {
         // fgetc gives -1 at end of file or on a read error, and gives 0..255 otherwise. On failure
         // *_Byte is left unchanged.
         int a_ = fgetc(_File);
@@ -455,14 +455,14 @@ internal partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool fiq(sbyte _Byte, _iobuf* _File) {
+    internal static unsafe bool _Fputc(sbyte _Byte, _iobuf* _File) {
         // fputc reports failure as -1. The result is folded to true or false.
         int ret = (fputc(_Byte, _File) == -1) ? (0) : (1);
         return ((byte)(ret)) != 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool fir(sbyte* _Byte, _iobuf* _File) {
+    internal static unsafe bool _Ungetc(sbyte* _Byte, _iobuf* _File) {
         // The cast to byte matters. A signed byte of -1 would otherwise reach ungetc as -1, the
         // end-of-file value, and be refused. As a byte it goes in as 255.
         int ret = (ungetc((byte)(*_Byte), _File) == -1) ? (0) : (1);
@@ -482,7 +482,7 @@ internal partial class Module1 {
     /// The count must fit in an int because it is passed to MultiByteToWideChar as int. Larger
     /// counts throw before any conversion is tried.
     /// </summary>
-    internal static unsafe ulong fiy(sbyte* _str, ulong _count) {
+    internal static unsafe ulong ansi_to_wide_buffer_size(sbyte* _str, ulong _count) {
         if (_count > 2147483647ul) {
             throw new ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
         }
@@ -512,16 +512,16 @@ internal partial class Module1 {
     }
 
     internal static unsafe void fjk(std.qd* a) {
-        gtf((std._Tree_val*)a, (std.allocator_tree_node*)a);
+        _Tree_val_Erase_head((std._Tree_val*)a, (std.allocator_tree_node*)a);
     }
 
-    internal static void fjl() {
+    internal static void initialize_CURRENT_WINDOW_WIDTH() {
         // The current size starts equal to the configured size. Later resizes change only the
         // CURRENT_ values.
         CURRENT_WINDOW_WIDTH = WINDOW_WIDTH;
     }
 
-    internal static void fjm() {
+    internal static void initialize_CURRENT_WINDOW_HEIGHT() {
         CURRENT_WINDOW_HEIGHT = WINDOW_HEIGHT;
     }
 
@@ -839,25 +839,25 @@ internal partial class Module1 {
         _atexit_m(&frc);
     }
 
-    internal static void fre() {
+    internal static void initialize_saved_position() {
         // The saved copies take the values present when this runs. Later changes to position,
         // rotation, VERT_SCALE or scale do not flow into them.
         saved_position = position;
     }
 
-    internal static void frg() {
+    internal static void initialize_saved_rotation() {
         saved_rotation = rotation;
     }
 
-    internal static void frh() {
+    internal static void initialize_saved_VERT_SCALE() {
         saved_VERT_SCALE = VERT_SCALE;
     }
 
-    internal static void frj() {
+    internal static void initialize_saved_scale() {
         saved_scale = scale;
     }
 
-    internal static void frk() {
+    internal static void initialize_lastX_right() {
         // The start value is half the window width, computed in double and then narrowed to float.
         // A width of 800 gives 400f.
         lastX_right = (float)(WINDOW_WIDTH * 0.5);
@@ -894,37 +894,37 @@ internal partial class Module1 {
     internal static unsafe void fsf(std.exception* A_0) {
     }
 
-    internal static unsafe boost.typeindex.stl_type_index* fsl(boost.typeindex.stl_type_index* a, type_info* data) {
+    internal static unsafe boost.typeindex.stl_type_index* stl_type_index_ctor(boost.typeindex.stl_type_index* a, type_info* data) {
         *(long*)a = (long)data;
         return a;
     }
 
-    internal static unsafe type_info* fsm(boost.typeindex.stl_type_index* a) {
+    internal static unsafe type_info* stl_type_index_type_info(boost.typeindex.stl_type_index* a) {
         return (type_info*)*(long*)a;
     }
 
-    internal static unsafe boost.function_base* fso(boost.function_base* a) {
+    internal static unsafe boost.function_base* function_base_ctor(boost.function_base* a) {
         *(long*)a = 0L;
         return a;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool fsp(boost.function_base* a) {
-        // A zero word means empty, and this matches what fso stores on construction.
+    internal static unsafe bool function_base_empty(boost.function_base* a) {
+        // A zero word means empty, and this matches what function_base_ctor stores on construction.
         return ((byte)(((*(long*)a) == 0L) ? (1) : (0))) != 0;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool fsq(boost.function_base* a) {
+    internal static unsafe bool function_base_has_trivial_copy_and_destroy(boost.function_base* a) {
         // Only the lowest bit of the stored word is tested. The rest of the word plays no part in
         // the result.
         return (((ulong)(*(long*)a)) & 1ul) != 0ul;
     }
 
-    internal static uint ftg(ulong _Value) {
-        // For _Value 0 the subtraction wraps to ulong.MaxValue before it reaches iqd. Callers
+    internal static uint _Ceiling_of_log_2(ulong _Value) {
+        // For _Value 0 the subtraction wraps to ulong.MaxValue before it reaches _Floor_of_log_2. Callers
         // relying on a sensible result should pass values of 1 or more.
-        return iqd(_Value - 1ul) + 1u;
+        return _Floor_of_log_2(_Value - 1ul) + 1u;
     }
 
     /// <summary>
@@ -941,339 +941,339 @@ internal partial class Module1 {
         return ((int)(0));
     }
 
-    internal static unsafe void ftk(std._Hash_vec_double* a) {
-        gcr(a);
+    internal static unsafe void _Hash_vec_double_dtor(std._Hash_vec_double* a) {
+        _Hash_vec_double_Tidy(a);
     }
 
-    internal static unsafe std.pair_iterator_bool* ftl(std.unordered_set_double* a, std.pair_iterator_bool* b, double* _Val) {
-        gnr(a, b, _Val);
+    internal static unsafe std.pair_iterator_bool* unordered_set_double_insert(std.unordered_set_double* a, std.pair_iterator_bool* b, double* _Val) {
+        unordered_set_double_emplace(a, b, _Val);
         return b;
     }
 
-    internal static unsafe void fto(std.list_double* a) {
-        gct(a);
+    internal static unsafe void list_double_dtor(std.list_double* a) {
+        list_double_Tidy(a);
     }
 
-    internal static unsafe ulong* ftp(std.vector_ulong* a, ulong _Pos) {
+    internal static unsafe ulong* vector_ulong_subscript(std.vector_ulong* a, ulong _Pos) {
         // Element access is first word (the data pointer) plus _Pos * 8. There is no bounds check,
         // so _Pos must be below the element count. For example, _Pos 3 lands at byte offset 24.
         return (ulong*)((long)(_Pos * 8ul) + *(long*)a);
     }
 
-    internal static unsafe void ftq(std.vector_ulong* a, ulong* _Val) {
-        ftr(a, _Val);
+    internal static unsafe void vector_ulong_push_back(std.vector_ulong* a, ulong* _Val) {
+        vector_ulong_emplace_back(a, _Val);
     }
 
-    internal static unsafe void ftt(std.vector_ulong* a) {
-        gcz(a);
+    internal static unsafe void vector_ulong_dtor(std.vector_ulong* a) {
+        vector_ulong_Tidy(a);
     }
 
-    internal static unsafe boost.exception_detail.error_info_container* ftx(boost.exception_detail.refcount_ptr_error_info_container* a) {
+    internal static unsafe boost.exception_detail.error_info_container* refcount_ptr_error_info_container_get(boost.exception_detail.refcount_ptr_error_info_container* a) {
         return (boost.exception_detail.error_info_container*)*(long*)a;
     }
 
-    internal static unsafe boost.exception_detail.refcount_ptr_error_info_container* fty(boost.exception_detail.refcount_ptr_error_info_container* a, boost.exception_detail.refcount_ptr_error_info_container* x) {
-        gdc(a, *(long*)x);
+    internal static unsafe boost.exception_detail.refcount_ptr_error_info_container* refcount_ptr_error_info_container_ctor_copy(boost.exception_detail.refcount_ptr_error_info_container* a, boost.exception_detail.refcount_ptr_error_info_container* x) {
+        refcount_ptr_error_info_container_adopt(a, *(long*)x);
         return a;
     }
 
-    internal static unsafe boost.exception_detail.refcount_ptr_error_info_container* fua(boost.exception_detail.refcount_ptr_error_info_container* a) {
+    internal static unsafe boost.exception_detail.refcount_ptr_error_info_container* refcount_ptr_error_info_container_ctor(boost.exception_detail.refcount_ptr_error_info_container* a) {
         *(long*)a = 0L;
         return a;
     }
 
-    internal static unsafe int* fub(std._Vector_iterator_int* a) {
+    internal static unsafe int* _Vector_iterator_int_Unwrapped(std._Vector_iterator_int* a) {
         return (int*)*(long*)a;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool fuh(std._String_const_iterator_char* a, std._String_const_iterator_char* _Right) {
+    internal static unsafe bool _String_const_iterator_char_not_equal(std._String_const_iterator_char* a, std._String_const_iterator_char* _Right) {
         // This is true when the two iterators hold different pointers. Equal pointers mean the end
         // has been reached.
         return ((byte)((((*(long*)a) == *(long*)_Right) ? (1) : (0)) == 0 ? (1) : (0))) != 0;
     }
 
-    internal static unsafe sbyte* fuj(std._String_const_iterator_char* a) {
+    internal static unsafe sbyte* _String_const_iterator_char_dereference(std._String_const_iterator_char* a) {
         return (sbyte*)*(long*)a;
     }
 
-    internal static unsafe std._String_const_iterator_char* fuk(std._String_const_iterator_char* a) {
+    internal static unsafe std._String_const_iterator_char* _String_const_iterator_char_ctor(std._String_const_iterator_char* a) {
         *(long*)a = 0L;
         return a;
     }
 
-    internal static unsafe float* ful(std._Vector_iterator_float* a) {
+    internal static unsafe float* _Vector_iterator_float_Unwrapped(std._Vector_iterator_float* a) {
         return (float*)*(long*)a;
     }
 
-    internal static unsafe double* fum(std._Vector_iterator_double* a) {
+    internal static unsafe double* _Vector_iterator_double_Unwrapped(std._Vector_iterator_double* a) {
         return (double*)*(long*)a;
     }
 
-    internal static unsafe std.vector_vector_float* fut(std.vector_vector_vector_float* a, ulong _Pos) {
-        // This uses a 24-byte stride, so _Pos 3 lands at offset 72. As in ftp, nothing checks the
+    internal static unsafe std.vector_vector_float* vector_vector_vector_float_subscript(std.vector_vector_vector_float* a, ulong _Pos) {
+        // This uses a 24-byte stride, so _Pos 3 lands at offset 72. As in vector_ulong_subscript, nothing checks the
         // range.
         return (std.vector_vector_float*)((long)(_Pos * 24ul) + *(long*)a);
     }
 
-    internal static unsafe void fuv(std.vector_vector_vector_float* a, std.vector_vector_float* _Val) {
-        fuw(a, _Val);
+    internal static unsafe void vector_vector_vector_float_push_back(std.vector_vector_vector_float* a, std.vector_vector_float* _Val) {
+        vector_vector_vector_float_emplace_back(a, _Val);
     }
 
-    internal static unsafe void fuy(std.vector_vector_vector_float* a) {
-        gdx(a);
+    internal static unsafe void vector_vector_vector_float_dtor(std.vector_vector_vector_float* a) {
+        vector_vector_vector_float_Tidy(a);
     }
 
-    internal static unsafe std.allocator_vector_vector_float* fva(std.allocator_vector_vector_float* a) {
+    internal static unsafe std.allocator_vector_vector_float* allocator_vector_vector_float_ctor(std.allocator_vector_vector_float* a) {
         return a;
     }
 
-    internal static unsafe std.vector_vector_int* fvd(std.vector_vector_vector_int* a, ulong _Pos) {
-        // The same unchecked 24-byte stride as fut.
+    internal static unsafe std.vector_vector_int* vector_vector_vector_int_subscript(std.vector_vector_vector_int* a, ulong _Pos) {
+        // The same unchecked 24-byte stride as vector_vector_vector_float_subscript.
         return (std.vector_vector_int*)((long)(_Pos * 24ul) + *(long*)a);
     }
 
-    internal static unsafe void fvf(std.vector_vector_vector_int* a, std.vector_vector_int* _Val) {
-        fvg(a, _Val);
+    internal static unsafe void vector_vector_vector_int_push_back(std.vector_vector_vector_int* a, std.vector_vector_int* _Val) {
+        vector_vector_vector_int_emplace_back(a, _Val);
     }
 
-    internal static unsafe void jue(std.vector_vector_vector_int* a, std.vector_vector_int* _Val) {
-        fvi(a, _Val);
+    internal static unsafe void vector_vector_vector_int_push_back_move(std.vector_vector_vector_int* a, std.vector_vector_int* _Val) {
+        vector_vector_vector_int_emplace_back_move(a, _Val);
     }
 
-    internal static unsafe void fvk(std.vector_vector_vector_int* a) {
-        gee(a);
+    internal static unsafe void vector_vector_vector_int_dtor(std.vector_vector_vector_int* a) {
+        vector_vector_vector_int_Tidy(a);
     }
 
-    internal static unsafe std.vector_vector_double* fvm(std.vector_vector_vector_double* a, ulong _Pos) {
-        // The same unchecked 24-byte stride as fut.
+    internal static unsafe std.vector_vector_double* vector_vector_vector_double_subscript(std.vector_vector_vector_double* a, ulong _Pos) {
+        // The same unchecked 24-byte stride as vector_vector_vector_float_subscript.
         return (std.vector_vector_double*)((long)(_Pos * 24ul) + *(long*)a);
     }
 
-    internal static unsafe void fvo(std.vector_vector_vector_double* a, std.vector_vector_double* _Val) {
-        fvp(a, _Val);
+    internal static unsafe void vector_vector_vector_double_push_back(std.vector_vector_vector_double* a, std.vector_vector_double* _Val) {
+        vector_vector_vector_double_emplace_back(a, _Val);
     }
 
-    internal static unsafe void juf(std.vector_vector_vector_double* a, std.vector_vector_double* _Val) {
-        fvr(a, _Val);
+    internal static unsafe void vector_vector_vector_double_push_back_move(std.vector_vector_vector_double* a, std.vector_vector_double* _Val) {
+        vector_vector_vector_double_emplace_back_move(a, _Val);
     }
 
-    internal static unsafe void fvt(std.vector_vector_vector_double* a) {
-        gei(a);
+    internal static unsafe void vector_vector_vector_double_dtor(std.vector_vector_vector_double* a) {
+        vector_vector_vector_double_Tidy(a);
     }
 
-    internal static unsafe std.basic_string_char* fvv(std.vector_string* a, ulong _Pos) {
+    internal static unsafe std.basic_string_char* vector_string_subscript(std.vector_string* a, ulong _Pos) {
         // This uses a 32-byte stride per element, so _Pos 2 lands at offset 64. It is unchecked.
         return (std.basic_string_char*)((long)(_Pos * 32ul) + *(long*)a);
     }
 
-    internal static unsafe std._Vector_iterator_string* fvy(std.vector_string* a, std._Vector_iterator_string* b) {
+    internal static unsafe std._Vector_iterator_string* vector_string_begin(std.vector_string* a, std._Vector_iterator_string* b) {
         *(long*)b = *(long*)a;
         return b;
     }
 
-    internal static unsafe void fwg(std.vector_string* a) {
-        gem(a);
+    internal static unsafe void vector_string_dtor(std.vector_string* a) {
+        vector_string_Tidy(a);
     }
 
-    internal static unsafe std.vector_double* fwi(std.vector_vector_double* a, ulong _Pos) {
-        // The same unchecked 24-byte stride as fut.
+    internal static unsafe std.vector_double* vector_vector_double_subscript(std.vector_vector_double* a, ulong _Pos) {
+        // The same unchecked 24-byte stride as vector_vector_vector_float_subscript.
         return (std.vector_double*)((long)(_Pos * 24ul) + *(long*)a);
     }
 
-    internal static unsafe void fwl(std.vector_vector_double* a, std.vector_double* _Val) {
-        fwm(a, _Val);
+    internal static unsafe void vector_vector_double_push_back(std.vector_vector_double* a, std.vector_double* _Val) {
+        vector_vector_double_emplace_back(a, _Val);
     }
 
-    internal static unsafe void jui(std.vector_vector_double* a, std.vector_double* _Val) {
-        fwo(a, _Val);
+    internal static unsafe void vector_vector_double_push_back_move(std.vector_vector_double* a, std.vector_double* _Val) {
+        vector_vector_double_emplace_back_move(a, _Val);
     }
 
-    internal static unsafe void fwq(std.vector_vector_double* a) {
-        geu(a);
+    internal static unsafe void vector_vector_double_dtor(std.vector_vector_double* a) {
+        vector_vector_double_Tidy(a);
     }
 
-    internal static unsafe std.allocator_vector_double* fws(std.allocator_vector_double* a) {
+    internal static unsafe std.allocator_vector_double* allocator_vector_double_ctor(std.allocator_vector_double* a) {
         return a;
     }
 
-    internal static unsafe std.vector_int* fwt(std.vector_vector_int* a, ulong _Pos) {
-        // The same unchecked 24-byte stride as fut.
+    internal static unsafe std.vector_int* vector_vector_int_subscript(std.vector_vector_int* a, ulong _Pos) {
+        // The same unchecked 24-byte stride as vector_vector_vector_float_subscript.
         return (std.vector_int*)((long)(_Pos * 24ul) + *(long*)a);
     }
 
-    internal static unsafe void fwx(std.vector_vector_int* a, std.vector_int* _Val) {
-        fwy(a, _Val);
+    internal static unsafe void vector_vector_int_push_back(std.vector_vector_int* a, std.vector_int* _Val) {
+        vector_vector_int_emplace_back(a, _Val);
     }
 
-    internal static unsafe void juj(std.vector_vector_int* a, std.vector_int* _Val) {
-        fxa(a, _Val);
+    internal static unsafe void vector_vector_int_push_back_move(std.vector_vector_int* a, std.vector_int* _Val) {
+        vector_vector_int_emplace_back_move(a, _Val);
     }
 
-    internal static unsafe void fxc(std.vector_vector_int* a) {
-        gey(a);
+    internal static unsafe void vector_vector_int_dtor(std.vector_vector_int* a) {
+        vector_vector_int_Tidy(a);
     }
 
-    internal static unsafe std.allocator_vector_int* fxe(std.allocator_vector_int* a) {
+    internal static unsafe std.allocator_vector_int* allocator_vector_int_ctor(std.allocator_vector_int* a) {
         return a;
     }
 
-    internal static unsafe void fxf(std.vector_vector_vector_vector_uint* a) {
-        gfa(a);
+    internal static unsafe void vector_vector_vector_vector_uint_dtor(std.vector_vector_vector_vector_uint* a) {
+        vector_vector_vector_vector_uint_Tidy(a);
     }
 
-    internal static unsafe std.allocator_vector_vector_vector_uint* fxh(std.allocator_vector_vector_vector_uint* a) {
+    internal static unsafe std.allocator_vector_vector_vector_uint* allocator_vector_vector_vector_uint_ctor(std.allocator_vector_vector_vector_uint* a) {
         return a;
     }
 
-    internal static unsafe void fxi(std.vector_vector_vector_uint* a) {
-        gfb(a);
+    internal static unsafe void vector_vector_vector_uint_dtor(std.vector_vector_vector_uint* a) {
+        vector_vector_vector_uint_Tidy(a);
     }
 
-    internal static unsafe std.allocator_vector_vector_uint* fxk(std.allocator_vector_vector_uint* a) {
+    internal static unsafe std.allocator_vector_vector_uint* allocator_vector_vector_uint_ctor(std.allocator_vector_vector_uint* a) {
         return a;
     }
 
-    internal static unsafe void fxl(std.vector_vector_uint* a) {
-        gfc(a);
+    internal static unsafe void vector_vector_uint_dtor(std.vector_vector_uint* a) {
+        vector_vector_uint_Tidy(a);
     }
 
-    internal static unsafe std.allocator_vector_uint* fxn(std.allocator_vector_uint* a) {
+    internal static unsafe std.allocator_vector_uint* allocator_vector_uint_ctor(std.allocator_vector_uint* a) {
         return a;
     }
 
-    internal static unsafe void fxo(std.vector_uint* a) {
-        gfd(a);
+    internal static unsafe void vector_uint_dtor(std.vector_uint* a) {
+        vector_uint_Tidy(a);
     }
 
-    internal static unsafe std.allocator_uint* fxq(std.allocator_uint* a) {
+    internal static unsafe std.allocator_uint* allocator_uint_ctor(std.allocator_uint* a) {
         return a;
     }
 
-    internal static unsafe std.vector_float* fxr(std.vector_vector_float* a, ulong _Pos) {
-        // The same unchecked 24-byte stride as fut.
+    internal static unsafe std.vector_float* vector_vector_float_subscript(std.vector_vector_float* a, ulong _Pos) {
+        // The same unchecked 24-byte stride as vector_vector_vector_float_subscript.
         return (std.vector_float*)((long)(_Pos * 24ul) + *(long*)a);
     }
 
-    internal static unsafe void fxv(std.vector_vector_float* a, std.vector_float* _Val) {
-        fxw(a, _Val);
+    internal static unsafe void vector_vector_float_push_back(std.vector_vector_float* a, std.vector_float* _Val) {
+        vector_vector_float_emplace_back(a, _Val);
     }
 
-    internal static unsafe void juk(std.vector_vector_float* a, std.vector_float* _Val) {
-        fxy(a, _Val);
+    internal static unsafe void vector_vector_float_push_back_move(std.vector_vector_float* a, std.vector_float* _Val) {
+        vector_vector_float_emplace_back_move(a, _Val);
     }
 
-    internal static unsafe void fya(std.vector_vector_float* a) {
-        gfg(a);
+    internal static unsafe void vector_vector_float_dtor(std.vector_vector_float* a) {
+        vector_vector_float_Tidy(a);
     }
 
-    internal static unsafe std.allocator_vector_float* fyc(std.allocator_vector_float* a) {
+    internal static unsafe std.allocator_vector_float* allocator_vector_float_ctor(std.allocator_vector_float* a) {
         return a;
     }
 
-    internal static unsafe double* fyd(std.vector_double* a, ulong _Pos) {
+    internal static unsafe double* vector_double_subscript(std.vector_double* a, ulong _Pos) {
         // This uses an 8-byte stride, one double per element. It is unchecked.
         return (double*)((long)(_Pos * 8ul) + *(long*)a);
     }
 
-    internal static unsafe std._Vector_iterator_double* fyg(std.vector_double* a, std._Vector_iterator_double* b) {
+    internal static unsafe std._Vector_iterator_double* vector_double_begin(std.vector_double* a, std._Vector_iterator_double* b) {
         *(long*)b = *(long*)a;
         return b;
     }
 
-    internal static unsafe void fyj(std.vector_double* a, double* _Val) {
-        fyk(a, _Val);
+    internal static unsafe void vector_double_push_back(std.vector_double* a, double* _Val) {
+        vector_double_emplace_back(a, _Val);
     }
 
-    internal static unsafe void jul(std.vector_double* a, double* _Val) {
-        fym(a, _Val);
+    internal static unsafe void vector_double_push_back_move(std.vector_double* a, double* _Val) {
+        vector_double_emplace_back_move(a, _Val);
     }
 
-    internal static unsafe void fyo(std.vector_double* a) {
-        gfk(a);
+    internal static unsafe void vector_double_dtor(std.vector_double* a) {
+        vector_double_Tidy(a);
     }
 
-    internal static unsafe std.allocator_double* fyq(std.allocator_double* a) {
+    internal static unsafe std.allocator_double* allocator_double_ctor(std.allocator_double* a) {
         return a;
     }
 
-    internal static unsafe int* fys(std.vector_int* a, ulong _Pos) {
+    internal static unsafe int* vector_int_subscript(std.vector_int* a, ulong _Pos) {
         // This uses a 4-byte stride, one int per element. It is unchecked.
         return (int*)((long)(_Pos * 4ul) + *(long*)a);
     }
 
-    internal static unsafe int* fyv(std.vector_int* a) {
+    internal static unsafe int* vector_int_data(std.vector_int* a) {
         return (int*)*(long*)a;
     }
 
-    internal static unsafe std._Vector_iterator_int* fyx(std.vector_int* a, std._Vector_iterator_int* b) {
+    internal static unsafe std._Vector_iterator_int* vector_int_begin(std.vector_int* a, std._Vector_iterator_int* b) {
         *(long*)b = *(long*)a;
         return b;
     }
 
-    internal static unsafe int* fyy(std.vector_int* a) {
+    internal static unsafe int* vector_int_data_const(std.vector_int* a) {
         return (int*)*(long*)a;
     }
 
-    internal static unsafe void fzc(std.vector_int* a, int* _Val) {
-        fzd(a, _Val);
+    internal static unsafe void vector_int_push_back(std.vector_int* a, int* _Val) {
+        vector_int_emplace_back(a, _Val);
     }
 
-    internal static unsafe void jun(std.vector_int* a, int* _Val) {
-        fzf(a, _Val);
+    internal static unsafe void vector_int_push_back_move(std.vector_int* a, int* _Val) {
+        vector_int_emplace_back_move(a, _Val);
     }
 
-    internal static unsafe void fzh(std.vector_int* a) {
-        gft(a);
+    internal static unsafe void vector_int_dtor(std.vector_int* a) {
+        vector_int_Tidy(a);
     }
 
-    internal static unsafe std.allocator_int* fzj(std.allocator_int* a) {
+    internal static unsafe std.allocator_int* allocator_int_ctor(std.allocator_int* a) {
         return a;
     }
 
-    internal static unsafe float* fzk(std.vector_float* a, ulong _Pos) {
+    internal static unsafe float* vector_float_subscript(std.vector_float* a, ulong _Pos) {
         // This uses a 4-byte stride, one float per element. It is unchecked.
         return (float*)((long)(_Pos * 4ul) + *(long*)a);
     }
 
-    internal static unsafe std._Vector_iterator_float* fzn(std.vector_float* a, std._Vector_iterator_float* b) {
+    internal static unsafe std._Vector_iterator_float* vector_float_begin(std.vector_float* a, std._Vector_iterator_float* b) {
         *(long*)b = *(long*)a;
         return b;
     }
 
-    internal static unsafe float* fzo(std.vector_float* a) {
+    internal static unsafe float* vector_float_data(std.vector_float* a) {
         return (float*)*(long*)a;
     }
 
-    internal static unsafe void fzt(std.vector_float* a, float* _Val) {
-        fzu(a, _Val);
+    internal static unsafe void vector_float_push_back(std.vector_float* a, float* _Val) {
+        vector_float_emplace_back(a, _Val);
     }
 
-    internal static unsafe void jup(std.vector_float* a, float* _Val) {
-        fzw(a, _Val);
+    internal static unsafe void vector_float_push_back_move(std.vector_float* a, float* _Val) {
+        vector_float_emplace_back_move(a, _Val);
     }
 
-    internal static unsafe void fzy(std.vector_float* a) {
-        ggc(a);
+    internal static unsafe void vector_float_dtor(std.vector_float* a) {
+        vector_float_Tidy(a);
     }
 
-    internal static unsafe std.allocator_float* gaa(std.allocator_float* a) {
+    internal static unsafe std.allocator_float* allocator_float_ctor(std.allocator_float* a) {
         return a;
     }
 
-    internal static unsafe void gad(std._Tree* a) {
-        gtf((std._Tree_val*)a, (std.allocator_tree_node*)a);
+    internal static unsafe void _Tree_dtor(std._Tree* a) {
+        _Tree_val_Erase_head((std._Tree_val*)a, (std.allocator_tree_node*)a);
     }
 
-    internal static unsafe char* gae(msclr.interop.details.char_buffer_wchar_t* a) {
+    internal static unsafe char* char_buffer_wchar_t_get(msclr.interop.details.char_buffer_wchar_t* a) {
         return (char*)*(long*)a;
     }
 
-    internal static unsafe void gaf(msclr.interop.details.char_buffer_wchar_t* a) {
-        ipu((void*)*(long*)a);
+    internal static unsafe void char_buffer_wchar_t_dtor(msclr.interop.details.char_buffer_wchar_t* a) {
+        delete_array((void*)*(long*)a);
     }
 
-    internal static unsafe msclr.interop.details.char_buffer_wchar_t* gag(msclr.interop.details.char_buffer_wchar_t* a, ulong _size) {
+    internal static unsafe msclr.interop.details.char_buffer_wchar_t* char_buffer_wchar_t_ctor(msclr.interop.details.char_buffer_wchar_t* a, ulong _size) {
         ulong b_;
         // This saturates instead of wrapping. Sizes above half the range request ulong.MaxValue
         // bytes, and a size of 10 requests 20 bytes.
@@ -1282,32 +1282,32 @@ internal partial class Module1 {
         } else {
             b_ = ulong.MaxValue;
         }
-        *(long*)a = (long)ipr(b_);
+        *(long*)a = (long)new_array(b_);
         return a;
     }
 
-    internal static unsafe sbyte gbb(int* _Meta) {
+    internal static unsafe sbyte char_traits_char_to_char_type(int* _Meta) {
         // This narrows to a signed byte, so values outside -128..127 wrap. For example, 200
         // becomes -56.
         return (sbyte)(*_Meta);
     }
 
-    internal static unsafe std._Vector_iterator_string* gbx(std._Vector_iterator_string* a, std.basic_string_char* A_0, std._Container_base0* A_1) {
+    internal static unsafe std._Vector_iterator_string* _Vector_iterator_string_ctor(std._Vector_iterator_string* a, std.basic_string_char* A_0, std._Container_base0* A_1) {
         *(long*)a = (long)A_0;
         return a;
     }
 
-    internal static unsafe std._Vector_iterator_double* gby(std._Vector_iterator_double* a, double* A_0, std._Container_base0* A_1) {
+    internal static unsafe std._Vector_iterator_double* _Vector_iterator_double_ctor(std._Vector_iterator_double* a, double* A_0, std._Container_base0* A_1) {
         *(long*)a = (long)A_0;
         return a;
     }
 
-    internal static unsafe std._Vector_iterator_int* gbz(std._Vector_iterator_int* a, int* A_0, std._Container_base0* A_1) {
+    internal static unsafe std._Vector_iterator_int* _Vector_iterator_int_ctor(std._Vector_iterator_int* a, int* A_0, std._Container_base0* A_1) {
         *(long*)a = (long)A_0;
         return a;
     }
 
-    internal static unsafe std._Vector_iterator_float* gca(std._Vector_iterator_float* a, float* A_0, std._Container_base0* A_1) {
+    internal static unsafe std._Vector_iterator_float* _Vector_iterator_float_ctor(std._Vector_iterator_float* a, float* A_0, std._Container_base0* A_1) {
         *(long*)a = (long)A_0;
         return a;
     }

@@ -20,8 +20,9 @@ internal partial class Module1 {
     private static ulong ElementSize(int depth, int leaf) => depth == 0 ? (ulong)leaf : 24ul;
 
     /// <summary>
-    /// Gives back a block that fhg handed out for the same byte count: blocks of 4096 bytes and more came
-    /// from fhx, which keeps the start of the real allocation just below the aligned pointer.
+    /// Gives back a block that _Allocate handed out for the same byte count: blocks of 4096 bytes and more came
+    /// from _Allocate_manually_vector_aligned, which keeps the start of the real allocation just below the
+    /// aligned pointer.
     /// </summary>
     private static unsafe void Deallocate(void* block, ulong bytes) {
         if (block == null) {
@@ -33,11 +34,11 @@ internal partial class Module1 {
         delete(block, bytes);
     }
 
-    internal static unsafe void* fhx(ulong _Bytes) {
+    internal static unsafe void* _Allocate_manually_vector_aligned(ulong _Bytes) {
         // 32-byte alignment plus room for the pointer to the real block.
         ulong total = _Bytes + 39ul;
         if (total <= _Bytes) {
-            fcu();
+            _Throw_bad_array_new_length();
         }
         byte* raw = (byte*)@new(total);
         if (raw == null) {
@@ -48,7 +49,7 @@ internal partial class Module1 {
         return aligned;
     }
 
-    internal static void fcu() {
+    internal static void _Throw_bad_array_new_length() {
         throw new OutOfMemoryException("bad array new length");
     }
 
@@ -56,19 +57,20 @@ internal partial class Module1 {
         throw new ArgumentOutOfRangeException("_Newcapacity", "vector too long");
     }
 
-    internal static void gxu() => VectorTooLong();
-    internal static void gze() => VectorTooLong();
-    internal static void gzn() => VectorTooLong();
-    internal static void hai() => VectorTooLong();
-    internal static void has() => VectorTooLong();
-    internal static void hbb() => VectorTooLong();
-    internal static void ggb() => VectorTooLong();
-    internal static void hdi() => VectorTooLong();
-    internal static void hdl() => VectorTooLong();
-    internal static void hdo() => VectorTooLong();
-    internal static void hdr() => VectorTooLong();
+    internal static void vector_vector_vector_float_Xlength() => VectorTooLong();
+    internal static void vector_vector_double_Xlength() => VectorTooLong();
+    internal static void vector_vector_int_Xlength() => VectorTooLong();
+    internal static void vector_vector_float_Xlength() => VectorTooLong();
+    internal static void vector_double_Xlength() => VectorTooLong();
+    internal static void vector_int_Xlength() => VectorTooLong();
+    internal static void vector_float_Xlength() => VectorTooLong();
+    internal static void vector_vector_vector_vector_uint_Xlength() => VectorTooLong();
+    internal static void vector_vector_vector_uint_Xlength() => VectorTooLong();
+    internal static void vector_vector_uint_Xlength() => VectorTooLong();
+    internal static void vector_uint_Xlength() => VectorTooLong();
 
-    // Strings (std.basic_string_char): the text sits in the object while reserved is below 16, else behind the pointer.
+    // Strings (std.basic_string_char): the text sits in the object while reserved is below 16, else behind the
+    // pointer.
 
     private static unsafe byte* TextData(void* s) => *(ulong*)((byte*)s + 24) >= 16ul ? *(byte**)s : (byte*)s;
 
@@ -86,7 +88,7 @@ internal partial class Module1 {
         ulong reserved = 15ul;
         if (size >= 16ul) {
             reserved = size;
-            data = (byte*)fhg(size + 1ul);
+            data = (byte*)_Allocate(size + 1ul);
             *(byte**)dest = data;
         }
         memmove(data, TextData(src), size + 1ul);
@@ -102,12 +104,12 @@ internal partial class Module1 {
         TextEmpty(s);
     }
 
-    internal static unsafe void ghc(std.basic_string_char* a, sbyte _Ch) {
+    internal static unsafe void basic_string_char_push_back(std.basic_string_char* a, sbyte _Ch) {
         ulong size = TextSize(a);
         ulong reserved = *(ulong*)((byte*)a + 24);
         if (size == reserved) {
             ulong grown = reserved + reserved / 2ul;
-            byte* data = (byte*)fhg(grown + 1ul);
+            byte* data = (byte*)_Allocate(grown + 1ul);
             memmove(data, TextData(a), size + 1ul);
             if (reserved >= 16ul) {
                 Deallocate(*(void**)a, reserved + 1ul);
@@ -121,12 +123,12 @@ internal partial class Module1 {
         *(ulong*)((byte*)a + 16) = size + 1ul;
     }
 
-    internal static unsafe bool fhk(std.basic_string_char* _Left, std.basic_string_char* _Right) {
+    internal static unsafe bool basic_string_char_Equal(std.basic_string_char* _Left, std.basic_string_char* _Right) {
         ulong size = TextSize(_Left);
         return size == TextSize(_Right) && TextEquals(TextData(_Left), TextData(_Right), size);
     }
 
-    internal static unsafe bool fhk(std.basic_string_char* _Left, sbyte* _Right) {
+    internal static unsafe bool basic_string_char_Equal(std.basic_string_char* _Left, sbyte* _Right) {
         ulong length = 0ul;
         while (_Right[length] != 0) {
             length++;
@@ -160,7 +162,7 @@ internal partial class Module1 {
             First(src) = Last(src) = End(src) = null;
         } else {
             ulong bytes = (ulong)(Last(src) - First(src));
-            First(dest) = (byte*)fhg(bytes);
+            First(dest) = (byte*)_Allocate(bytes);
             End(dest) = First(dest) + bytes;
             Last(dest) = ConstructRange(First(src), Last(src), First(dest), depth - 1, leaf, false);
         }
@@ -202,7 +204,7 @@ internal partial class Module1 {
     /// </summary>
     private static unsafe void Reallocate(void* v, ulong _Newcapacity, int depth, int leaf) {
         ulong size = ElementSize(depth - 1, leaf);
-        byte* storage = (byte*)fhg(_Newcapacity * size);
+        byte* storage = (byte*)_Allocate(_Newcapacity * size);
         byte* last = ConstructRange(First(v), Last(v), storage, depth - 1, leaf, true);
         Tidy(v, depth, leaf);
         First(v) = storage;
@@ -230,129 +232,129 @@ internal partial class Module1 {
     }
 
     // Release (the guards hand over the container's address as a number).
-    internal static unsafe void gft(std.vector_int* a) => Tidy(a, 1, 4);
-    internal static unsafe void gft(ulong a) => gft((std.vector_int*)a);
-    internal static unsafe void ggc(std.vector_float* a) => Tidy(a, 1, 4);
-    internal static unsafe void ggc(ulong a) => ggc((std.vector_float*)a);
-    internal static unsafe void gfk(std.vector_double* a) => Tidy(a, 1, 8);
-    internal static unsafe void gfk(ulong a) => gfk((std.vector_double*)a);
-    internal static unsafe void gem(std.vector_string* a) => Tidy(a, 1, TextLeaf);
-    internal static unsafe void gem(ulong a) => gem((std.vector_string*)a);
-    internal static unsafe void gey(std.vector_vector_int* a) => Tidy(a, 2, 4);
-    internal static unsafe void gey(ulong a) => gey((std.vector_vector_int*)a);
-    internal static unsafe void geu(std.vector_vector_double* a) => Tidy(a, 2, 8);
-    internal static unsafe void geu(ulong a) => geu((std.vector_vector_double*)a);
-    internal static unsafe void gfa(std.vector_vector_vector_vector_uint* a) => Tidy(a, 4, 4);
-    internal static unsafe void gfa(ulong a) => gfa((std.vector_vector_vector_vector_uint*)a);
-    internal static unsafe void gfb(std.vector_vector_vector_uint* a) => Tidy(a, 3, 4);
-    internal static unsafe void gfb(ulong a) => gfb((std.vector_vector_vector_uint*)a);
-    internal static unsafe void gfc(std.vector_vector_uint* a) => Tidy(a, 2, 4);
-    internal static unsafe void gfc(ulong a) => gfc((std.vector_vector_uint*)a);
-    internal static unsafe void gfd(std.vector_uint* a) => Tidy(a, 1, 4);
-    internal static unsafe void gfd(ulong a) => gfd((std.vector_uint*)a);
-    internal static unsafe void gfg(std.vector_vector_float* a) => Tidy(a, 2, 4);
-    internal static unsafe void gfg(ulong a) => gfg((std.vector_vector_float*)a);
-    internal static unsafe void gdx(std.vector_vector_vector_float* a) => Tidy(a, 3, 4);
-    internal static unsafe void gdx(ulong a) => gdx((std.vector_vector_vector_float*)a);
-    internal static unsafe void gee(std.vector_vector_vector_int* a) => Tidy(a, 3, 4);
-    internal static unsafe void gei(std.vector_vector_vector_double* a) => Tidy(a, 3, 8);
-    internal static unsafe void gcz(std.vector_ulong* a) => Tidy(a, 1, 8);
-    internal static unsafe void gcr(std._Hash_vec_double* a) => Tidy(a, 1, 8);
+    internal static unsafe void vector_int_Tidy(std.vector_int* a) => Tidy(a, 1, 4);
+    internal static unsafe void vector_int_Tidy(ulong a) => vector_int_Tidy((std.vector_int*)a);
+    internal static unsafe void vector_float_Tidy(std.vector_float* a) => Tidy(a, 1, 4);
+    internal static unsafe void vector_float_Tidy(ulong a) => vector_float_Tidy((std.vector_float*)a);
+    internal static unsafe void vector_double_Tidy(std.vector_double* a) => Tidy(a, 1, 8);
+    internal static unsafe void vector_double_Tidy(ulong a) => vector_double_Tidy((std.vector_double*)a);
+    internal static unsafe void vector_string_Tidy(std.vector_string* a) => Tidy(a, 1, TextLeaf);
+    internal static unsafe void vector_string_Tidy(ulong a) => vector_string_Tidy((std.vector_string*)a);
+    internal static unsafe void vector_vector_int_Tidy(std.vector_vector_int* a) => Tidy(a, 2, 4);
+    internal static unsafe void vector_vector_int_Tidy(ulong a) => vector_vector_int_Tidy((std.vector_vector_int*)a);
+    internal static unsafe void vector_vector_double_Tidy(std.vector_vector_double* a) => Tidy(a, 2, 8);
+    internal static unsafe void vector_vector_double_Tidy(ulong a) => vector_vector_double_Tidy((std.vector_vector_double*)a);
+    internal static unsafe void vector_vector_vector_vector_uint_Tidy(std.vector_vector_vector_vector_uint* a) => Tidy(a, 4, 4);
+    internal static unsafe void vector_vector_vector_vector_uint_Tidy(ulong a) => vector_vector_vector_vector_uint_Tidy((std.vector_vector_vector_vector_uint*)a);
+    internal static unsafe void vector_vector_vector_uint_Tidy(std.vector_vector_vector_uint* a) => Tidy(a, 3, 4);
+    internal static unsafe void vector_vector_vector_uint_Tidy(ulong a) => vector_vector_vector_uint_Tidy((std.vector_vector_vector_uint*)a);
+    internal static unsafe void vector_vector_uint_Tidy(std.vector_vector_uint* a) => Tidy(a, 2, 4);
+    internal static unsafe void vector_vector_uint_Tidy(ulong a) => vector_vector_uint_Tidy((std.vector_vector_uint*)a);
+    internal static unsafe void vector_uint_Tidy(std.vector_uint* a) => Tidy(a, 1, 4);
+    internal static unsafe void vector_uint_Tidy(ulong a) => vector_uint_Tidy((std.vector_uint*)a);
+    internal static unsafe void vector_vector_float_Tidy(std.vector_vector_float* a) => Tidy(a, 2, 4);
+    internal static unsafe void vector_vector_float_Tidy(ulong a) => vector_vector_float_Tidy((std.vector_vector_float*)a);
+    internal static unsafe void vector_vector_vector_float_Tidy(std.vector_vector_vector_float* a) => Tidy(a, 3, 4);
+    internal static unsafe void vector_vector_vector_float_Tidy(ulong a) => vector_vector_vector_float_Tidy((std.vector_vector_vector_float*)a);
+    internal static unsafe void vector_vector_vector_int_Tidy(std.vector_vector_vector_int* a) => Tidy(a, 3, 4);
+    internal static unsafe void vector_vector_vector_double_Tidy(std.vector_vector_vector_double* a) => Tidy(a, 3, 8);
+    internal static unsafe void vector_ulong_Tidy(std.vector_ulong* a) => Tidy(a, 1, 8);
+    internal static unsafe void _Hash_vec_double_Tidy(std._Hash_vec_double* a) => Tidy(a, 1, 8);
 
     // Reallocation to an exact capacity.
-    internal static unsafe void gfl(std.vector_double* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 8);
-    internal static unsafe void gfu(std.vector_int* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 4);
-    internal static unsafe void ggd(std.vector_float* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 4);
-    internal static unsafe void hci(std.vector_vector_vector_float* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 3, 4);
-    internal static unsafe void hcv(std.vector_vector_double* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 8);
-    internal static unsafe void hdb(std.vector_vector_int* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 4);
-    internal static unsafe void hdj(std.vector_vector_vector_vector_uint* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 4, 4);
-    internal static unsafe void hdm(std.vector_vector_vector_uint* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 3, 4);
-    internal static unsafe void hdp(std.vector_vector_uint* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 4);
-    internal static unsafe void hds(std.vector_uint* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 4);
-    internal static unsafe void hdu(std.vector_vector_float* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 4);
+    internal static unsafe void vector_double_Reallocate_exactly(std.vector_double* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 8);
+    internal static unsafe void vector_int_Reallocate_exactly(std.vector_int* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 4);
+    internal static unsafe void vector_float_Reallocate_exactly(std.vector_float* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 4);
+    internal static unsafe void vector_vector_vector_float_Reallocate_exactly(std.vector_vector_vector_float* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 3, 4);
+    internal static unsafe void vector_vector_double_Reallocate_exactly(std.vector_vector_double* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 8);
+    internal static unsafe void vector_vector_int_Reallocate_exactly(std.vector_vector_int* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 4);
+    internal static unsafe void vector_vector_vector_vector_uint_Reallocate_exactly(std.vector_vector_vector_vector_uint* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 4, 4);
+    internal static unsafe void vector_vector_vector_uint_Reallocate_exactly(std.vector_vector_vector_uint* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 3, 4);
+    internal static unsafe void vector_vector_uint_Reallocate_exactly(std.vector_vector_uint* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 4);
+    internal static unsafe void vector_uint_Reallocate_exactly(std.vector_uint* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 1, 4);
+    internal static unsafe void vector_vector_float_Reallocate_exactly(std.vector_vector_float* a, ulong _Newcapacity) => Reallocate(a, _Newcapacity, 2, 4);
 
     // Moves and copies of element ranges into uninitialised storage; each returns the end of what it built.
-    internal static unsafe std.vector_vector_float* hlz(std.vector_vector_float* _First, std.vector_vector_float* _Last, std.vector_vector_float* _Dest, std.allocator_vector_vector_float* a) => (std.vector_vector_float*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 4, true);
-    internal static unsafe std.vector_vector_int* hmb(std.vector_vector_int* _First, std.vector_vector_int* _Last, std.vector_vector_int* _Dest, std.allocator_vector_vector_int* a) => (std.vector_vector_int*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 4, true);
-    internal static unsafe std.vector_vector_double* hmd(std.vector_vector_double* _First, std.vector_vector_double* _Last, std.vector_vector_double* _Dest, std.allocator_vector_vector_double* a) => (std.vector_vector_double*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 8, true);
-    internal static unsafe std.basic_string_char* hmf(std.basic_string_char* _First, std.basic_string_char* _Last, std.basic_string_char* _Dest, std.allocator_string* a) => (std.basic_string_char*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 0, TextLeaf, true);
-    internal static unsafe std.vector_double* hmg(std.vector_double* _First, std.vector_double* _Last, std.vector_double* _Dest, std.allocator_vector_double* a) => (std.vector_double*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 8, true);
-    internal static unsafe std.vector_int* hml(std.vector_int* _First, std.vector_int* _Last, std.vector_int* _Dest, std.allocator_vector_int* a) => (std.vector_int*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, true);
-    internal static unsafe std.vector_float* hmu(std.vector_float* _First, std.vector_float* _Last, std.vector_float* _Dest, std.allocator_vector_float* a) => (std.vector_float*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, true);
-    internal static unsafe std.vector_vector_float* huc(std.vector_vector_float* _First, std.vector_vector_float* _Last, std.vector_vector_float* _Dest, std.allocator_vector_vector_float* a) => (std.vector_vector_float*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 4, false);
-    internal static unsafe std.vector_double* huf(std.vector_double* _First, std.vector_double* _Last, std.vector_double* _Dest, std.allocator_vector_double* a) => (std.vector_double*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 8, false);
-    internal static unsafe std.vector_int* huh(std.vector_int* _First, std.vector_int* _Last, std.vector_int* _Dest, std.allocator_vector_int* a) => (std.vector_int*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, false);
-    internal static unsafe std.vector_float* huj(std.vector_float* _First, std.vector_float* _Last, std.vector_float* _Dest, std.allocator_vector_float* a) => (std.vector_float*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, false);
-    internal static unsafe std.basic_string_char* hix(std.basic_string_char* _First, std.basic_string_char* _Last, std.basic_string_char* _Dest, std.allocator_string* a) => (std.basic_string_char*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 0, TextLeaf, false);
+    internal static unsafe std.vector_vector_float* _Uninitialized_move(std.vector_vector_float* _First, std.vector_vector_float* _Last, std.vector_vector_float* _Dest, std.allocator_vector_vector_float* a) => (std.vector_vector_float*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 4, true);
+    internal static unsafe std.vector_vector_int* _Uninitialized_move(std.vector_vector_int* _First, std.vector_vector_int* _Last, std.vector_vector_int* _Dest, std.allocator_vector_vector_int* a) => (std.vector_vector_int*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 4, true);
+    internal static unsafe std.vector_vector_double* _Uninitialized_move(std.vector_vector_double* _First, std.vector_vector_double* _Last, std.vector_vector_double* _Dest, std.allocator_vector_vector_double* a) => (std.vector_vector_double*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 8, true);
+    internal static unsafe std.basic_string_char* _Uninitialized_move(std.basic_string_char* _First, std.basic_string_char* _Last, std.basic_string_char* _Dest, std.allocator_string* a) => (std.basic_string_char*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 0, TextLeaf, true);
+    internal static unsafe std.vector_double* _Uninitialized_move(std.vector_double* _First, std.vector_double* _Last, std.vector_double* _Dest, std.allocator_vector_double* a) => (std.vector_double*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 8, true);
+    internal static unsafe std.vector_int* _Uninitialized_move(std.vector_int* _First, std.vector_int* _Last, std.vector_int* _Dest, std.allocator_vector_int* a) => (std.vector_int*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, true);
+    internal static unsafe std.vector_float* _Uninitialized_move(std.vector_float* _First, std.vector_float* _Last, std.vector_float* _Dest, std.allocator_vector_float* a) => (std.vector_float*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, true);
+    internal static unsafe std.vector_vector_float* _Uninitialized_copy(std.vector_vector_float* _First, std.vector_vector_float* _Last, std.vector_vector_float* _Dest, std.allocator_vector_vector_float* a) => (std.vector_vector_float*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 2, 4, false);
+    internal static unsafe std.vector_double* _Uninitialized_copy(std.vector_double* _First, std.vector_double* _Last, std.vector_double* _Dest, std.allocator_vector_double* a) => (std.vector_double*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 8, false);
+    internal static unsafe std.vector_int* _Uninitialized_copy(std.vector_int* _First, std.vector_int* _Last, std.vector_int* _Dest, std.allocator_vector_int* a) => (std.vector_int*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, false);
+    internal static unsafe std.vector_float* _Uninitialized_copy(std.vector_float* _First, std.vector_float* _Last, std.vector_float* _Dest, std.allocator_vector_float* a) => (std.vector_float*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 1, 4, false);
+    internal static unsafe std.basic_string_char* _Uninitialized_copy(std.basic_string_char* _First, std.basic_string_char* _Last, std.basic_string_char* _Dest, std.allocator_string* a) => (std.basic_string_char*)ConstructRange((byte*)_First, (byte*)_Last, (byte*)_Dest, 0, TextLeaf, false);
 
     // _Count copies of one value.
-    internal static unsafe std.vector_vector_vector_uint* hmq(std.vector_vector_vector_uint* _Dest, ulong _Count, std.vector_vector_vector_uint* _Val, std.allocator_vector_vector_vector_uint* a) => (std.vector_vector_vector_uint*)FillN((byte*)_Dest, _Count, (byte*)_Val, 3, 4);
-    internal static unsafe std.vector_vector_uint* hmr(std.vector_vector_uint* _Dest, ulong _Count, std.vector_vector_uint* _Val, std.allocator_vector_vector_uint* a) => (std.vector_vector_uint*)FillN((byte*)_Dest, _Count, (byte*)_Val, 2, 4);
-    internal static unsafe std.vector_uint* hms(std.vector_uint* _Dest, ulong _Count, std.vector_uint* _Val, std.allocator_vector_uint* a) => (std.vector_uint*)FillN((byte*)_Dest, _Count, (byte*)_Val, 1, 4);
-    internal static unsafe uint* hmt(uint* _Dest, ulong _Count, uint* _Val, std.allocator_uint* a) => (uint*)FillN((byte*)_Dest, _Count, (byte*)_Val, 0, 4);
+    internal static unsafe std.vector_vector_vector_uint* _Uninitialized_fill_n(std.vector_vector_vector_uint* _Dest, ulong _Count, std.vector_vector_vector_uint* _Val, std.allocator_vector_vector_vector_uint* a) => (std.vector_vector_vector_uint*)FillN((byte*)_Dest, _Count, (byte*)_Val, 3, 4);
+    internal static unsafe std.vector_vector_uint* _Uninitialized_fill_n(std.vector_vector_uint* _Dest, ulong _Count, std.vector_vector_uint* _Val, std.allocator_vector_vector_uint* a) => (std.vector_vector_uint*)FillN((byte*)_Dest, _Count, (byte*)_Val, 2, 4);
+    internal static unsafe std.vector_uint* _Uninitialized_fill_n(std.vector_uint* _Dest, ulong _Count, std.vector_uint* _Val, std.allocator_vector_uint* a) => (std.vector_uint*)FillN((byte*)_Dest, _Count, (byte*)_Val, 1, 4);
+    internal static unsafe uint* _Uninitialized_fill_n(uint* _Dest, ulong _Count, uint* _Val, std.allocator_uint* a) => (uint*)FillN((byte*)_Dest, _Count, (byte*)_Val, 0, 4);
 
     // push_back of a copy, and of a value that may be moved from.
-    internal static unsafe void ftr(std.vector_ulong* a, ulong* _Val) => EmplaceBack(a, _Val, 1, 8, false);
-    internal static unsafe void fuw(std.vector_vector_vector_float* a, std.vector_vector_float* _Val) => EmplaceBack(a, _Val, 3, 4, false);
-    internal static unsafe void fvg(std.vector_vector_vector_int* a, std.vector_vector_int* _Val) => EmplaceBack(a, _Val, 3, 4, false);
-    internal static unsafe void fvi(std.vector_vector_vector_int* a, std.vector_vector_int* _Val) => EmplaceBack(a, _Val, 3, 4, true);
-    internal static unsafe void fvp(std.vector_vector_vector_double* a, std.vector_vector_double* _Val) => EmplaceBack(a, _Val, 3, 8, false);
-    internal static unsafe void fvr(std.vector_vector_vector_double* a, std.vector_vector_double* _Val) => EmplaceBack(a, _Val, 3, 8, true);
-    internal static unsafe void fwm(std.vector_vector_double* a, std.vector_double* _Val) => EmplaceBack(a, _Val, 2, 8, false);
-    internal static unsafe void fwo(std.vector_vector_double* a, std.vector_double* _Val) => EmplaceBack(a, _Val, 2, 8, true);
-    internal static unsafe void fwy(std.vector_vector_int* a, std.vector_int* _Val) => EmplaceBack(a, _Val, 2, 4, false);
-    internal static unsafe void fxa(std.vector_vector_int* a, std.vector_int* _Val) => EmplaceBack(a, _Val, 2, 4, true);
-    internal static unsafe void fxw(std.vector_vector_float* a, std.vector_float* _Val) => EmplaceBack(a, _Val, 2, 4, false);
-    internal static unsafe void fxy(std.vector_vector_float* a, std.vector_float* _Val) => EmplaceBack(a, _Val, 2, 4, true);
-    internal static unsafe void fyk(std.vector_double* a, double* _Val) => EmplaceBack(a, _Val, 1, 8, false);
-    internal static unsafe void fym(std.vector_double* a, double* _Val) => EmplaceBack(a, _Val, 1, 8, true);
-    internal static unsafe void fzd(std.vector_int* a, int* _Val) => EmplaceBack(a, _Val, 1, 4, false);
-    internal static unsafe void fzf(std.vector_int* a, int* _Val) => EmplaceBack(a, _Val, 1, 4, true);
-    internal static unsafe void fzu(std.vector_float* a, float* _Val) => EmplaceBack(a, _Val, 1, 4, false);
-    internal static unsafe void fzw(std.vector_float* a, float* _Val) => EmplaceBack(a, _Val, 1, 4, true);
+    internal static unsafe void vector_ulong_emplace_back(std.vector_ulong* a, ulong* _Val) => EmplaceBack(a, _Val, 1, 8, false);
+    internal static unsafe void vector_vector_vector_float_emplace_back(std.vector_vector_vector_float* a, std.vector_vector_float* _Val) => EmplaceBack(a, _Val, 3, 4, false);
+    internal static unsafe void vector_vector_vector_int_emplace_back(std.vector_vector_vector_int* a, std.vector_vector_int* _Val) => EmplaceBack(a, _Val, 3, 4, false);
+    internal static unsafe void vector_vector_vector_int_emplace_back_move(std.vector_vector_vector_int* a, std.vector_vector_int* _Val) => EmplaceBack(a, _Val, 3, 4, true);
+    internal static unsafe void vector_vector_vector_double_emplace_back(std.vector_vector_vector_double* a, std.vector_vector_double* _Val) => EmplaceBack(a, _Val, 3, 8, false);
+    internal static unsafe void vector_vector_vector_double_emplace_back_move(std.vector_vector_vector_double* a, std.vector_vector_double* _Val) => EmplaceBack(a, _Val, 3, 8, true);
+    internal static unsafe void vector_vector_double_emplace_back(std.vector_vector_double* a, std.vector_double* _Val) => EmplaceBack(a, _Val, 2, 8, false);
+    internal static unsafe void vector_vector_double_emplace_back_move(std.vector_vector_double* a, std.vector_double* _Val) => EmplaceBack(a, _Val, 2, 8, true);
+    internal static unsafe void vector_vector_int_emplace_back(std.vector_vector_int* a, std.vector_int* _Val) => EmplaceBack(a, _Val, 2, 4, false);
+    internal static unsafe void vector_vector_int_emplace_back_move(std.vector_vector_int* a, std.vector_int* _Val) => EmplaceBack(a, _Val, 2, 4, true);
+    internal static unsafe void vector_vector_float_emplace_back(std.vector_vector_float* a, std.vector_float* _Val) => EmplaceBack(a, _Val, 2, 4, false);
+    internal static unsafe void vector_vector_float_emplace_back_move(std.vector_vector_float* a, std.vector_float* _Val) => EmplaceBack(a, _Val, 2, 4, true);
+    internal static unsafe void vector_double_emplace_back(std.vector_double* a, double* _Val) => EmplaceBack(a, _Val, 1, 8, false);
+    internal static unsafe void vector_double_emplace_back_move(std.vector_double* a, double* _Val) => EmplaceBack(a, _Val, 1, 8, true);
+    internal static unsafe void vector_int_emplace_back(std.vector_int* a, int* _Val) => EmplaceBack(a, _Val, 1, 4, false);
+    internal static unsafe void vector_int_emplace_back_move(std.vector_int* a, int* _Val) => EmplaceBack(a, _Val, 1, 4, true);
+    internal static unsafe void vector_float_emplace_back(std.vector_float* a, float* _Val) => EmplaceBack(a, _Val, 1, 4, false);
+    internal static unsafe void vector_float_emplace_back_move(std.vector_float* a, float* _Val) => EmplaceBack(a, _Val, 1, 4, true);
 
     // Construction of one element in place: a copy, or a move that leaves the source empty.
-    internal static unsafe void fyb(std.vector_vector_float* _Ptr, std.vector_vector_float* a) => Construct((byte*)_Ptr, (byte*)a, 2, 4, false);
-    internal static unsafe void jwk(std.vector_vector_int* _Ptr, std.vector_vector_int* a) => Construct((byte*)_Ptr, (byte*)a, 2, 4, false);
-    internal static unsafe void fxd(std.vector_vector_int* _Ptr, std.vector_vector_int* a) => Construct((byte*)_Ptr, (byte*)a, 2, 4, true);
-    internal static unsafe void jwj(std.vector_vector_double* _Ptr, std.vector_vector_double* a) => Construct((byte*)_Ptr, (byte*)a, 2, 8, false);
-    internal static unsafe void fwr(std.vector_vector_double* _Ptr, std.vector_vector_double* a) => Construct((byte*)_Ptr, (byte*)a, 2, 8, true);
-    internal static unsafe void jty(std.basic_string_char* _Ptr, std.basic_string_char* a) => Construct((byte*)_Ptr, (byte*)a, 0, TextLeaf, false);
-    internal static unsafe void jum(std.vector_double* _Ptr, std.vector_double* a) => Construct((byte*)_Ptr, (byte*)a, 1, 8, false);
-    internal static unsafe void fyp(std.vector_double* _Ptr, std.vector_double* a) => Construct((byte*)_Ptr, (byte*)a, 1, 8, true);
-    internal static unsafe void juo(std.vector_int* _Ptr, std.vector_int* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, false);
-    internal static unsafe void fzi(std.vector_int* _Ptr, std.vector_int* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, true);
-    internal static unsafe void juq(std.vector_float* _Ptr, std.vector_float* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, false);
-    internal static unsafe void fzz(std.vector_float* _Ptr, std.vector_float* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, true);
+    internal static unsafe void vector_vector_float_ctor_copy(std.vector_vector_float* _Ptr, std.vector_vector_float* a) => Construct((byte*)_Ptr, (byte*)a, 2, 4, false);
+    internal static unsafe void vector_vector_int_ctor_copy(std.vector_vector_int* _Ptr, std.vector_vector_int* a) => Construct((byte*)_Ptr, (byte*)a, 2, 4, false);
+    internal static unsafe void vector_vector_int_ctor_move(std.vector_vector_int* _Ptr, std.vector_vector_int* a) => Construct((byte*)_Ptr, (byte*)a, 2, 4, true);
+    internal static unsafe void vector_vector_double_ctor_copy(std.vector_vector_double* _Ptr, std.vector_vector_double* a) => Construct((byte*)_Ptr, (byte*)a, 2, 8, false);
+    internal static unsafe void vector_vector_double_ctor_move(std.vector_vector_double* _Ptr, std.vector_vector_double* a) => Construct((byte*)_Ptr, (byte*)a, 2, 8, true);
+    internal static unsafe void basic_string_char_ctor_copy(std.basic_string_char* _Ptr, std.basic_string_char* a) => Construct((byte*)_Ptr, (byte*)a, 0, TextLeaf, false);
+    internal static unsafe void vector_double_ctor_copy(std.vector_double* _Ptr, std.vector_double* a) => Construct((byte*)_Ptr, (byte*)a, 1, 8, false);
+    internal static unsafe void vector_double_ctor_move(std.vector_double* _Ptr, std.vector_double* a) => Construct((byte*)_Ptr, (byte*)a, 1, 8, true);
+    internal static unsafe void vector_int_ctor_copy(std.vector_int* _Ptr, std.vector_int* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, false);
+    internal static unsafe void vector_int_ctor_move(std.vector_int* _Ptr, std.vector_int* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, true);
+    internal static unsafe void vector_float_ctor_copy(std.vector_float* _Ptr, std.vector_float* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, false);
+    internal static unsafe void vector_float_ctor_move(std.vector_float* _Ptr, std.vector_float* a) => Construct((byte*)_Ptr, (byte*)a, 1, 4, true);
 
     /// <summary>
     /// Replaces the contents of a vector of ints with the range, reusing its storage when it is large enough.
     /// </summary>
-    internal static unsafe void hky(std.vector_int* a, int* _First, int* _Last, std.forward_iterator_tag __unnamed003) {
+    internal static unsafe void vector_int_Assign_range(std.vector_int* a, int* _First, int* _Last, std.forward_iterator_tag __unnamed003) {
         ulong bytes = (ulong)((byte*)_Last - (byte*)_First);
         if (bytes > (ulong)(End(a) - First(a))) {
             Tidy(a, 1, 4);
-            First(a) = (byte*)fhg(bytes);
+            First(a) = (byte*)_Allocate(bytes);
             End(a) = First(a) + bytes;
         }
         memmove(First(a), _First, bytes);
         Last(a) = First(a) + bytes;
     }
 
-    // std.list nodes (next, prev, value) of 24 bytes, and the hash set of doubles (std.unordered_set_double) built on such a list:
-    // maximum load factor at 0, list (head, size) at 8, bucket vector of first nodes at 24, mask at 48,
-    // bucket count at 56. The nodes of one bucket stand together in the list.
+    // std.list nodes (next, prev, value) of 24 bytes, and the hash set of doubles (std.unordered_set_double)
+    // built on such a list: maximum load factor at 0, list (head, size) at 8, bucket vector of first nodes at
+    // 24, mask at 48, bucket count at 56. The nodes of one bucket stand together in the list.
 
     /// <summary>
     /// Gives back every node of the list whose head node is _Head, but not the head itself.
     /// </summary>
-    internal static unsafe void gtw(std.allocator_list_node_double* _Al, long _Head) {
+    internal static unsafe void _List_node_double_Free_non_head(std.allocator_list_node_double* _Al, long _Head) {
         byte** head = (byte**)_Head;
         byte** node = (byte**)head[0];
         while (node != head) {
             byte** next = (byte**)node[0];
-            gtx(_Al, (std._List_node_double*)node);
+            _List_node_double_Freenode0(_Al, (std._List_node_double*)node);
             node = next;
         }
         head[0] = head[1] = (byte*)head;
@@ -393,7 +395,7 @@ internal partial class Module1 {
     private static unsafe void Rehash(byte* set, ulong bucketCount) {
         Tidy(set + 24, 1, 8);
         ulong bytes = bucketCount * 8ul;
-        First(set + 24) = (byte*)fhg(bytes);
+        First(set + 24) = (byte*)_Allocate(bytes);
         Last(set + 24) = End(set + 24) = First(set + 24) + bytes;
         Zero(First(set + 24), bytes);
         *(ulong*)(set + 48) = bucketCount - 1ul;
@@ -412,10 +414,10 @@ internal partial class Module1 {
     /// Inserts the value unless the set holds it already; b receives the node and whether it was inserted.
     /// A zeroed set gets its head node, load factor and buckets here.
     /// </summary>
-    internal static unsafe void gnr(std.unordered_set_double* a, std.pair_iterator_bool* b, double* _Val) {
+    internal static unsafe void unordered_set_double_emplace(std.unordered_set_double* a, std.pair_iterator_bool* b, double* _Val) {
         byte* set = (byte*)a;
         if (*(long*)(set + 8) == 0L) {
-            byte** head = (byte**)gkx(null, 1ul);
+            byte** head = (byte**)allocator_list_node_double_allocate(null, 1ul);
             head[0] = head[1] = (byte*)head;
             *(byte***)(set + 8) = head;
             if (*(float*)set == 0f) {
@@ -433,14 +435,14 @@ internal partial class Module1 {
                 return;
             }
         }
-        node = (byte**)gkx(null, 1ul);
+        node = (byte**)allocator_list_node_double_allocate(null, 1ul);
         *(double*)(node + 2) = *_Val;
         LinkIntoBucket(set, node);
         ulong size = ++*(ulong*)(set + 16);
         *(byte***)b = node;
         *((byte*)b + 8) = 1;
         ulong buckets = *(ulong*)(set + 56);
-        if (size > buckets * hcb(a)) {
+        if (size > buckets * unordered_set_double_max_load_factor(a)) {
             Rehash(set, buckets * 2ul);
         }
     }
@@ -448,12 +450,12 @@ internal partial class Module1 {
     /// <summary>
     /// Empties the hash set at address _Target: every node is given back and every bucket emptied.
     /// </summary>
-    internal static unsafe void hfr(ulong _Target) {
+    internal static unsafe void unordered_set_double_clear(ulong _Target) {
         byte* set = (byte*)_Target;
         if (*(long*)(set + 8) == 0L) {
             return;
         }
-        gtw(null, *(long*)(set + 8));
+        _List_node_double_Free_non_head(null, *(long*)(set + 8));
         *(ulong*)(set + 16) = 0ul;
         Zero(First(set + 24), (ulong)(Last(set + 24) - First(set + 24)));
     }
@@ -463,8 +465,8 @@ internal partial class Module1 {
     /// <summary>
     /// A new head node for an empty tree: it is its own left, parent and right, black and nil.
     /// </summary>
-    internal static unsafe long gvk(std.allocator_tree_node* a) {
-        byte** head = (byte**)hbq(a, 1ul);
+    internal static unsafe long _Tree_node_Buyheadnode(std.allocator_tree_node* a) {
+        byte** head = (byte**)allocator_tree_node_allocate(a, 1ul);
         head[0] = head[1] = head[2] = (byte*)head;
         *((byte*)head + 24) = 1;
         *((byte*)head + 25) = 1;
@@ -475,7 +477,7 @@ internal partial class Module1 {
         while (*((byte*)node + 25) == 0) {
             EraseTree(_Al, (byte**)node[2]);
             byte** left = (byte**)node[0];
-            hkp(_Al, (std._Tree_node*)node);
+            _Tree_node_Freenode0(_Al, (std._Tree_node*)node);
             node = left;
         }
     }
@@ -483,10 +485,10 @@ internal partial class Module1 {
     /// <summary>
     /// Gives back every node of the tree and its head node.
     /// </summary>
-    internal static unsafe void gtf(std._Tree_val* a, std.allocator_tree_node* _Al) {
+    internal static unsafe void _Tree_val_Erase_head(std._Tree_val* a, std.allocator_tree_node* _Al) {
         byte** head = *(byte***)a;
         EraseTree(_Al, (byte**)head[1]);
-        hkp(_Al, (std._Tree_node*)head);
+        _Tree_node_Freenode0(_Al, (std._Tree_node*)head);
         *(long*)a = 0L;
         *((long*)a + 1) = 0L;
     }
@@ -494,20 +496,20 @@ internal partial class Module1 {
     /// <summary>
     /// The holder of a tree node not yet linked in (allocator reference, node) gives the node back.
     /// </summary>
-    internal static unsafe void hbv(std._Tree_temp_node_alloc* a) {
+    internal static unsafe void _Tree_temp_node_alloc_dtor(std._Tree_temp_node_alloc* a) {
         std._Tree_node* node = *(std._Tree_node**)((byte*)a + 8);
         if (node != null) {
-            hkp(null, node);
+            _Tree_node_Freenode0(null, node);
         }
     }
 
     /// <summary>
     /// The holder of a list node not yet linked in (allocator reference, node) gives the node back.
     /// </summary>
-    internal static unsafe void hbw(std._Alloc_construct_ptr_list_node_double* a) {
+    internal static unsafe void _Alloc_construct_ptr_list_node_double_dtor(std._Alloc_construct_ptr_list_node_double* a) {
         std._List_node_double* node = *(std._List_node_double**)((byte*)a + 8);
         if (node != null) {
-            hkr(null, node);
+            _List_node_double_Freenode(null, node);
         }
     }
 
@@ -520,14 +522,14 @@ internal partial class Module1 {
         range[2] = stride;
     }
 
-    internal static unsafe void hgu(boost.range_detail.strided_range_vector_double* a, int stride, std.vector_double* rng) => StridedRange((long*)a, stride, (double*)First(rng), (double*)Last(rng));
+    internal static unsafe void strided_range_vector_double_ctor(boost.range_detail.strided_range_vector_double* a, int stride, std.vector_double* rng) => StridedRange((long*)a, stride, (double*)First(rng), (double*)Last(rng));
 
-    internal static unsafe void hha(boost.range_detail.strided_range_sliced_range* a, int stride, boost.adaptors.sliced_range_vector_double* rng) => StridedRange((long*)a, stride, ((double**)rng)[0], ((double**)rng)[1]);
+    internal static unsafe void strided_range_sliced_range_ctor(boost.range_detail.strided_range_sliced_range* a, int stride, boost.adaptors.sliced_range_vector_double* rng) => StridedRange((long*)a, stride, ((double**)rng)[0], ((double**)rng)[1]);
 
     /// <summary>
     /// Copies the pointer and counts one more owner in the container's count, the word after its vtable.
     /// </summary>
-    internal static unsafe void gdc(boost.exception_detail.refcount_ptr_error_info_container* a, long x) {
+    internal static unsafe void refcount_ptr_error_info_container_adopt(boost.exception_detail.refcount_ptr_error_info_container* a, long x) {
         *(long*)a = x;
         if (x != 0L) {
             ((long*)x)[1]++;
@@ -562,7 +564,7 @@ internal partial class Module1 {
     /// <summary>
     /// A right-handed view matrix looking from eye towards center, with up pointing up.
     /// </summary>
-    internal static unsafe void hhn(glm.mat4* a, glm.vec3* eye, glm.vec3* center, glm.vec3* up) {
+    internal static unsafe void lookAtRH(glm.mat4* a, glm.vec3* eye, glm.vec3* center, glm.vec3* up) {
         float* e = (float*)eye;
         float* f = stackalloc float[3];
         float* s = stackalloc float[3];
@@ -588,7 +590,7 @@ internal partial class Module1 {
     /// <summary>
     /// An orthographic projection of the box onto depths -1 to 1.
     /// </summary>
-    internal static unsafe void hho(glm.mat4* a, float left, float right, float bottom, float top, float zNear, float zFar) {
+    internal static unsafe void orthoRH_NO(glm.mat4* a, float left, float right, float bottom, float top, float zNear, float zFar) {
         float* m = Identity(a);
         m[0] = 2f / (right - left);
         m[5] = 2f / (top - bottom);
@@ -601,7 +603,7 @@ internal partial class Module1 {
     /// <summary>
     /// A perspective projection; fovy is the vertical field of view in radians.
     /// </summary>
-    internal static unsafe void hhp(glm.mat4* a, float fovy, float aspect, float zNear, float zFar) {
+    internal static unsafe void perspectiveRH_NO(glm.mat4* a, float fovy, float aspect, float zNear, float zFar) {
         float tanHalf = (float)Math.Tan(fovy / 2f);
         float* m = Identity(a);
         m[0] = 1f / (aspect * tanHalf);
@@ -612,14 +614,14 @@ internal partial class Module1 {
         m[15] = 0f;
     }
 
-    internal static unsafe void hpi(glm.vec3* a, glm.vec3* x) {
+    internal static unsafe void vec3_copy(glm.vec3* a, glm.vec3* x) {
         *a = *x;
     }
 
     /// <summary>
     /// The floor of log2; 0 counts as 1.
     /// </summary>
-    internal static uint iqd(ulong _Value) {
+    internal static uint _Floor_of_log_2(ulong _Value) {
         uint result = 0u;
         for (_Value |= 1ul; (_Value >>= 1) != 0ul; ) {
             result++;
@@ -628,9 +630,9 @@ internal partial class Module1 {
     }
 
     // msclr marshalling buffers.
-    internal static unsafe sbyte* ipr(ulong _size) => (sbyte*)@new(_size);
+    internal static unsafe sbyte* new_array(ulong _size) => (sbyte*)@new(_size);
 
-    internal static unsafe void ipu(void* _ptr) {
+    internal static unsafe void delete_array(void* _ptr) {
         if (_ptr != null) {
             delete(_ptr, 0ul);
         }
