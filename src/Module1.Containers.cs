@@ -22,8 +22,7 @@ internal partial class Module1
 	internal unsafe static void* vector_int_scalar_deleting_destructor(std.vector_int* a, uint A_0)
 	{
 		vector_int_Tidy(a);
-		bool flag = (A_0 & 1) != 0;
-		if (flag)
+		if ((A_0 & 1) != 0)
 		{
 			// The size passed must stay 24 to match the element size used when the block was
 			// allocated.
@@ -39,8 +38,7 @@ internal partial class Module1
 	internal unsafe static void* vector_float_scalar_deleting_destructor(std.vector_float* a, uint A_0)
 	{
 		vector_float_Tidy(a);
-		bool flag = (A_0 & 1) != 0;
-		if (flag)
+		if ((A_0 & 1) != 0)
 		{
 			delete(a, 24uL);
 		}
@@ -62,81 +60,73 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void vector_vector_float_tidy_guard_dtor(std.vector_vector_float_tidy_guard* a)
 	{
-		ulong num = (ulong)(*(long*)(void*)a);
-		bool flag = num != 0;
-		if (flag)
+		ulong target = (ulong)*(long*)a;
+		if (target != 0)
 		{
-			vector_vector_float_Tidy(num);
+			vector_vector_float_Tidy(target);
 		}
 	}
 
 	internal unsafe static void vector_uint_tidy_guard_dtor(std.vector_uint_tidy_guard* a)
 	{
-		ulong num = (ulong)(*(long*)(void*)a);
-		bool flag = num != 0;
-		if (flag)
+		ulong target = (ulong)*(long*)a;
+		if (target != 0)
 		{
-			vector_uint_Tidy(num);
+			vector_uint_Tidy(target);
 		}
 	}
 
 	internal unsafe static void vector_vector_uint_tidy_guard_dtor(std.vector_vector_uint_tidy_guard* a)
 	{
-		ulong num = (ulong)(*(long*)(void*)a);
-		bool flag = num != 0;
-		if (flag)
+		ulong target = (ulong)*(long*)a;
+		if (target != 0)
 		{
-			vector_vector_uint_Tidy(num);
+			vector_vector_uint_Tidy(target);
 		}
 	}
 
 	internal unsafe static void vector_vector_vector_uint_tidy_guard_dtor(std.vector_vector_vector_uint_tidy_guard* a)
 	{
-		ulong num = (ulong)(*(long*)(void*)a);
-		bool flag = num != 0;
-		if (flag)
+		ulong target = (ulong)*(long*)a;
+		if (target != 0)
 		{
-			vector_vector_vector_uint_Tidy(num);
+			vector_vector_vector_uint_Tidy(target);
 		}
 	}
 
 	internal unsafe static void vector_vector_vector_vector_uint_tidy_guard_dtor(std.vector_vector_vector_vector_uint_tidy_guard* a)
 	{
-		ulong num = (ulong)(*(long*)(void*)a);
-		bool flag = num != 0;
-		if (flag)
+		ulong target = (ulong)*(long*)a;
+		if (target != 0)
 		{
-			vector_vector_vector_vector_uint_Tidy(num);
+			vector_vector_vector_vector_uint_Tidy(target);
 		}
 	}
 
 	internal unsafe static void vector_vector_int_tidy_guard_dtor(std.vector_vector_int_tidy_guard* a)
 	{
-		ulong num = (ulong)(*(long*)(void*)a);
-		bool flag = num != 0;
-		if (flag)
+		ulong target = (ulong)*(long*)a;
+		if (target != 0)
 		{
-			vector_vector_int_Tidy(num);
+			vector_vector_int_Tidy(target);
 		}
 	}
 
 	internal unsafe static void vector_vector_double_tidy_guard_dtor(std.vector_vector_double_tidy_guard* a)
 	{
-		ulong num = (ulong)(*(long*)(void*)a);
-		bool flag = num != 0;
-		if (flag)
+		ulong target = (ulong)*(long*)a;
+		if (target != 0)
 		{
-			vector_vector_double_Tidy(num);
+			vector_vector_double_Tidy(target);
 		}
 	}
 
 	internal unsafe static void vector_vector_vector_float_tidy_guard_dtor(std.vector_vector_vector_float_tidy_guard* a)
 	{
-		ulong num = (ulong)(*(long*)(void*)a);
-		bool flag = num != 0;
-		if (flag)
+		ulong target = (ulong)*(long*)a;
+		if (target != 0)
 		{
-			vector_vector_vector_float_Tidy(num);
+			vector_vector_vector_float_Tidy(target);
 		}
 	}
 
@@ -161,9 +151,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static std._Facet_base* unique_ptr_facet_base_release(std.unique_ptr_facet_base* a)
 	{
-		void* ptr = a;
-		std._Facet_base* result = (std._Facet_base*)(*(long*)ptr);
-		*(long*)(void*)a = 0L;
+		std._Facet_base* result = (std._Facet_base*)*(long*)a;
+		*(long*)a = 0L;
 		return result;
 	}
 
@@ -206,18 +195,18 @@ internal partial class Module1
 		{
 			_Throw_bad_array_new_length();
 		}
-		ulong num = _Count * 8;
+		ulong bytes = _Count * 8;
 		void* block;
 		// Requests of 4096 bytes or more go through _Allocate_manually_vector_aligned. Smaller nonzero requests
 		// go through new. A zero size returns null without allocating, so callers must accept null for an empty
 		// block.
-		if (num >= 4096)
+		if (bytes >= 4096)
 		{
-			block = _Allocate_manually_vector_aligned(num);
+			block = _Allocate_manually_vector_aligned(bytes);
 		}
-		else if (num != 0)
+		else if (bytes != 0)
 		{
-			block = @new(num);
+			block = @new(bytes);
 		}
 		else
 		{
@@ -296,15 +285,15 @@ internal partial class Module1
 		{
 			_Throw_bad_array_new_length();
 		}
-		ulong num = _Count * 24;
+		ulong bytes = _Count * 24;
 		void* block;
-		if (num >= 4096)
+		if (bytes >= 4096)
 		{
-			block = _Allocate_manually_vector_aligned(num);
+			block = _Allocate_manually_vector_aligned(bytes);
 		}
-		else if (num != 0)
+		else if (bytes != 0)
 		{
-			block = @new(num);
+			block = @new(bytes);
 		}
 		else
 		{
@@ -334,15 +323,15 @@ internal partial class Module1
 		{
 			_Throw_bad_array_new_length();
 		}
-		ulong num = _Count * 24;
+		ulong bytes = _Count * 24;
 		void* block;
-		if (num >= 4096)
+		if (bytes >= 4096)
 		{
-			block = _Allocate_manually_vector_aligned(num);
+			block = _Allocate_manually_vector_aligned(bytes);
 		}
-		else if (num != 0)
+		else if (bytes != 0)
 		{
-			block = @new(num);
+			block = @new(bytes);
 		}
 		else
 		{
@@ -377,15 +366,15 @@ internal partial class Module1
 		{
 			_Throw_bad_array_new_length();
 		}
-		ulong num = _Count * 24;
+		ulong bytes = _Count * 24;
 		void* block;
-		if (num >= 4096)
+		if (bytes >= 4096)
 		{
-			block = _Allocate_manually_vector_aligned(num);
+			block = _Allocate_manually_vector_aligned(bytes);
 		}
-		else if (num != 0)
+		else if (bytes != 0)
 		{
-			block = @new(num);
+			block = @new(bytes);
 		}
 		else
 		{
@@ -463,15 +452,15 @@ internal partial class Module1
 		{
 			_Throw_bad_array_new_length();
 		}
-		ulong num = _Count * 24;
+		ulong bytes = _Count * 24;
 		void* block;
-		if (num >= 4096)
+		if (bytes >= 4096)
 		{
-			block = _Allocate_manually_vector_aligned(num);
+			block = _Allocate_manually_vector_aligned(bytes);
 		}
-		else if (num != 0)
+		else if (bytes != 0)
 		{
-			block = @new(num);
+			block = @new(bytes);
 		}
 		else
 		{
@@ -510,15 +499,15 @@ internal partial class Module1
 		{
 			_Throw_bad_array_new_length();
 		}
-		ulong num = _Count * 24;
+		ulong bytes = _Count * 24;
 		void* block;
-		if (num >= 4096)
+		if (bytes >= 4096)
 		{
-			block = _Allocate_manually_vector_aligned(num);
+			block = _Allocate_manually_vector_aligned(bytes);
 		}
-		else if (num != 0)
+		else if (bytes != 0)
 		{
-			block = @new(num);
+			block = @new(bytes);
 		}
 		else
 		{
@@ -616,15 +605,15 @@ internal partial class Module1
 		{
 			_Throw_bad_array_new_length();
 		}
-		ulong num = _Count * 24;
+		ulong bytes = _Count * 24;
 		void* block;
-		if (num >= 4096)
+		if (bytes >= 4096)
 		{
-			block = _Allocate_manually_vector_aligned(num);
+			block = _Allocate_manually_vector_aligned(bytes);
 		}
-		else if (num != 0)
+		else if (bytes != 0)
 		{
-			block = @new(num);
+			block = @new(bytes);
 		}
 		else
 		{
@@ -706,15 +695,15 @@ internal partial class Module1
 		{
 			_Throw_bad_array_new_length();
 		}
-		ulong num = _Count * 56;
+		ulong bytes = _Count * 56;
 		void* block;
-		if (num >= 4096)
+		if (bytes >= 4096)
 		{
-			block = _Allocate_manually_vector_aligned(num);
+			block = _Allocate_manually_vector_aligned(bytes);
 		}
-		else if (num != 0)
+		else if (bytes != 0)
 		{
-			block = @new(num);
+			block = @new(bytes);
 		}
 		else
 		{
@@ -924,11 +913,10 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void unordered_set_double_Clear_guard_dtor(std.unordered_set_double._Clear_guard* a)
 	{
-		ulong num = (ulong)(*(long*)(void*)a);
-		bool flag = num != 0;
-		if (flag)
+		ulong target = (ulong)*(long*)a;
+		if (target != 0)
 		{
-			unordered_set_double_clear(num);
+			unordered_set_double_clear(target);
 		}
 	}
 
@@ -1056,15 +1044,15 @@ internal partial class Module1
 		{
 			_Throw_bad_array_new_length();
 		}
-		ulong num = _Count * 24;
+		ulong bytes = _Count * 24;
 		void* block;
-		if (num >= 4096)
+		if (bytes >= 4096)
 		{
-			block = _Allocate_manually_vector_aligned(num);
+			block = _Allocate_manually_vector_aligned(bytes);
 		}
-		else if (num != 0)
+		else if (bytes != 0)
 		{
-			block = @new(num);
+			block = @new(bytes);
 		}
 		else
 		{
@@ -1089,15 +1077,15 @@ internal partial class Module1
 		{
 			_Throw_bad_array_new_length();
 		}
-		ulong num = _Count * 24;
+		ulong bytes = _Count * 24;
 		void* block;
-		if (num >= 4096)
+		if (bytes >= 4096)
 		{
-			block = _Allocate_manually_vector_aligned(num);
+			block = _Allocate_manually_vector_aligned(bytes);
 		}
-		else if (num != 0)
+		else if (bytes != 0)
 		{
-			block = @new(num);
+			block = @new(bytes);
 		}
 		else
 		{
@@ -1122,15 +1110,15 @@ internal partial class Module1
 		{
 			_Throw_bad_array_new_length();
 		}
-		ulong num = _Count * 24;
+		ulong bytes = _Count * 24;
 		void* block;
-		if (num >= 4096)
+		if (bytes >= 4096)
 		{
-			block = _Allocate_manually_vector_aligned(num);
+			block = _Allocate_manually_vector_aligned(bytes);
 		}
-		else if (num != 0)
+		else if (bytes != 0)
 		{
-			block = @new(num);
+			block = @new(bytes);
 		}
 		else
 		{
@@ -1155,15 +1143,15 @@ internal partial class Module1
 		{
 			_Throw_bad_array_new_length();
 		}
-		ulong num = _Count * 4;
+		ulong bytes = _Count * 4;
 		void* block;
-		if (num >= 4096)
+		if (bytes >= 4096)
 		{
-			block = _Allocate_manually_vector_aligned(num);
+			block = _Allocate_manually_vector_aligned(bytes);
 		}
-		else if (num != 0)
+		else if (bytes != 0)
 		{
-			block = @new(num);
+			block = @new(bytes);
 		}
 		else
 		{
@@ -1445,7 +1433,7 @@ internal partial class Module1
 
 	internal unsafe static int* _Get_unwrapped_unverified(int** _It)
 	{
-		return (int*)(*(long*)(void*)_It);
+		return (int*)*(long*)_It;
 	}
 
 	internal unsafe static std.allocator_int* move(std.allocator_int* _Arg)
@@ -1484,8 +1472,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void _Tree_node_Freenode0(std.allocator_tree_node* _Al, std._Tree_node* _Ptr)
 	{
-		void* ptr = _Ptr;
-		delete(ptr, 56uL);
+		delete(_Ptr, 56uL);
 	}
 
 	/// <summary>
@@ -1493,8 +1480,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void _List_node_double_Freenode(std.allocator_list_node_double* _Al, std._List_node_double* _Ptr)
 	{
-		void* ptr = _Ptr;
-		delete(ptr, 24uL);
+		delete(_Ptr, 24uL);
 	}
 
 	internal unsafe static void _Destroy_in_place(std._List_node_double** _Obj)

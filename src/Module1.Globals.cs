@@ -203,32 +203,32 @@ internal partial class Module1 {
     internal static extern void glClear(uint p0);
 
     internal static float atanf(float _X) {
-        return (float)Math.Atan((double)(_X));
+        return (float)Math.Atan(_X);
     }
 
     internal static float ceilf(float _X) {
-        return (float)Math.Ceiling((double)(_X));
+        return (float)Math.Ceiling(_X);
     }
 
     internal static float cosf(float _X) {
-        return (float)Math.Cos((double)(_X));
+        return (float)Math.Cos(_X);
     }
 
     internal static float roundf(float _X) {
         // Halfway cases go away from zero, as the C runtime rounds.
-        return (float)Math.Round((double)(_X), MidpointRounding.AwayFromZero);
+        return (float)Math.Round(_X, MidpointRounding.AwayFromZero);
     }
 
     internal static float sinf(float _X) {
-        return (float)Math.Sin((double)(_X));
+        return (float)Math.Sin(_X);
     }
 
     internal static float sqrtf(float _X) {
-        return (float)Math.Sqrt((double)(_X));
+        return (float)Math.Sqrt(_X);
     }
 
     internal static float tanf(float _X) {
-        return (float)Math.Tan((double)(_X));
+        return (float)Math.Tan(_X);
     }
 
     // Cleanup routines registered with _atexit_m: each releases a module object that this fragment does not hold.

@@ -22,36 +22,36 @@ internal partial class Module1 {
     /// A zero first field marks nothing to release, so vector_float_Tidy is called only for a nonzero value.
     /// </summary>
     internal static unsafe void vector_float_tidy_guard_dtor(std.vector_float_tidy_guard* a) {
-        ulong b = (ulong)(*(long*)a);
-        if (b != 0ul) {
-            vector_float_Tidy(b);
+        ulong target = (ulong)*(long*)a;
+        if (target != 0ul) {
+            vector_float_Tidy(target);
         }
     }
     /// <summary>
     /// Releases through vector_int_Tidy only when the stored value is nonzero.
     /// </summary>
     internal static unsafe void vector_int_tidy_guard_dtor(std.vector_int_tidy_guard* a) {
-        ulong b = (ulong)(*(long*)a);
-        if (b != 0ul) {
-            vector_int_Tidy(b);
+        ulong target = (ulong)*(long*)a;
+        if (target != 0ul) {
+            vector_int_Tidy(target);
         }
     }
     /// <summary>
     /// Releases through vector_double_Tidy only when the stored value is nonzero.
     /// </summary>
     internal static unsafe void vector_double_tidy_guard_dtor(std.vector_double_tidy_guard* a) {
-        ulong b = (ulong)(*(long*)a);
-        if (b != 0ul) {
-            vector_double_Tidy(b);
+        ulong target = (ulong)*(long*)a;
+        if (target != 0ul) {
+            vector_double_Tidy(target);
         }
     }
     /// <summary>
     /// Releases through vector_string_Tidy only when the stored value is nonzero.
     /// </summary>
     internal static unsafe void vector_string_tidy_guard_dtor(std.vector_string_tidy_guard* a) {
-        ulong b = (ulong)(*(long*)a);
-        if (b != 0ul) {
-            vector_string_Tidy(b);
+        ulong target = (ulong)*(long*)a;
+        if (target != 0ul) {
+            vector_string_Tidy(target);
         }
     }
     /// <summary>
@@ -61,7 +61,6 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void list_double_Tidy(std.list_double* a) {
         _List_node_double_Free_non_head((std.allocator_list_node_double*)a, *(long*)a);
-        ulong b = 24ul;
         delete(*(void**)a, 24ul);
     }
     internal static unsafe std._List_iterator_double* list_double_end(std.list_double* a, std._List_iterator_double* b) {
@@ -79,13 +78,7 @@ internal partial class Module1 {
     }
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool gda(ulong size) {
-        int a;
-        if (size > 16ul) {
-            a = 0;
-        } else {
-            a = 1;
-        }
-        return (byte)a != 0;
+        return size <= 16ul;
     }
     internal static unsafe std._Vector_const_iterator_string* _Vector_const_iterator_string_ctor(std._Vector_const_iterator_string* a, std.basic_string_char* _Parg, std._Container_base0* _Pvector) {
         *(std.basic_string_char**)a = _Parg;
@@ -122,7 +115,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool _String_const_iterator_char_equal(std._String_const_iterator_char* a, std._String_const_iterator_char* _Right) {
         // Two positions are equal only when their stored addresses are equal.
-        return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)a == *(long*)_Right;
     }
     internal static unsafe std._String_const_iterator_char* _String_const_iterator_char_increment(std._String_const_iterator_char* a) {
         *(long*)a = *(long*)a + 1L;
@@ -265,18 +258,12 @@ internal partial class Module1 {
     /// through unchanged.
     /// </summary>
     internal static unsafe int char_traits_char_not_eof(int* _Meta) {
-        int a = *_Meta;
-        int b;
-        if (a == char_traits_char_eof()) {
-            b = 0;
-        } else {
-            b = a;
-        }
-        return b;
+        int value = *_Meta;
+        return value == char_traits_char_eof() ? 0 : value;
     }
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool char_traits_char_eq_int_type(int* _Left, int* _Right) {
-        return (byte)(*_Left == *_Right ? 1 : 0) != 0;
+        return *_Left == *_Right;
     }
     /// <summary>
     /// Reads the char through a byte cast so values above 127 come back as 0 to 255, never as
@@ -287,7 +274,7 @@ internal partial class Module1 {
     }
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool char_traits_char_eq(sbyte* _Left, sbyte* _Right) {
-        return (byte)(*_Left == *_Right ? 1 : 0) != 0;
+        return *_Left == *_Right;
     }
     internal static unsafe std._List_iterator_double* _List_iterator_double_ctor(std._List_iterator_double* a, std._List_node_double* A_0, std._List_val_double* A_1) {
         *(std._List_node_double**)a = A_0;
@@ -488,24 +475,17 @@ internal partial class Module1 {
     /// 2, bit 8 is kept as 8, and bit 4 becomes 16. For example mode 0 gives 6 and mode 3 gives 0.
     /// </summary>
     internal static int basic_stringbuf_char_Getstate(int _Mode) {
-        int a = 0;
-        int b;
-        if ((_Mode & 1) != 0) {
-            b = a;
-        } else {
-            b = 4;
-        }
-        a = b;
+        int state = (_Mode & 1) != 0 ? 0 : 4;
         if ((_Mode & 2) == 0) {
-            a |= 2;
+            state |= 2;
         }
         if ((_Mode & 8) != 0) {
-            a |= 8;
+            state |= 8;
         }
         if ((_Mode & 4) != 0) {
-            a |= 16;
+            state |= 16;
         }
-        return a;
+        return state;
     }
     internal static unsafe std.basic_string_char* basic_string_char_plus_assign(std.basic_string_char* a, sbyte _Ch) {
         basic_string_char_push_back(a, _Ch);
@@ -516,7 +496,7 @@ internal partial class Module1 {
     /// bytes.
     /// </summary>
     internal static unsafe sbyte* char_traits_char_move(sbyte* _First1, sbyte* _First2, ulong _Count) {
-        memmove((void*)_First1, (void*)_First2, _Count);
+        memmove(_First1, _First2, _Count);
         return _First1;
     }
     internal static unsafe std._List_const_iterator_double* _List_const_iterator_double_ctor(std._List_const_iterator_double* a, std._List_node_double* A_0, std._List_val_double* A_1) {
@@ -596,19 +576,13 @@ internal partial class Module1 {
     /// &gt;= 0 test and comes back unchanged.
     /// </summary>
     internal static float glm_abs(float x) {
-        float a;
-        if (x >= 0f) {
-            a = x;
-        } else {
-            a = -x;
-        }
-        return a;
+        return x >= 0f ? x : -x;
     }
     /// <summary>
     /// Raises to an integer power through Math.Pow in double precision; a zero exponent gives 1.
     /// </summary>
     internal static double pow(double _Left, int _Right) {
-        return System.Math.Pow(_Left, (double)_Right);
+        return System.Math.Pow(_Left, _Right);
     }
     internal static unsafe boost.range_detail.strided_holder_int* forwarder_strided_holder_call(boost.range_detail.forwarder_strided_holder* a, boost.range_detail.strided_holder_int* b, int t) {
         *(int*)b = t;
@@ -627,34 +601,22 @@ internal partial class Module1 {
     /// the comparison is false and _Left comes back.
     /// </summary>
     internal static unsafe float* max(float* _Left, float* _Right) {
-        float* a;
-        if ((double)*_Left < (double)*_Right) {
-            a = _Right;
-        } else {
-            a = _Left;
-        }
-        return a;
+        return *_Left < *_Right ? _Right : _Left;
     }
     internal static double pow(float _Left, double _Right) {
-        return System.Math.Pow((double)_Left, _Right);
+        return System.Math.Pow(_Left, _Right);
     }
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool basic_string_char_not_equal(std.basic_string_char* _Left, sbyte* _Right) {
         // The negation of basic_string_char_Equal, so this is true exactly when basic_string_char_equal is
         // false for the same arguments.
-        return (byte)(!basic_string_char_Equal(_Left, _Right) ? 1 : 0) != 0;
+        return !basic_string_char_Equal(_Left, _Right);
     }
     /// <summary>
     /// Returns the pointer to the smaller value and prefers _Left on a tie or a NaN.
     /// </summary>
     internal static unsafe float* min(float* _Left, float* _Right) {
-        float* a;
-        if ((double)*_Right < (double)*_Left) {
-            a = _Right;
-        } else {
-            a = _Left;
-        }
-        return a;
+        return *_Right < *_Left ? _Right : _Left;
     }
     internal static unsafe int* _Get_unwrapped(std._Vector_iterator_int* _It) {
         return *(int**)_It;
@@ -971,13 +933,7 @@ internal partial class Module1 {
     /// higher one, or _Left when they are equal.
     /// </summary>
     internal static unsafe sbyte** max(sbyte** _Left, sbyte** _Right) {
-        sbyte** a;
-        if ((ulong)*(long*)_Left >= (ulong)*(long*)_Right) {
-            a = _Left;
-        } else {
-            a = _Right;
-        }
-        return a;
+        return *_Left >= *_Right ? _Left : _Right;
     }
     internal static unsafe std.sf* addressof(std.sf* _Val) {
         return _Val;
@@ -1012,10 +968,7 @@ internal partial class Module1 {
     /// size passed to delete must match that allocation.
     /// </summary>
     internal static unsafe void _List_node_double_Freenode0(std.allocator_list_node_double* _Al, std._List_node_double* _Ptr) {
-        void* a;
-        ulong b = 24ul;
-        a = (void*)_Ptr;
-        delete((void*)_Ptr, 24ul);
+        delete(_Ptr, 24ul);
     }
     internal static unsafe std._List_val_double* addressof(std._List_val_double* _Val) {
         return _Val;
@@ -1024,7 +977,6 @@ internal partial class Module1 {
     /// Only the float value is copied into the first field; the tag arguments carry no data.
     /// </summary>
     internal static unsafe std.hash_double_compressed_pair* hash_double_compressed_pair_ctor(std.hash_double_compressed_pair* a, std._Zero_then_variadic_args_t tag, std._Zero_then_variadic_args_t* b, float* _Val_1) {
-        std._Zero_then_variadic_args_t d = *b;
         *(float*)a = *_Val_1;
         return a;
     }

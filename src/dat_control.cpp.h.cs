@@ -18,11 +18,11 @@ internal partial class Module1 {
     }
 
     internal static unsafe void exception_ptr_dtor(std.exception_ptr* a) {
-        __ExceptionPtrDestroy((void*)a);
+        __ExceptionPtrDestroy(a);
     }
 
     internal static unsafe std.exception_ptr* exception_ptr_ctor_copy(std.exception_ptr* a, std.exception_ptr* _Rhs) {
-        __ExceptionPtrCopy((void*)a, (void*)_Rhs);
+        __ExceptionPtrCopy(a, _Rhs);
         return a;
     }
 
@@ -62,9 +62,9 @@ internal partial class Module1 {
     /// holder then passes null to delete_array instead of the same pointer a second time.
     /// </summary>
     internal static unsafe sbyte* char_buffer_char_release(msclr.interop.details.char_buffer_char* a) {
-        sbyte* b_ = (sbyte*)*(long*)a;
+        sbyte* ptr = (sbyte*)*(long*)a;
         *(long*)a = 0L;
-        return b_;
+        return ptr;
     }
 
     internal static unsafe sbyte* char_buffer_char_get(msclr.interop.details.char_buffer_char* a) {
@@ -122,15 +122,9 @@ internal partial class Module1 {
     }
 
     internal static unsafe ulong* max(ulong* _Left, ulong* _Right) {
-        ulong* a;
         // Both values are compared as unsigned. The result points at the larger one, and on a tie
         // it points at _Left.
-        if ((ulong)(*(long*)_Left) >= (ulong)(*(long*)_Right)) {
-            a = _Left;
-        } else {
-            a = _Right;
-        }
-        return a;
+        return *_Left >= *_Right ? _Left : _Right;
     }
 
     internal static unsafe std.allocator_wchar_t* basic_string_wchar_t_compressed_pair_Get_first(std.basic_string_wchar_t_compressed_pair* a) {
@@ -155,7 +149,7 @@ internal partial class Module1 {
 
     internal static unsafe ulong basic_string_char_max_size(std.basic_string_char* a) {
         // The largest count reported for this byte-sized allocator is 2^63 - 1.
-        return 9223372036854775807ul;
+        return long.MaxValue;
     }
 
     /// <summary>
@@ -163,15 +157,15 @@ internal partial class Module1 {
     /// A count of 0 returns null.
     /// </summary>
     internal static unsafe sbyte* allocator_char_allocate(std.allocator_char* a, ulong _Count) {
-        void* b_;
+        void* block;
         if (_Count >= 4096ul) {
-            b_ = _Allocate_manually_vector_aligned(_Count);
+            block = _Allocate_manually_vector_aligned(_Count);
         } else if (_Count != 0ul) {
-            b_ = @new(_Count);
+            block = @new(_Count);
         } else {
-            b_ = null;
+            block = null;
         }
-        return (sbyte*)b_;
+        return (sbyte*)block;
     }
 
     internal static unsafe void char_traits_char_assign(sbyte* _Left, sbyte* _Right) {
@@ -197,22 +191,22 @@ internal partial class Module1 {
     /// doubles to 2^64 - 2, which still fits.
     /// </summary>
     internal static unsafe char* allocator_wchar_t_allocate(std.allocator_wchar_t* a, ulong _Count) {
-        if (_Count > 9223372036854775807ul) {
+        if (_Count > long.MaxValue) {
             _Throw_bad_array_new_length();
         }
-        ulong b_ = _Count * 2ul;
-        void* c_;
+        ulong bytes = _Count * 2ul;
+        void* block;
         // Requests of 4096 bytes or more go through _Allocate_manually_vector_aligned and smaller ones through
         // @new. For example, 3000 chars make 6000 bytes and take the _Allocate_manually_vector_aligned path,
         // while 100 chars make 200 bytes and take @new.
-        if (b_ >= 4096ul) {
-            c_ = _Allocate_manually_vector_aligned(b_);
-        } else if (b_ != 0ul) {
-            c_ = @new(b_);
+        if (bytes >= 4096ul) {
+            block = _Allocate_manually_vector_aligned(bytes);
+        } else if (bytes != 0ul) {
+            block = @new(bytes);
         } else {
-            c_ = null;
+            block = null;
         }
-        return (char*)c_;
+        return (char*)block;
     }
 
     internal static unsafe ulong allocator_char_max_size(std.allocator_char* A_0) {
@@ -222,7 +216,7 @@ internal partial class Module1 {
 
     internal static unsafe ulong allocator_wchar_t_max_size(std.allocator_wchar_t* A_0) {
         // This matches the count limit that allocator_wchar_t_allocate enforces before it doubles.
-        return 9223372036854775807ul;
+        return long.MaxValue;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -231,15 +225,9 @@ internal partial class Module1 {
     }
 
     internal static unsafe ulong* min(ulong* _Left, ulong* _Right) {
-        ulong* a;
         // This is the mirror of max: it returns the pointer to the smaller unsigned value, and on
         // a tie it returns _Left.
-        if ((ulong)(*(long*)_Right) >= (ulong)(*(long*)_Left)) {
-            a = _Left;
-        } else {
-            a = _Right;
-        }
-        return a;
+        return *_Right >= *_Left ? _Left : _Right;
     }
 
     internal static unsafe std.allocator_wchar_t* forward(std.allocator_wchar_t* _Arg) {
@@ -307,7 +295,7 @@ internal partial class Module1 {
     /// _Throw_bad_array_new_length first, so the product fits in 64 bits.
     /// </summary>
     internal static ulong _Get_size_of_n_2(ulong _Count) {
-        if (_Count > 9223372036854775807ul) {
+        if (_Count > long.MaxValue) {
             _Throw_bad_array_new_length();
         }
         return _Count * 2ul;
@@ -371,7 +359,7 @@ internal partial class Module1 {
     }
 
     internal static double abs(double _Xx) {
-        return Math.Abs((double)(_Xx));
+        return Math.Abs(_Xx);
     }
 
     internal static float abs(float _Xx) {
@@ -446,27 +434,25 @@ internal partial class Module1 {
     internal static unsafe bool _Fgetc(sbyte* _Byte, _iobuf* _File) {
         // fgetc gives -1 at end of file or on a read error, and gives 0..255 otherwise. On failure
         // *_Byte is left unchanged.
-        int a_ = fgetc(_File);
-        if ((a_) == -1) {
+        int ch = fgetc(_File);
+        if (ch == -1) {
             return false;
         }
-        *_Byte = (sbyte)(a_);
+        *_Byte = (sbyte)ch;
         return true;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool _Fputc(sbyte _Byte, _iobuf* _File) {
-        // fputc reports failure as -1. The result is folded to true or false.
-        int ret = (fputc(_Byte, _File) == -1) ? (0) : (1);
-        return ((byte)(ret)) != 0;
+        // fputc reports failure as -1.
+        return fputc(_Byte, _File) != -1;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool _Ungetc(sbyte* _Byte, _iobuf* _File) {
         // The cast to byte matters. A signed byte of -1 would otherwise reach ungetc as -1, the
         // end-of-file value, and be refused. As a byte it goes in as 255.
-        int ret = (ungetc((byte)(*_Byte), _File) == -1) ? (0) : (1);
-        return ((byte)(ret)) != 0;
+        return ungetc((byte)*_Byte, _File) != -1;
     }
 
     internal static unsafe std.qa* fiu(std.qa* a) {
@@ -483,12 +469,12 @@ internal partial class Module1 {
     /// counts throw before any conversion is tried.
     /// </summary>
     internal static unsafe ulong ansi_to_wide_buffer_size(sbyte* _str, ulong _count) {
-        if (_count > 2147483647ul) {
+        if (_count > int.MaxValue) {
             throw new ArgumentOutOfRangeException("Size of string exceeds INT_MAX.");
         }
         // With a null output buffer and zero size, this call only measures the text and returns
         // the number of wide characters needed. Nothing is written.
-        ulong _srcELength = (ulong)(MultiByteToWideChar(3u, 0u, _str, (int)(_count), null, 0));
+        ulong _srcELength = (ulong)MultiByteToWideChar(3u, 0u, _str, (int)_count, null, 0);
         // A zero result is a failure only when there was input. An empty input measures as zero
         // and goes on to return 1.
         if (_srcELength == 0ul && _count != 0ul) {
@@ -502,7 +488,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool fjc(void* l, void* r) {
         // This compares addresses only, never the data behind them.
-        return ((byte)(((nint)l == (nint)r) ? (1) : (0))) != 0;
+        return l == r;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -911,7 +897,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool function_base_empty(boost.function_base* a) {
         // A zero word means empty, and this matches what function_base_ctor stores on construction.
-        return ((byte)(((*(long*)a) == 0L) ? (1) : (0))) != 0;
+        return *(long*)a == 0L;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -938,7 +924,7 @@ internal partial class Module1 {
         Application.SetCompatibleTextRenderingDefault(false);
         // This blocks until the main form closes, and 0 is returned only after that.
         Application.Run(new Legenda.Form1());
-        return ((int)(0));
+        return 0;
     }
 
     internal static unsafe void _Hash_vec_double_dtor(std._Hash_vec_double* a) {
@@ -990,7 +976,7 @@ internal partial class Module1 {
     internal static unsafe bool _String_const_iterator_char_not_equal(std._String_const_iterator_char* a, std._String_const_iterator_char* _Right) {
         // This is true when the two iterators hold different pointers. Equal pointers mean the end
         // has been reached.
-        return ((byte)((((*(long*)a) == *(long*)_Right) ? (1) : (0)) == 0 ? (1) : (0))) != 0;
+        return *(long*)a != *(long*)_Right;
     }
 
     internal static unsafe sbyte* _String_const_iterator_char_dereference(std._String_const_iterator_char* a) {
@@ -1274,15 +1260,15 @@ internal partial class Module1 {
     }
 
     internal static unsafe msclr.interop.details.char_buffer_wchar_t* char_buffer_wchar_t_ctor(msclr.interop.details.char_buffer_wchar_t* a, ulong _size) {
-        ulong b_;
+        ulong bytes;
         // This saturates instead of wrapping. Sizes above half the range request ulong.MaxValue
         // bytes, and a size of 10 requests 20 bytes.
-        if (_size <= 9223372036854775807ul) {
-            b_ = _size * 2ul;
+        if (_size <= long.MaxValue) {
+            bytes = _size * 2ul;
         } else {
-            b_ = ulong.MaxValue;
+            bytes = ulong.MaxValue;
         }
-        *(long*)a = (long)new_array(b_);
+        *(long*)a = (long)new_array(bytes);
         return a;
     }
 
