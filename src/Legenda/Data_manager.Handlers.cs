@@ -64,7 +64,7 @@ namespace Legenda
         /// Adds zone row zones_count + 1 as three controls (label, start and end layer lists) and moves
         /// addNewZone below it and deleteBtn beside it, the places deleteBtn_Click computes for the same count.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void addNewZone_Click(object sender, EventArgs e)
         {
             int zone = this.zones_count + 1;
             int y = (zone * 30) + 15;
@@ -81,7 +81,7 @@ namespace Legenda
             foreach (string name in new string[] { "start", "end" })
             {
                 KryptonComboBox box = this.AddComboBox(this.zonesBox, name + zone, new Point(name == "start" ? 160 : 250, y), 80, layers);
-                box.TextChanged += new EventHandler(this.TextBox_TextChanged);
+                box.TextChanged += new EventHandler(this.zoneList_TextChanged);
                 box.SelectedIndexChanged += new EventHandler(this.zoneList_SelectedIndexChanged);
             }
             this.zones_count = zone;

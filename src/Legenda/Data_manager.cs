@@ -921,7 +921,7 @@ namespace Legenda
             this.addNewZone.TextAlign = ContentAlignment.MiddleLeft;
             this.addNewZone.TextImageRelation = TextImageRelation.TextBeforeImage;
             this.addNewZone.UseVisualStyleBackColor = false;
-            this.addNewZone.Click += new EventHandler(this.button1_Click);
+            this.addNewZone.Click += new EventHandler(this.addNewZone_Click);
             this.groupBox5.Font = new Font("Segoe UI Semibold", 11.25f, FontStyle.Bold, GraphicsUnit.Point, 0xcc);
             this.groupBox5.Location = new Point(0x13, 0x127);
             this.groupBox5.Margin = new Padding(4);
@@ -1258,18 +1258,14 @@ namespace Legenda
         {
             if (!this.checkBox1.Checked)
             {
-                Color black;
                 this.checkBox1.Checked = false;
-                Color white = Color.White;
                 // White text on the selected tab stands out against its dark CheckedBackColor. The
                 // other tabs go back to black.
-                this.checkBox1.ForeColor = white;
+                this.checkBox1.ForeColor = Color.White;
                 this.checkBox2.Checked = false;
-                Color color2 = black = Color.Black;
-                this.checkBox2.ForeColor = color2;
+                this.checkBox2.ForeColor = Color.Black;
                 this.checkBox3.Checked = false;
-                Color color3 = black;
-                this.checkBox3.ForeColor = color3;
+                this.checkBox3.ForeColor = Color.Black;
                 this.panel1.Visible = true;
                 this.panel2.Visible = false;
                 this.panel3.Visible = false;
@@ -1287,16 +1283,12 @@ namespace Legenda
         {
             if (!this.checkBox2.Checked)
             {
-                Color black;
                 this.checkBox2.Checked = false;
-                Color white = Color.White;
-                this.checkBox2.ForeColor = white;
+                this.checkBox2.ForeColor = Color.White;
                 this.checkBox1.Checked = false;
-                Color color2 = black = Color.Black;
-                this.checkBox1.ForeColor = color2;
+                this.checkBox1.ForeColor = Color.Black;
                 this.checkBox3.Checked = false;
-                Color color3 = black;
-                this.checkBox3.ForeColor = color3;
+                this.checkBox3.ForeColor = Color.Black;
                 this.panel1.Visible = false;
                 this.panel2.Visible = true;
                 this.panel3.Visible = false;
@@ -1314,16 +1306,12 @@ namespace Legenda
         {
             if (!this.checkBox3.Checked)
             {
-                Color black;
                 this.checkBox3.Checked = false;
-                Color white = Color.White;
-                this.checkBox3.ForeColor = white;
+                this.checkBox3.ForeColor = Color.White;
                 this.checkBox1.Checked = false;
-                Color color2 = black = Color.Black;
-                this.checkBox1.ForeColor = color2;
+                this.checkBox1.ForeColor = Color.Black;
                 this.checkBox2.Checked = false;
-                Color color3 = black;
-                this.checkBox2.ForeColor = color3;
+                this.checkBox2.ForeColor = Color.Black;
                 this.panel1.Visible = false;
                 this.panel2.Visible = false;
                 this.panel3.Visible = true;
@@ -1372,17 +1360,17 @@ namespace Legenda
         /// </summary>
         private string ReadAppSettings(string key)
         {
-            string str2;
+            string value;
             try
             {
-                str2 = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[key].Value;
+                value = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[key].Value;
             }
             catch (ConfigurationErrorsException)
             {
-                str2 = "";
+                value = "";
                 Trace.WriteLine("some error");
             }
-            return str2;
+            return value;
         }
 
         private void zoneList_SelectedIndexChanged(object sender, EventArgs e)
@@ -1439,32 +1427,32 @@ namespace Legenda
         {
             if (this.zones_count > 1)
             {
-                int num = 0;
-                for (int num3 = 1; num3 < this.zones_count; num3++)
+                int errors = 0;
+                for (int zone = 1; zone < this.zones_count; zone++)
                 {
-                    int num4 = num3 + 1;
+                    int nextZone = zone + 1;
                     // The controls named "start<n>" and "end<n>" must exist somewhere under the
                     // form, or [0] throws. Empty or non-numeric text in any of the three is counted
                     // as an error.
-                    KryptonComboBox kryptonComboBox = (KryptonComboBox) this.Controls.Find("end" + num3, true)[0];
-                    KryptonComboBox box2 = (KryptonComboBox) this.Controls.Find("start" + num4, true)[0];
-                    KryptonComboBox box3 = (KryptonComboBox) this.Controls.Find("start" + num3, true)[0];
-                    int num2, num5, num6;
-                    if (int.TryParse(kryptonComboBox.Text, out num2) && int.TryParse(box2.Text, out num5) && int.TryParse(box3.Text, out num6))
+                    KryptonComboBox end = (KryptonComboBox) this.Controls.Find("end" + zone, true)[0];
+                    KryptonComboBox nextStart = (KryptonComboBox) this.Controls.Find("start" + nextZone, true)[0];
+                    KryptonComboBox start = (KryptonComboBox) this.Controls.Find("start" + zone, true)[0];
+                    int endLayer, nextStartLayer, startLayer;
+                    if (int.TryParse(end.Text, out endLayer) && int.TryParse(nextStart.Text, out nextStartLayer) && int.TryParse(start.Text, out startLayer))
                     {
-                        if ((num2 != (num5 - 1)) || (num6 > num2))
+                        if ((endLayer != (nextStartLayer - 1)) || (startLayer > endLayer))
                         {
-                            num++;
+                            errors++;
                         }
                     }
                     else
                     {
-                        num++;
+                        errors++;
                     }
                 }
-                Trace.WriteLine("zones_ok = " + num);
+                Trace.WriteLine("zones_ok = " + errors);
                 // The apply button follows the zone check only while more than one zone exists.
-                if (num == 0)
+                if (errors == 0)
                 {
                     this.applyButton.Enabled = true;
                     this.zones_ok = true;
@@ -1477,7 +1465,7 @@ namespace Legenda
             }
         }
 
-        private void TextBox_TextChanged(object sender, EventArgs e)
+        private void zoneList_TextChanged(object sender, EventArgs e)
         {
             this.checkAllComboBoxes();
         }
@@ -1499,27 +1487,27 @@ namespace Legenda
         /// </summary>
         private void checkAllCodeOWC()
         {
-            int num = 0;
-            for (int num2 = 1; num2 <= Module1.last_owc_code_size; num2++)
+            int errors = 0;
+            for (int code = 1; code <= Module1.last_owc_code_size; code++)
             {
-                TextBox box2 = (TextBox) this.Controls.Find("owc_code" + num2, true)[0];
-                TextBox box = (TextBox) this.Controls.Find("owc_value_code" + num2, true)[0];
-                float num3;
+                TextBox codeBox = (TextBox) this.Controls.Find("owc_code" + code, true)[0];
+                TextBox valueBox = (TextBox) this.Controls.Find("owc_value_code" + code, true)[0];
+                float value;
                 // The point is turned into a comma so that values typed with a point parse under a
                 // culture whose decimal separator is a comma.
-                if (!float.TryParse(box.Text.ToString().Replace('.', ','), out num3))
+                if (!float.TryParse(valueBox.Text.Replace('.', ','), out value))
                 {
-                    num++;
+                    errors++;
                     // A pink background marks each value that does not parse. A later valid entry
                     // restores white.
-                    box.BackColor = Color.FromArgb(0xff, 0xb3, 0xb3);
+                    valueBox.BackColor = Color.FromArgb(0xff, 0xb3, 0xb3);
                 }
                 else
                 {
-                    box.BackColor = Color.White;
+                    valueBox.BackColor = Color.White;
                 }
             }
-            if (num != 0)
+            if (errors != 0)
             {
                 this.applyButton.Enabled = false;
             }
@@ -1534,23 +1522,23 @@ namespace Legenda
         /// </summary>
         private void checkAllCodeGOC()
         {
-            int num = 0;
-            for (int num2 = 1; num2 <= Module1.last_goc_code_size; num2++)
+            int errors = 0;
+            for (int code = 1; code <= Module1.last_goc_code_size; code++)
             {
-                TextBox box2 = (TextBox) this.Controls.Find("goc_code" + num2, true)[0];
-                TextBox box = (TextBox) this.Controls.Find("goc_value_code" + num2, true)[0];
-                float num3;
-                if (!float.TryParse(box.Text.ToString().Replace('.', ','), out num3))
+                TextBox codeBox = (TextBox) this.Controls.Find("goc_code" + code, true)[0];
+                TextBox valueBox = (TextBox) this.Controls.Find("goc_value_code" + code, true)[0];
+                float value;
+                if (!float.TryParse(valueBox.Text.Replace('.', ','), out value))
                 {
-                    num++;
-                    box.BackColor = Color.FromArgb(0xff, 0xb3, 0xb3);
+                    errors++;
+                    valueBox.BackColor = Color.FromArgb(0xff, 0xb3, 0xb3);
                 }
                 else
                 {
-                    box.BackColor = Color.White;
+                    valueBox.BackColor = Color.White;
                 }
             }
-            if (num != 0)
+            if (errors != 0)
             {
                 this.applyButton.Enabled = false;
             }
@@ -1588,12 +1576,11 @@ namespace Legenda
                 this.panel7.BackColor = Color.LightGray;
                 this.panel11.BackgroundImage = (Image) new ComponentResourceManager(typeof(Legenda.Data_manager)).GetObject("error.BackgroundImage");
             }
-            bool gridLoaded_form = this.gridLoaded_form;
             // The panel16 summary icon is left as it is when all four flags are false. It shows OK
             // when all four are true, and attention otherwise.
-            if (gridLoaded_form || this.propLoaded_form || this.zonesAssigned_form || this.contactsAssigned_form)
+            if (this.gridLoaded_form || this.propLoaded_form || this.zonesAssigned_form || this.contactsAssigned_form)
             {
-                if (((gridLoaded_form && this.propLoaded_form) && this.zonesAssigned_form) && this.contactsAssigned_form)
+                if (((this.gridLoaded_form && this.propLoaded_form) && this.zonesAssigned_form) && this.contactsAssigned_form)
                 {
                     this.panel16.BackgroundImage = (Image) new ComponentResourceManager(typeof(Legenda.Data_manager)).GetObject("OK.BackgroundImage");
                 }
@@ -1610,10 +1597,9 @@ namespace Legenda
         /// </summary>
         private void checkWellAssigned()
         {
-            bool padsAssigned_form = this.padsAssigned_form;
-            if (padsAssigned_form || this.wellsLoaded_form || this.wellTypeAssigned_form || this.completionsLoaded_form)
+            if (this.padsAssigned_form || this.wellsLoaded_form || this.wellTypeAssigned_form || this.completionsLoaded_form)
             {
-                if (((padsAssigned_form && this.wellsLoaded_form) && this.wellTypeAssigned_form) && this.completionsLoaded_form)
+                if (((this.padsAssigned_form && this.wellsLoaded_form) && this.wellTypeAssigned_form) && this.completionsLoaded_form)
                 {
                     this.panel15.BackgroundImage = (Image) new ComponentResourceManager(typeof(Legenda.Data_manager)).GetObject("OK.BackgroundImage");
                 }
@@ -1644,12 +1630,11 @@ namespace Legenda
         /// </summary>
         private void checkBox_OWC_CheckedChanged(object sender, EventArgs e)
         {
-            bool flag = true;
-            if (this.checkBox_OWC.Checked == flag)
+            if (this.checkBox_OWC.Checked)
             {
                 this.uniformOWC_radio.Enabled = true;
                 this.regionOWC_radio.Enabled = true;
-                if (this.uniformOWC_radio.Checked == flag)
+                if (this.uniformOWC_radio.Checked)
                 {
                     this.OWC_textBox.Enabled = true;
                     this.OWC_textBox.Visible = true;
@@ -1675,8 +1660,7 @@ namespace Legenda
         /// </summary>
         private void uniformOWC_radio_CheckedChanged(object sender, EventArgs e)
         {
-            bool flag = true;
-            if (this.uniformOWC_radio.Checked == flag)
+            if (this.uniformOWC_radio.Checked)
             {
                 this.OWC_textBox.Enabled = true;
                 this.OWC_textBox.Visible = true;
@@ -1685,39 +1669,38 @@ namespace Legenda
                 // last_owc_code_size is not reset here.
                 if (0 < Module1.last_owc_code_size)
                 {
-                    int num2 = 1;
+                    int code = 1;
                     do
                     {
-                        TextBox box2 = (TextBox) this.Controls.Find("owc_code" + num2, true)[0];
-                        this.OWC_Box.Controls.Remove(box2);
-                        TextBox box = (TextBox) this.Controls.Find("owc_value_code" + num2, true)[0];
-                        this.OWC_Box.Controls.Remove(box);
-                        num2 += 1;
+                        TextBox codeBox = (TextBox) this.Controls.Find("owc_code" + code, true)[0];
+                        this.OWC_Box.Controls.Remove(codeBox);
+                        TextBox valueBox = (TextBox) this.Controls.Find("owc_value_code" + code, true)[0];
+                        this.OWC_Box.Controls.Remove(valueBox);
+                        code += 1;
                     }
-                    while (num2 <= Module1.last_owc_code_size);
+                    while (code <= Module1.last_owc_code_size);
                 }
             }
             else
             {
                 this.OWC_textBox.Enabled = false;
                 this.OWC_textBox.Visible = false;
-                KryptonComboBox box3 = (KryptonComboBox) this.Controls.Find("OWC_region_list", true)[0];
-                box3.ResetText();
+                KryptonComboBox regionList = (KryptonComboBox) this.Controls.Find("OWC_region_list", true)[0];
+                regionList.ResetText();
                 // Choosing the region cube clears the list and sets the code count to zero, so the
                 // OWC code check loops over nothing until codes are added.
                 Module1.last_owc_code_size = 0;
-                box3.Visible = true;
+                regionList.Visible = true;
             }
         }
 
         private void checkBox_GOC_CheckedChanged(object sender, EventArgs e)
         {
-            bool flag = true;
-            if (this.checkBox_GOC.Checked == flag)
+            if (this.checkBox_GOC.Checked)
             {
                 this.uniformGOC_radio.Enabled = true;
                 this.regionGOC_radio.Enabled = true;
-                if (this.uniformGOC_radio.Checked == flag)
+                if (this.uniformGOC_radio.Checked)
                 {
                     this.GOC_textBox.Enabled = true;
                 }
@@ -1736,34 +1719,33 @@ namespace Legenda
         /// </summary>
         private void uniformGOC_radio_CheckedChanged(object sender, EventArgs e)
         {
-            bool flag = true;
-            if (this.uniformGOC_radio.Checked == flag)
+            if (this.uniformGOC_radio.Checked)
             {
                 this.GOC_textBox.Enabled = true;
                 this.GOC_textBox.Visible = true;
                 ((KryptonComboBox) this.Controls.Find("GOC_region_list", true)[0]).Visible = false;
                 if (0 < Module1.last_goc_code_size)
                 {
-                    int num2 = 1;
+                    int code = 1;
                     do
                     {
-                        TextBox box2 = (TextBox) this.Controls.Find("goc_code" + num2, true)[0];
-                        this.GOC_Box.Controls.Remove(box2);
-                        TextBox box = (TextBox) this.Controls.Find("goc_value_code" + num2, true)[0];
-                        this.GOC_Box.Controls.Remove(box);
-                        num2 += 1;
+                        TextBox codeBox = (TextBox) this.Controls.Find("goc_code" + code, true)[0];
+                        this.GOC_Box.Controls.Remove(codeBox);
+                        TextBox valueBox = (TextBox) this.Controls.Find("goc_value_code" + code, true)[0];
+                        this.GOC_Box.Controls.Remove(valueBox);
+                        code += 1;
                     }
-                    while (num2 <= Module1.last_goc_code_size);
+                    while (code <= Module1.last_goc_code_size);
                 }
             }
             else
             {
                 this.GOC_textBox.Enabled = false;
                 this.GOC_textBox.Visible = false;
-                KryptonComboBox box3 = (KryptonComboBox) this.Controls.Find("GOC_region_list", true)[0];
-                box3.ResetText();
+                KryptonComboBox regionList = (KryptonComboBox) this.Controls.Find("GOC_region_list", true)[0];
+                regionList.ResetText();
                 Module1.last_goc_code_size = 0;
-                box3.Visible = true;
+                regionList.Visible = true;
             }
         }
 

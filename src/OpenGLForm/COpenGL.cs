@@ -23,7 +23,7 @@ namespace OpenGLForm
         public float rquad;						// Angle For The Quad
 
         public COpenGL(RichTextBox                  messageLog,
-                       SplitterPanel                parentForm,
+                       SplitterPanel                parentPanel,
                        int                          iWidth,
                        int                          iHeight,
                        TextBox                       modelStat_cell_i,
@@ -42,11 +42,11 @@ namespace OpenGLForm
             this.treeView1          = treeView1;
 
             CreateParams createParams = new System.Windows.Forms.CreateParams();
-            panel2 = parentForm;
+            panel2 = parentPanel;
             createParams.X = 0;
             createParams.Y = 0;
-            createParams.Width = parentForm.Width;
-            createParams.Height = parentForm.Height;
+            createParams.Width = parentPanel.Width;
+            createParams.Height = parentPanel.Height;
             createParams.Parent = panel2.Handle;
 
             // Window style bits are combined into one constant; changing it changes how the child
@@ -57,7 +57,7 @@ namespace OpenGLForm
 
             // Every GL setup step below depends on this device context; if GetDC returns zero,
             // GLloaded is never set and no pixel format or context is created.
-            m_hDC = Module1.GetDC((IntPtr)this.Handle);
+            m_hDC = Module1.GetDC(this.Handle);
             if (m_hDC != IntPtr.Zero) 
             {
                 this.InitGLFW();
@@ -99,11 +99,11 @@ namespace OpenGLForm
 
             // Computed from the clamped height, so a zero-height panel gives a ratio equal to the
             // width instead of dividing by zero; e.g. 800 by 600 gives 1.333.
-            Module1.WINDOW_RATIO = (float)width / (float)height;
+            Module1.WINDOW_RATIO = (float)width / height;
             System.Diagnostics.Trace.WriteLine(width);
             // Resize the window
             if (this != null)
-                Module1.SetWindowPos(this.Handle,new IntPtr(0), 0, 0, width, height, 0x0002| 0x0004| 0x0010);
+                Module1.SetWindowPos(this.Handle,IntPtr.Zero, 0, 0, width, height, 0x0002| 0x0004| 0x0010);
         }
 
         public void UpdateAppSettings(string key, string value)
@@ -185,7 +185,7 @@ namespace OpenGLForm
         {
             // GetTickCount is in milliseconds, so scaling by .001 gives seconds; the counter
             // resets once more than one second has passed since t0.
-            float currenttime = (float)Module1.GetTickCount() * .001f;
+            float currenttime = Module1.GetTickCount() * .001f;
             Module1.frames++;
             if ((currenttime - Module1.t0) > 1.0f)
             {
@@ -225,8 +225,7 @@ namespace OpenGLForm
             box.AppendText(text);
             // Restores the default colour at the end so text typed or appended afterwards does not
             // inherit the highlight colour.
-            Color old_color = box.ForeColor;
-            box.SelectionColor = old_color;
+            box.SelectionColor = box.ForeColor;
         }
 
         /// <summary>
