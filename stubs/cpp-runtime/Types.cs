@@ -1,6 +1,8 @@
 // Stand-in for the native C++ types that Module1 (a C++/CLI module) was built with: MSVC's STL, Boost, GLM,
 // msclr and the C runtime. Module1 reaches them only through pointers, so each is a block of the size its callers
-// show; the members that work on them are in Runtime.cs beside this file.
+// show; the members that work on them are in Runtime.cs beside this file. Each is named after the library type it
+// lays out (vector_int for std::vector<int>), and Module1's functions on it after the library's members
+// (vector_int_push_back).
 using System.Runtime.InteropServices;
 
 namespace ac {
